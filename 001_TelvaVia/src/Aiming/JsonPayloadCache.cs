@@ -1,0 +1,92 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using System.Threading.Tasks;
+using TelvaVia;
+
+namespace Aiming;
+
+internal static class JsonPayloadCache{
+    internal static readonly JsonSerializerOptions Plain = new JsonSerializerOptions{DefaultIgnoreCondition = System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull};
+
+    internal static readonly JsonSerializerOptions Save = new JsonSerializerOptions(Plain){TypeInfoResolver = new DefaultJsonTypeInfoResolver{Modifiers = {AttachRawConverters}}};
+
+    private static void AttachRawConverters(JsonTypeInfo typeInfo){
+        if(typeInfo.Type != typeof(ScenarioAction)){
+            return;
+        }
+        foreach(var property in typeInfo.Properties){
+            if(TakeFields.Contains(property.Name)){
+                // Cmds, Anchors and Frames are written as pre-serialized raw JSON from the cache;
+                // reading them back through Save always throws, so Save is for writing only.
+                property.CustomConverter = (JsonConverter)Activator.CreateInstance(typeof(RawJsonConverter<>).MakeGenericType(property.PropertyType));
+            }
+        }
+    }
+
+    private static readonly string[] TakeFields = ["Cmds", "Anchors", "Frames"];
+
+    private sealed record CachedPayload(int Count, byte[] Json);
+
+    /// <summary>
+    /// Keys are held weakly, so a cached payload goes away with its list and never keeps a scenario
+    /// alive.
+    /// </summary>
+    private static readonly ConditionalWeakTable<object, CachedPayload> Cache = new();
+
+    private sealed class RawJsonConverter<TValue> : JsonConverter<TValue> where TValue : class{
+        public override TValue Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) => throw new NotSupportedException(Resources.StringPool.LoadString5702());
+
+        public override void Write(Utf8JsonWriter writer, TValue value, JsonSerializerOptions options) => writer.WriteRawValue(SerializeCached(value), true);
+    }
+
+    internal static byte[] SerializeCached(object value){
+        // Non-collections get -1, so their first cached bytes are reused for as long as the object
+        // lives.
+        var count = value is ICollection collection ? collection.Count : -1;
+        // A hit is reused only while the collection's element count is unchanged, so edits that
+        // keep the count (replacing an item in place) still return the old bytes.
+        if(Cache.TryGetValue(value, out var cached) && cached.Count == count){
+            return cached.Json;
+        }
+        var json = JsonSerializer.SerializeToUtf8Bytes(value, value.GetType(), Plain);
+        Cache.AddOrUpdate(value, new CachedPayload(count, json));
+        return json;
+    }
+
+    internal static void RunBenchmark(Dictionary<string, MapData> maps, Action<string> log, Action<int> sized) => Task.Run(new BenchmarkRunner{sized = sized, log = log, lists = maps.Values.SelectMany(map => map.Actions).SelectMany(new Func<ScenarioAction, IEnumerable<object>>(static action => [action.Cmds, action.Anchors, action.Frames])).ToList()}.Execute);
+
+    private sealed class BenchmarkRunner{
+        public List<object> lists;
+
+        public Action<int> sized;
+
+        public Action<string> log;
+
+        internal void Execute(){
+            var stopwatch = System.Diagnostics.Stopwatch.StartNew();
+            long total = 0;
+            try{
+                var sample = new ScenarioAction{Cmds = ["Test"], Anchors = [new CmdAnchor()], Frames = [new PathSample()]};
+                // Serializes a one-item sample first so the Save resolver and converters are built
+                // before the real lists are timed.
+                _ = JsonSerializer.SerializeToUtf8Bytes(new Dictionary<string, MapData>{["test"] = new(){Actions = [sample]}}, Save);
+                foreach(var list in lists){
+                    total += SerializeCached(list).Length;
+                }
+                // Clamped so a total past int range still reports a positive size.
+                sized((int)Math.Min(total, 1073741823L));
+                // Each action contributes three lists, so dividing by 3 gives the number of
+                // actions.
+                log($"warmup: {lists.Count / 3} arrays, {total / 1024}KB in {stopwatch.ElapsedMilliseconds}ms");
+            } catch(Exception ex){
+                log("warmup failed: " + ex.Message + Resources.StringPool.LoadString5709());
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Concurrent;
+using System.IO.MemoryMappedFiles;
+using System.Net.Http;
+using System.Net.Http.Json;
+using System.Numerics;
+using System.Runtime.Loader;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using DranoLin.Api;
+using DranoLin.Game;
+using _Items3D;
+using Resources;

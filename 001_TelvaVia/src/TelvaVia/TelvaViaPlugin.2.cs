@@ -1,0 +1,493 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Numerics;
+using Aiming;
+using Models;
+using Resources;
+using DranoLin.Api;
+
+namespace TelvaVia;
+
+#pragma warning disable IDE0079
+#pragma warning disable CS8600, CS8602
+#pragma warning disable CA1416
+
+public partial class TelvaViaPlugin : NorrarixPluginBase
+{
+    private void ProcessAimTick(int slot, PlayerState state, CCitadelPlayerPawn pawn, CCitadelPlayerPawn target, long now)
+    {
+        PlayerState2 aim = state.Aim;
+        ExtrasState extras = aim.Extras;
+        if (extras.Level < 0) {
+            return;
+        }
+
+        (string, float, int, int, float, bool, float, float) rules = LevelTable.Levels[extras.Level];
+        Ball up = extras.Up;
+        if (up == null) {
+            if (now >= extras.NextAt) {
+                SpawnBall(slot, aim, pawn, target, rules, now);
+            }
+            return;
+        }
+        if (up.Shot) {
+            ClearCarrier(extras, now);
+            return;
+        }
+        // Orb targets have no prop until the orb is found, so until then each tick is spent
+        // searching; after that the center follows the moving orb.
+        if (extras.UpIsSoul) {
+            if (up.Prop == null) {
+                UpdateBall(slot, extras, up, pawn, now);
+                return;
+            }
+            if (up.Prop.IsValid) {
+                up.Center = up.Prop.Position;
+            }
+        } else if (up.Prop?.IsValid != true) {
+            ClearCarrier(extras, now);
+            return;
+        }
+        if (now < up.Until) {
+            return;
+        }
+        extras.Missed++;
+        // Logging is limited to the first three misses and every twentieth after that; spawns and
+        // hits use the same pattern.
+        if (extras.Missed <= 3 || extras.Missed % 20 == 0) {
+            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{up.Number}{StringPool.GetString1028()}{now - up.UpAt}{StringPool.GetString1029()}{extras.Missed}{StringPool.GetString1030()}");
+        }
+        ClearCarrier(extras, now);
+    }
+
+    private void SpawnBall(int slot, PlayerState2 aim, CCitadelPlayerPawn pawn, CCitadelPlayerPawn target, (string, float, int, int, float, bool, float, float) rules, long now)
+    {
+        ExtrasState extras = aim.Extras;
+        FlickState place = extras.Place;
+        float roll = place.Rng.NextSingle();
+        (float, float) band = BallTheme.Bands[roll < rules.Item7 ? 0 : roll < rules.Item7 + rules.Rest.Item1 ? 1 : 2];
+        float radius = band.Item1 + place.Rng.NextSingle() * (band.Item2 - band.Item1);
+        Vector3 eye = GetAimRay(pawn).Item1;
+        Vector3 angles = GetPawnAngles(pawn);
+        List<Vector3> list = new List<Vector3>(1)
+        {
+            target.Position + Vector3.UnitZ * 40f
+        };
+        PlacementAttempt attempt = new PlacementAttempt();
+        (Vector3, int)? spot = aim.Zone.Set
+            ? FindSpotInZone(place, aim.Zone, pawn, eye, angles, radius, rules.Item2, list, attempt, false)
+            : FindSpot(place, pawn, eye, angles, radius, rules.Item2, list, attempt, false, rules.Item5);
+        // If no spot is found inside the zone, one unrestricted search is tried with a fresh
+        // attempt record. The failure log still reports the first attempt.
+        if (!spot.HasValue && aim.Zone.Set) {
+            spot = FindSpot(place, pawn, eye, angles, radius, rules.Item2, list, new PlacementAttempt(), false, rules.Item5);
+        }
+        if (!spot.HasValue) {
+            LogThrottled($"{StringPool.GetString1031()}{radius.ToString(StringPool.GetString971())}{StringPool.GetString1032()}{attempt}{StringPool.GetString1003()}");
+            // Any failure to place or create a target retries 300 ms later rather than on every
+            // tick.
+            extras.NextAt = now + 300;
+            return;
+        }
+
+        (Vector3, int) value = spot.GetValueOrDefault();
+        place.LastQuadrant = value.Item2;
+        Vector3 item = value.Item1;
+        CBaseEntity prop = null;
+        if (rules.Item6) {
+            // The orb marker is dropped up to 180 units toward the floor but is kept 8 units above
+            // any floor the trace finds, and it is never raised above the chosen spot.
+            float num2 = item.Z - 180f;
+            Vector3? floor = TraceHit(item, item - Vector3.UnitZ * 180f, (uint)pawn.EntityIndex, false);
+            if (floor.HasValue) {
+                num2 = MathF.Min(item.Z, MathF.Max(num2, floor.GetValueOrDefault().Z + 8f));
+            }
+            item.Z = num2;
+            // The marker belongs to the opposing team so that the player can destroy it.
+            extras.Carrier = CreateMarker(item, GetOpposingTeam(GetPlayerTeamOrDefault(slot)));
+            extras.KillTick = GlobalVars.TickCount + 2;
+            extras.UpIsSoul = true;
+            if (extras.Carrier == null) {
+                extras.UpIsSoul = false;
+                extras.NextAt = now + 300;
+                return;
+            }
+        } else {
+            prop = SpawnBall(item, rules.Item2, StringPool.GetString1033(), null);
+            if (prop == null) {
+                extras.NextAt = now + 300;
+                return;
+            }
+        }
+
+        Ball ball = new Ball
+        {
+            Center = item,
+            Anchor = item,
+            Radius = rules.Item2,
+            Prop = prop,
+            UpAt = now,
+            Until = now + rules.Item3
+        };
+        extras.Count = extras.Count + 1;
+        ball.Number = extras.Count;
+        extras.Up = ball;
+        if (extras.Count <= 3 || extras.Count % 20 == 0) {
+            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{extras.Count}{StringPool.GetString1034()}{rules.Item1}{StringPool.GetString1035()}{radius.ToString(StringPool.GetString971())}{StringPool.GetString1036()}{Vector3.Distance(eye, item).ToString(StringPool.GetString971())}{StringPool.GetString1037()}");
+        }
+    }
+
+    private static CBaseEntity CreateMarker(Vector3 position, int owner)
+    {
+        CBaseEntity cBaseEntity = CBaseEntity.CreateByDesignerName(StringPool.GetString1038());
+        if (cBaseEntity is null) {
+            return null;
+        }
+        CEntityKeyValues cEntityKeyValues = new();
+        cEntityKeyValues.SetVector(StringPool.GetString1039(), position);
+        cEntityKeyValues.SetInt(StringPool.GetString1040(), owner);
+        cEntityKeyValues.SetInt(StringPool.GetString1041(), 10);
+        cBaseEntity.Spawn(cEntityKeyValues);
+        // Alpha 0 hides the marker while leaving it able to take damage.
+        cBaseEntity.RenderColor = Color.FromArgb(0, 255, 255, 255);
+        return cBaseEntity;
+    }
+
+    private void UpdateBall(int slot, ExtrasState extras, Ball ball, CCitadelPlayerPawn pawn, long now)
+    {
+        CBaseEntity cBaseEntity = extras.Carrier;
+        if (cBaseEntity is not null) {
+            // The marker is left alive for two ticks after spawning before it is hurt.
+            if (GlobalVars.TickCount < extras.KillTick) {
+                return;
+            }
+
+            extras.Carrier = null;
+            if (!cBaseEntity.IsValid) {
+                ClearCarrier(extras, now);
+                return;
+            }
+
+            // The marker is killed with far more damage than it can take so that it drops an orb,
+            // which the search below then adopts as the target.
+            cBaseEntity.Hurt(100000f, pawn, pawn, pawn, 0);
+            extras.SeekUntil = now + 400;
+            return;
+        }
+
+        float curTime = GlobalVars.CurTime;
+        foreach (CBaseEntity item in Entities.ByDesignerName(StringPool.GetString1042()))
+        {
+            // An orb is claimed only if it lies within 200 units of the marker and was launched
+            // within 0.3 s of now, so orbs from other sources nearby are not picked up by mistake.
+            if (item.IsValid && !(Vector3.Distance(item.Position, ball.Center) > 200f) && !(MathF.Abs(OrbLaunchTime.Get(item.Handle) - curTime) > 0.3f))
+            {
+                ball.Prop = item;
+                ball.Center = item.Position;
+                ball.UpAt = now;
+                // The deadline is the launch time plus 1.53 s, converted to ms and floored at zero
+                // so it never lands in the past.
+                ball.Until = now + (long)(Math.Max(0f, OrbLaunchTime.Get(item.Handle) + 1.53f - curTime) * 1000f);
+                if (ball.Number <= 3) {
+                    Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1043()}{item.EntityIndex}{StringPool.GetString1044()}{(OrbAttackableTime.Get(item.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1046()}{(OrbEndAttackableTime.Get(item.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1047()}");
+                }
+                return;
+            }
+        }
+        // If no orb turns up within the 400 ms search window, the attempt is abandoned and the
+        // next spawn is rescheduled.
+        if (now >= extras.SeekUntil) {
+            LogThrottled($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1048()}{400L}{StringPool.GetString1049()}");
+            ClearCarrier(extras, now);
+        }
+    }
+
+    private bool IsAnyPlayerPawn(CBaseEntity entity)
+    {
+        return _players.Values.Any((PlayerState v) => v.Aim.Extras.Up?.Prop?.EntityIndex == entity.EntityIndex);
+    }
+
+    private bool OnModifyCurrency2(ModifyCurrencyEvent ck)
+    {
+        // Only the default currency coming from Destroy or Orb sources is handled. A true return
+        // means the event belongs to a player in an active level.
+        if (!AimTargetsOn || ck.CurrencyType != default || ck.Source != ECurrencySource.Destroy && ck.Source != ECurrencySource.Orb) {
+            return false;
+        }
+        if (GetPlayerSlot(ck.Pawn) is not { } l || !_players.TryGetValue(l, out var value) || value.Aim.Extras.Level < 0) {
+            return false;
+        }
+        ExtrasState extras = value.Aim.Extras;
+        if (ck.Source == ECurrencySource.Orb && extras.UpIsSoul) {
+            Ball up = extras.Up;
+            if (up is { Prop: not null, Shot: false }) {
+                RegisterHit(l, value, up, StringPool.GetString1050());
+            }
+        }
+        return true;
+    }
+
+    private HookResult? OnTakeDamage4(TakeDamageEvent damage)
+    {
+        CBaseEntity entity = damage.Entity;
+        if (entity is null) {
+            return null;
+        }
+        // Orb targets are scored through currency rather than damage. The loop stops at the first
+        // player whose prop matches the damaged entity.
+        foreach (var (num, value) in _players) {
+            if (value.Aim.Extras.UpIsSoul) {
+                continue;
+            }
+            Ball ball = value.Aim.Extras.Up;
+            if (ball == null) {
+                continue;
+            }
+            CBaseEntity prop = ball.Prop;
+            if (prop is null || !prop.IsValid || prop.EntityIndex != entity.EntityIndex) {
+                continue;
+            }
+            CTakeDamageInfo info = damage.Info;
+            CCitadelPlayerPawn cCitadelPlayerPawn = GetHeroPawnForSlot(num);
+            // The hit counts whether the damage came from the hero pawn as attacker or originator,
+            // or from the player controller.
+            if (cCitadelPlayerPawn is not null
+                && (info.Attacker?.EntityIndex == cCitadelPlayerPawn.EntityIndex
+                    || info.Originator?.EntityIndex == cCitadelPlayerPawn.EntityIndex
+                    || info.Attacker?.EntityIndex == Players.FromSlot(num)?.EntityIndex)) {
+                RegisterHit(num, value, ball, $"{StringPool.GetString1051()}{info.Damage.ToString(StringPool.GetString971())}");
+            }
+            return HookResult.Continue;
+        }
+
+        return null;
+    }
+
+    private void SweepBallHits(int slot, Vector3 position, Vector3 position2, int entityIndex2)
+    {
+        float num = Vector3.Distance(position, position2);
+        foreach (var (keyValuePair, playerState) in _players)
+        {
+            PlayerState2 d = playerState.Aim;
+            if (d.Drill != default || d.Phase != DeployStage.Live || d.Extras.UpIsSoul)
+            {
+                continue;
+            }
+            Ball up = d.Extras.Up;
+            if (up == null || up.Shot)
+            {
+                continue;
+            }
+            // The shooter must be this player, matched either by hero pawn or by controller.
+            if (!MatchesEntityIndex(slot, GetHeroPawnForSlot(keyValuePair)) && !MatchesEntityIndex(slot, Players.FromSlot(keyValuePair)))
+            {
+                continue;
+            }
+            if (up.Prop is { IsValid: true } prop && MatchesEntityIndex(entityIndex2, prop))
+            {
+                RegisterHit(keyValuePair, playerState, up, StringPool.GetString1052());
+            }
+            else if (num > 1f)
+            {
+                float num2 = PointToRayDistance(position, (position2 - position) / num, num + up.Radius, up.Center);
+                if (num2 <= up.Radius)
+                {
+                    RegisterHit(keyValuePair, playerState, up, $"{StringPool.GetString1053()}{num2.ToString(StringPool.GetString1054())}{StringPool.GetString1055()}{up.Radius.ToString(StringPool.GetString1054())}{StringPool.GetString1037()}");
+                }
+            }
+        }
+    }
+
+    private void RegisterHit(int slot, PlayerState state, Ball ball, string reason)
+    {
+        PlayerState2 d = state.Aim;
+        ExtrasState extras = d.Extras;
+        long num = Environment.TickCount64;
+        // Hits landing under 60 ms after spawn are dropped, as is a second hit on a ball already
+        // marked Shot; the damage, currency and sweep paths can all report the same ball.
+        if (d.Drill != default || d.Phase != DeployStage.Live || extras.Level < 0 || ball.Shot || num - ball.UpAt < 60) {
+            return;
+        }
+        (string, float, int, int, float, bool, float, float) rules = LevelTable.Levels[extras.Level];
+        (int, int) points = LevelTable.Hits[extras.Level];
+        // Shot is set before any scoring so that a hit arriving later in the same tick returns at
+        // the guard above instead of scoring twice.
+        ball.Shot = true;
+        long num2 = num - ball.UpAt;
+        extras.Downed++;
+        extras.TimeSum += num2;
+        d.Hits++;
+        // A hit consumes one pending shot if one is queued; otherwise the hit time is queued so a
+        // shot that arrives later can be matched against it.
+        if (d.ShotsWaiting.Count > 0) {
+            d.ShotsWaiting.Dequeue();
+        } else {
+            d.HitsWaiting.Enqueue(num);
+        }
+        int num3 = 0;
+        long result;
+        // The queue is drained completely each hit. Shots older than 300 ms are discarded, and
+        // every recent one past the first earns one forgiveness, so three shots within 300 ms
+        // queue two.
+        while (extras.AimedShots.TryDequeue(out result)) {
+            if (num - result <= 300) {
+                num3++;
+            }
+        }
+        for (int i = 1; i < num3; i++) {
+            QueueForgiveness(d, num);
+        }
+        extras.DownCenter = ball.Center;
+        // Orb targets get a larger reach than props, 90 versus 12 added to the radius.
+        extras.DownReach = ball.Radius + (rules.Item6 ? 90f : 12f);
+        extras.DownAt = num;
+        long arg;
+        int arg2;
+        if (!rules.Item6) {
+            arg = num2;
+            arg2 = rules.Item3;
+        } else {
+            // For orb targets the clock starts 760 ms after spawn and runs over a 700 ms window.
+            // For example, a pickup at 1110 ms gives 350 of 700, which is half the speed bonus;
+            // anything at or before 760 ms earns the full bonus.
+            arg = num2 - 760;
+            arg2 = 700;
+        }
+        int num4 = AimConfig.StreakMultiplier(d.Streak);
+        // Points are base plus the speed bonus scaled by the clamped fraction, then multiplied by
+        // the streak multiplier. With Hits (10, 20), a lifetime of 1000 ms and a hit at 250 ms,
+        // that is 10 + round(20 * 0.75) = 25 before the streak multiplier and the boost scaling.
+        int steps = ScaleForBoost(d, num4 * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)arg / (float)arg2, 0f, 1f))));
+        bool step = d.Chain.Add(steps);
+        state.Flow.Stack.ApplyStack(rules.Item6 ? StringPool.GetString1057() : StringPool.GetString1056(), steps, step, d.Chain.Raw, 1f);
+        if (!rules.Item6) {
+            PlaySoundSafe(slot, state.Flow, StringPool.GetString966(), 1f);
+            SpawnMarkerParticle(slot, GetBallPosition(ball));
+        }
+        UpdateStackHud(slot, state);
+        if (extras.Downed <= 3 || extras.Downed % 20 == 0) {
+            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1058()}{num2}{StringPool.GetString1059()}{reason}{StringPool.GetString1060()}{steps}{StringPool.GetString1061()}{d.Chain.Raw}");
+        }
+    }
+
+    private void StartRound(int slot, PlayerState state)
+    {
+        CCitadelPlayerPawn cCitadelPlayerPawn = GetHeroPawnForSlot(slot);
+        if (cCitadelPlayerPawn is null) {
+            SendChatToSlot(slot, LocalizeText(StringPool.GetString1062(), StringPool.GetString1063()));
+            return;
+        }
+        PlayerState2 d = state.Aim;
+        FlickState flick = d.Flick;
+        // The pending chain is flushed before the counters below are zeroed, so the previous
+        // round's chain is still settled with its own values.
+        FlushPendingChain(slot, state);
+        ClearBalls(flick);
+
+        d.Shots = d.Hits = d.Heads = d.HeadHits = d.Misses = d.Streak = d.Total = d.LiveTicks = d.FireTicks = 0;
+        d.ShotsWaiting.Clear();
+        d.HitsWaiting.Clear();
+        d.Forgiven.Clear();
+        d.Chain.Reset();
+        ResetHubTimers(d.Boost);
+
+        // A fresh seed is drawn and logged each round, so that a round's placements can be
+        // reproduced from the seed.
+        flick.Seed = (uint)Random.Shared.Next();
+        flick.Rng = new Random((int)flick.Seed);
+
+        // A yaw captured at start is consumed once and held for 1 s; when there is none, the
+        // pawn's current yaw becomes the anchor.
+        flick.TurnedYaw   = flick.StartYaw;
+        flick.TurnedUntil = Environment.TickCount64 + 1000;
+        flick.StartYaw    = null;
+        flick.AnchorYaw   = flick.TurnedYaw ?? GetPawnAngles(cCitadelPlayerPawn).Y;
+        float anchorYaw   = flick.AnchorYaw;
+        flick.Places      = flick.OnGrid ? BuildCandidates(cCitadelPlayerPawn, anchorYaw, BallTheme.Levels[flick.Level].Item2) : null;
+        flick.LastQuadrant = -1;
+
+        flick.Freed   = 0;
+        flick.Missed  = 0;
+        flick.Downed  = 0;
+        flick.Up      = 0;
+        flick.TimeSum = 0L;
+
+        d.Phase     = DeployStage.Live;
+        d.Since     = Environment.TickCount64;
+        d.PlateSent = null;
+
+        CloseMenu(slot, state, true);
+
+        (Vector3 Item, Vector3 right) tuple = GetAimRay(cCitadelPlayerPawn);
+        Vector3 item = tuple.Item1;
+        Vector3 item2 = tuple.Item2;
+        Vector3? x = TraceHit(item, item + item2 * 4000f, cCitadelPlayerPawn);
+        string v;
+        if (x.HasValue) {
+            v = $"{Vector3.Distance(item, x.GetValueOrDefault()).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
+        } else {
+            v = StringPool.GetString1064();
+        }
+
+        x = TraceHit(cCitadelPlayerPawn.EyePosition, cCitadelPlayerPawn.EyePosition - Vector3.UnitZ * 400f, cCitadelPlayerPawn);
+        string v3;
+        if (x.HasValue) {
+            v3 = $"{(cCitadelPlayerPawn.EyePosition.Z - x.GetValueOrDefault().Z).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
+        } else {
+            v3 = StringPool.GetString1065();
+        }
+
+        Log(StringPool.GetString1066() + v + StringPool.GetString1067() + v3);
+        string header = $"{StringPool.GetString1068()}{slot}{StringPool.GetString1001()}{BallTheme.Levels[flick.Level].Item1}{StringPool.GetString1035()}{flick.Count}{StringPool.GetString1069()}{flick.LifeMs}{StringPool.GetString1070()}{flick.Moving}{StringPool.GetString1071()}{flick.Seed}{StringPool.GetString1035()}";
+        string v4;
+        if (flick.Places != null) {
+            v4 = $"{StringPool.GetString1073()}{flick.Places.Length}{StringPool.GetString1074()}{anchorYaw.ToString(StringPool.GetString971())}";
+        } else if (d.Zone.Set) {
+            v4 = $"{StringPool.GetString981()}{d.Zone.Name}{StringPool.GetString982()}{d.Zone.Id}{StringPool.GetString1003()}";
+        } else {
+            v4 = $"{StringPool.GetString1072()}{flick.AnchorYaw.ToString(StringPool.GetString971())}";
+        }
+
+        Log(header + v4);
+        if (flick.OnGrid) {
+            SendChatToSlot(slot, (flick.Places != null) ? LocalizeText(StringPool.GetString1077(), StringPool.GetString1078()) : LocalizeText(StringPool.GetString1075(), StringPool.GetString1076()));
+        } else if (flick.Scenario) {
+            SendChatToSlot(slot, LocalizeText(MotionNames.Names[(int)flick.Motion] + StringPool.GetString1079(), MotionNames.Names[(int)flick.Motion] + StringPool.GetString1080()));
+        } else if (flick.Track) {
+            int player2 = slot;
+            string text = $"{StringPool.GetString1081()}{BallTheme.TrackLevels[flick.Level].Item1}{StringPool.GetString1082()}";
+            string text2 = $"{StringPool.GetString1083()}{BallTheme.TrackLevels[flick.Level].Item1}{StringPool.GetString1084()}";
+            SendChatToSlot(player2, LocalizeText(text, text2));
+        } else {
+            SendChatToSlot(slot, d.Zone.Set ? LocalizeText(StringPool.GetString1087(), StringPool.GetString1088()) : LocalizeText(StringPool.GetString1085(), StringPool.GetString1086()));
+        }
+        for (int i = 0; i < flick.Count; i++) {
+            ReplaceBall(slot, state, cCitadelPlayerPawn, null);
+        }
+    }
+
+    private static void ClearBalls(FlickState flick)
+    {
+        foreach (Ball item in flick.Balls) {
+            CBaseEntity prop = item.Prop;
+            if (prop is not null && prop.IsValid) {
+                prop.Remove();
+            }
+        }
+        flick.Balls.Clear();
+    }
+
+    private void LogRoundSummary(int slot, PlayerState2 aim)
+    {
+        FlickState flick = aim.Flick;
+        ClearBalls(flick);
+
+        // The average reaction time uses integer division and is reported as 0 when nothing was
+        // downed.
+        Log($"{StringPool.GetString1068()}{slot}{StringPool.GetString1089()}{flick.Up}{StringPool.GetString1090()}{flick.Downed}{StringPool.GetString1091()}{flick.Missed}{StringPool.GetString1092()}{((flick.Downed > 0) ? (flick.TimeSum / flick.Downed) : 0L)}{StringPool.GetString1093()}" +
+            $"{StringPool.GetString1094()}{aim.Shots}{StringPool.GetString1095()}{aim.Misses}{StringPool.GetString1096()}{flick.Best}{StringPool.GetString1071()}{flick.Seed}{StringPool.GetString1097()}{flick.Freed}{StringPool.GetString1098()}");
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Concurrent;
+using System.Numerics;
+using System.Runtime.Loader;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using DranoLin.Api;
+using DranoLin.Game;
+using Geometry;
+using Resources;

@@ -1,0 +1,9 @@
+using Schema;
+using System.Numerics;
+
+namespace DranoLin.Game;
+
+public static partial class Keys
+{
+	public partial class CMiniMapMarker : CPointEntity { public EMiniMapMarkerType_t? MarkerType { get => GetValue<EMiniMapMarkerType_t>("MarkerType"); set => SetKey("MarkerType", value); } }
+}

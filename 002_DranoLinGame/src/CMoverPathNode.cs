@@ -1,0 +1,9 @@
+using Schema;
+using System.Numerics;
+
+namespace DranoLin.Game;
+
+public static partial class Keys
+{
+	public partial class CMoverPathNode : CPathNode { }
+}

@@ -1,0 +1,9 @@
+using Schema;
+using System.Numerics;
+
+namespace DranoLin.Game;
+
+public static partial class Keys
+{
+	public partial class CPathCorner : CPointEntity { public string arrival_direction_entity { get => GetText("arrival_direction_entity"); set => SetKey("arrival_direction_entity", value); } public string arrival_direction_entity_handle { get => GetText("arrival_direction_entity_handle"); set => SetKey("arrival_direction_entity_handle", value); } public Vector3? arrival_direction_relative_position { get => GetValue<Vector3>("arrival_direction_relative_position"); set => SetKey("arrival_direction_relative_position", value); } public float? arrival_direction_tolerance_angle { get => GetValue<float>("arrival_direction_tolerance_angle"); set => SetKey("arrival_direction_tolerance_angle", value); } public bool? exact_positioning { get => GetValue<bool>("exact_positioning"); set => SetKey("exact_positioning", value); } public float? path_end_distance_from_goal { get => GetValue<float>("path_end_distance_from_goal"); set => SetKey("path_end_distance_from_goal", value); } public float? radius { get => GetValue<float>("radius"); set => SetKey("radius", value); } public bool? smooth_arrival { get => GetValue<bool>("smooth_arrival"); set => SetKey("smooth_arrival", value); } public float? speed { get => GetValue<float>("speed"); set => SetKey("speed", value); } public bool? trigger_locomotion_stop { get => GetValue<bool>("trigger_locomotion_stop"); set => SetKey("trigger_locomotion_stop", value); } public float? wait { get => GetValue<float>("wait"); set => SetKey("wait", value); } public float? waypoint_success_radius { get => GetValue<float>("waypoint_success_radius"); set => SetKey("waypoint_success_radius", value); } public float? waypoint_success_radius_when_blocked { get => GetValue<float>("waypoint_success_radius_when_blocked"); set => SetKey("waypoint_success_radius_when_blocked", value); } }
+}

@@ -1,0 +1,15 @@
+namespace DranoLin.Game;
+
+public static partial class Inputs {
+
+	/// <summary>
+	/// Start, Stop and Toggle only.
+	/// </summary>
+	public abstract class CGunTarget : CBaseModelEntity {
+		public const string Start = "Start";
+		public const string Stop = "Stop";
+		public const string Toggle = "Toggle";
+		private protected CGunTarget() {}
+	}
+
+}

@@ -1,0 +1,5 @@
+namespace DranoLin.Game;
+public static partial class Schema {
+    public partial class CGameScriptedMoveDef_t : SchemaObject, ISchemaClass<CGameScriptedMoveDef_t> {
+    }
+}

@@ -1,0 +1,13 @@
+namespace DranoLin.Game
+{
+    public static partial class Schema
+    {
+        public class CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff : global::DranoLin.Game.Schema.CCitadelModifier, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff>
+        {
+            internal CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff() { }
+
+            static CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff>.New() => new();
+            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff>.NativeName => "CCitadel_Modifier_ReefdwellerHarpoon_DetachBuff";
+        }
+    }
+}
