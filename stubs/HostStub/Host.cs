@@ -1,0 +1,39 @@
+// Stand-in for the game server (the host of the framework): not the real game server. It fills the
+// NativeCallbacks table with its own functions over an in-memory world and drives the framework from
+// line input. Every line it prints goes through Print, with a stable prefix ("chat> ", "log> " ...).
+namespace HostStub;
+
+public static partial class Host
+{
+	static readonly object Gate = new();
+
+	/// <summary>Every line printed since the last TakeOutput; tests read it.</summary>
+	public static readonly List<string> Output = new();
+
+	public static void Print(string line)
+	{
+		lock (Gate)
+		{
+			Output.Add(line);
+		}
+		Console.WriteLine(line);
+	}
+
+	public static List<string> TakeOutput()
+	{
+		lock (Gate)
+		{
+			var lines = new List<string>(Output);
+			Output.Clear();
+			return lines;
+		}
+	}
+}
+
+/// <summary>
+/// The host's implementations of native slots: one [UnmanagedCallersOnly] static method per slot,
+/// named as the NativeCallbacks field, one partial file per area (Natives.Schema.cs, Natives.Entities.cs ...).
+/// </summary>
+public static unsafe partial class Natives
+{
+}
