@@ -10,5 +10,4 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using DranoLin.Api;
 using DranoLin.Game;
-using _Items3D;
 using Resources;

@@ -10,6 +10,5 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using DranoLin.Api;
 using DranoLin.Game;
-using _Items3D;
 using Aiming;
 using Resources;

@@ -19,7 +19,7 @@ sealed partial class PlayerState2 {
     public DeployStage Phase;
     public AimMode Drill;
     public Vector3 Spot;
-    public bool OnBalls => Drill != AimMode.Waypoints;
+    public bool OnBalls => Drill != AimMode.Tracking;
     /// <summary>
     /// Every mode other than BallTrack shares the flick state, waypoint mode included.
     /// </summary>

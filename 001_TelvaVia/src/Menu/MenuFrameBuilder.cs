@@ -49,7 +49,7 @@ internal static partial class MenuFrameBuilder
     }
 
     /// <summary>Title row, then one row per &lt;br&gt;-separated line up to MaxRows; the last row is set smaller.</summary>
-    internal static IReadOnlyList<TextStyle> BuildRows(FrameRecord record)
+    internal static IReadOnlyList<TextStyle> BuildRows(Notice record)
     {
         var lines = new List<TextStyle>();
         // The top row counts toward lines.Count, which shrinks the body budget on the Take below.

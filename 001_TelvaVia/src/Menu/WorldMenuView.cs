@@ -25,7 +25,7 @@ internal sealed class WorldMenuView
     private IReadOnlyList<TextStyle> _content = Array.Empty<TextStyle>();
     private float[] _offsets = Array.Empty<float>();
     private HudMenuOptions _placement = HudMenuOptions.Menu;
-    private FrameRecord? _frame;
+    private Notice? _frame;
     private bool _relayout;
     private Vector3? _origin;
     private Vector3? _angles;
@@ -36,7 +36,7 @@ internal sealed class WorldMenuView
     /// A null frame or player hides every entity but keeps them, so they can be shown again without
     /// being re-created.
     /// </summary>
-    public void UpdateFrame(FrameRecord? frame, CCitadelPlayerPawn? player)
+    public void UpdateFrame(Notice? frame, CCitadelPlayerPawn? player)
     {
         if (frame == null || player == null) { HideAll(); return; }
         // The layout is rebuilt only when the frame instance changes; the same object edited in

@@ -3,6 +3,17 @@ namespace Resources;
 internal partial class StringPool
 {
 	/// <summary>
+	/// One slot per entry: 0 to 5854 for the pool, 5855 to 6113 for the holder classes (Agi, BK, Cr …).
+	/// </summary>
+	internal static readonly string?[] CachedStrings = new string?[6114];
+
+	/// <summary>
+	/// The pool's data is not part of the project, so nothing is read: an entry is served as its
+	/// marker, _ + index + _, and kept in its slot. start and length only keep the loaders' form.
+	/// </summary>
+	internal static string DecodeString(int index, int start, int length) => CachedStrings[index] = "_" + index + "_";
+
+	/// <summary>
 	/// Each loader returns the cached string when there is one and otherwise decodes it from the
 	/// pool at the given start offset and length. The slices run back to back, so start plus length
 	/// equals the next entry's start: 147098 + 16 = 147114 for entry 5681.

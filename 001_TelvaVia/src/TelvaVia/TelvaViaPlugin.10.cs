@@ -78,7 +78,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         if (!UseServerKey)
             return;
-        Task.Run(StartBackgroundLoop);
+        Task.Run(LoadRolesAsync);
     }
 
     /// <summary>Re-evaluate every loaded HUD's devpanel flag.</summary>

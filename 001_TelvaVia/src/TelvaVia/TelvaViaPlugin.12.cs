@@ -281,39 +281,40 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     internal static List<ContentUnit> BuildContentUnits(List<Box> boxes)
     {
         // ToDictionary throws if two boxes share a record key.
-        var byKey = boxes.ToDictionary(b => GetRecordKey(b));
+        var byKey = boxes.ToDictionary(DelegateCache.Instance.GetRecordKey);
         var taken = new HashSet<string>();
         var units = new List<ContentUnit>();
+        var builder = new UnitBuilder { taken = taken, units = units };
         // Units are built in the order primary, secondary, tertiary; CollectRows shares one taken
         // set across all of them.
-        foreach (var spot in boxes.Where(b => IsPrimaryKind(b)))
+        foreach (var spot in boxes.Where(DelegateCache.Instance.IsPrimaryKind))
         {
             var kind = StringPool.SpotKind();
             var name = spot.Name;
             var title = !string.IsNullOrEmpty(name) ? name : StringPool.UnnamedSpot();
             var rows = new List<Box> { spot };
-            rows.AddRange(boxes.Where(b => IsSpotChild(spot, b)));
-            CollectRows(taken, units, spot, kind, title, rows);
+            rows.AddRange(boxes.Where(new SpotChildFilter { spot = spot }.IsSpotChild));
+            builder.CollectRows(spot, kind, title, rows);
         }
-        foreach (var drill in boxes.Where(b => IsSecondaryKind(b)))
+        foreach (var drill in boxes.Where(DelegateCache.Instance.IsSecondaryKind))
         {
             var rows = new List<Box> { drill };
-            rows.AddRange(boxes.Where(b => IsDrillChild(drill, b)));
+            rows.AddRange(boxes.Where(new DrillChildFilter { drill = drill }.IsDrillChild));
             // A drill's parent box is appended last when its key resolves.
             if (drill.Parent != null && byKey.TryGetValue(drill.Parent, out var parent))
                 rows.Add(parent);
             var kind = StringPool.DrillKind();
             var name = drill.Name;
-            CollectRows(taken, units, drill, kind, !string.IsNullOrEmpty(name) ? name : StringPool.UnnamedDrill(), rows);
+            builder.CollectRows(drill, kind, !string.IsNullOrEmpty(name) ? name : StringPool.UnnamedDrill(), rows);
         }
-        foreach (var anchor in boxes.Where(b => IsTertiaryKind(b)))
+        foreach (var anchor in boxes.Where(DelegateCache.Instance.IsTertiaryKind))
         {
             var kind = StringPool.AnchorKind();
             var name = anchor.Name;
             var title = !string.IsNullOrEmpty(name) ? name : StringPool.UnnamedAnchor();
             var rows = new List<Box> { anchor };
-            rows.AddRange(boxes.Where(b => IsAnchorChild(anchor, b)));
-            CollectRows(taken, units, anchor, kind, title, rows);
+            rows.AddRange(boxes.Where(new AnchorChildFilter { anchor = anchor }.IsAnchorChild));
+            builder.CollectRows(anchor, kind, title, rows);
         }
         var groups = new (string Kind, string Prefix, string Title)[]
         {
@@ -324,10 +325,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // group is on when any of its boxes has state, and it is skipped when empty.
         foreach (var (kind, prefix, title) in groups)
         {
-            var loose = boxes.Where(b => IsUntakenKind(taken, prefix, b)).ToList();
+            var loose = boxes.Where(new PrefixScope { prefix = prefix, Collector = builder }.IsUntakenKind).ToList();
             if (loose.Count != 0)
                 units.Add(new ContentUnit(kind + StringPool.GroupIdSuffix(), kind, title,
-                    loose.Any(b => HasState(b)) ? StringPool.GroupStateOn() : StringPool.GroupStateOff(), loose, null));
+                    loose.Any(DelegateCache.Instance.HasState) ? StringPool.GroupStateOn() : StringPool.GroupStateOff(), loose, null));
         }
         return units;
     }

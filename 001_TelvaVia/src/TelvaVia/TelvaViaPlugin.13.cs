@@ -473,7 +473,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (_csStrikesPending)
         {
             // Strike changes are held back while any run is active, unless a flush is forced.
-            if (now || !_players.Values.Any(HasActiveRun))
+            if (now || !_players.Values.Any(DelegateCache.Instance.HasActiveRun))
             {
                 _csStrikesPending = false;
                 MarkCsDirty(false);

@@ -23,7 +23,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return;
         }
-        if (!_players.Values.Any(IsMovingPlayer))
+        if (!_players.Values.Any(DelegateCache.Instance.IsMovingPlayer))
         {
             return;
         }
@@ -177,8 +177,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private static (CCitadelBaseAbility, CCitadelBaseAbility)? FindCooldownAbilities(CCitadelPlayerPawn pawn)
     {
         var abilities = pawn.AbilityComponent?.Abilities;
-        var second = abilities?.FirstOrDefault(IsSpecificAbility);
-        var first = abilities?.FirstOrDefault(ContainsAbilityText);
+        var second = abilities?.FirstOrDefault(DelegateCache.Instance.IsSpecificAbility);
+        var first = abilities?.FirstOrDefault(DelegateCache.Instance.ContainsAbilityText);
         if (second == null || first == null)
         {
             return null;
@@ -371,7 +371,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private string ResolveAbilityName(ScenarioAction action)
     {
-        var fallback = action.Items?.FirstOrDefault(IsAimItem)?.Name;
+        var fallback = action.Items?.FirstOrDefault(DelegateCache.Instance.IsAimItem)?.Name;
         Heroes hero = default;
         if (!HeroTypeExtensions.TryParse(action.Hero, ref hero))
         {
@@ -384,7 +384,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // Uses the first timing entry's zero-based index, or -1 when there is none, which falls
         // back to the aim item's name.
-        int index = GetTimingCache(action).Item2.Select(GetZeroBasedIndex).FirstOrDefault(-1);
+        int index = GetTimingCache(action).Item2.Select(DelegateCache.Instance.GetZeroBasedIndex).FirstOrDefault(-1);
         if (index < 0 || index >= names.Length)
         {
             return fallback;
@@ -402,7 +402,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return cached;
         }
-        var pawn = _botPool.Select(GetHeroPawn2).FirstOrDefault(p => IsHeroPawn(p, hero));
+        var pawn = _botPool.Select(DelegateCache.Instance.GetHeroPawn2).FirstOrDefault(new HeroClosure { hero = hero }.IsHeroPawn);
         if (pawn == null)
         {
             return null;
@@ -414,7 +414,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return null;
         }
-        return _csHeroAbilityNames[hero] = abilities.Select(GetAbilityName).ToArray();
+        return _csHeroAbilityNames[hero] = abilities.Select(DelegateCache.Instance.GetAbilityName).ToArray();
     }
 
     private static object[] BuildFeedRow(string key, string hero, string ability, string label, string status, int counterPressMs)
@@ -437,11 +437,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     internal static (List<int>, int?, int?) PlanCounterSlots(IEnumerable<(int, int)> open, int clock)
     {
-        var ordered = open.OrderBy(MomentOf).ToList();
-        var upcoming = ordered.Where(o => IsRecent(o, clock)).Select(ToNullableFirst).ToList();
+        var ordered = open.OrderBy(DelegateCache.Instance.GetSecond).ToList();
+        var window = new ClockClosure { clock = clock };
+        var upcoming = ordered.Where(window.IsRecent).Select(DelegateCache.Instance.GetFirstOrNull).ToList();
         // Overdue slots are listed latest first; the upcoming list gives the next two, or null
         // when there are fewer.
-        var overdue = ordered.Where(o => IsStale(o, clock)).Select(GetFirst).Reverse().ToList();
+        var overdue = ordered.Where(window.IsStale).Select(DelegateCache.Instance.GetFirst).Reverse().ToList();
         return (overdue, upcoming.ElementAtOrDefault(0), upcoming.ElementAtOrDefault(1));
     }
 
@@ -456,27 +457,28 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var session = run as SessionState;
         if (session != null && run.Phase is MatchPhase.Countdown or MatchPhase.Live && session.Plan is { } plan)
         {
-            var done = run.History.Select(GetPlanId).ToHashSet();
+            var done = run.History.Select(DelegateCache.Instance.GetPlanId).ToHashSet();
             var slots = PlanCounterSlots(
-                plan.Planned.Select(PairWithMoment).Where(step => IsUnfinishedStep(step, done)).Select(ToSlotMoment),
+                plan.Planned.Select(DelegateCache.Instance.PairWithMoment).Where(step => IsUnfinishedStep(step, done)).Select(DelegateCache.Instance.ToMomentPair),
                 (int)(Environment.TickCount64 - session.Origin));
+            var builder = new BuildClosure { run = run, Settings = session, Plugin31 = this, plan = plan, done2 = done };
             // The later line is added before the next line, so the next one ends up nearer the
             // tail that follows.
-            var later = BuildPlanLine(run, session, plan, slots.Item3, StringPool.GetString1584());
+            var later = builder.BuildPlanLine(slots.Item3, StringPool.GetString1584());
             if (later != null)
             {
                 queued.Add(later);
             }
-            var next = BuildPlanLine(run, session, plan, slots.Item2, StringPool.GetString1007());
+            var next = builder.BuildPlanLine(slots.Item2, StringPool.GetString1007());
             if (next != null)
             {
                 queued.Add(next);
             }
-            missed.AddRange(slots.Item1.Select(index => BuildPlanLineAt(run, session, plan, index)).OfType<object[]>());
+            missed.AddRange(slots.Item1.Select(builder.BuildPlanLineAt).OfType<object[]>());
         }
         else
         {
-            var done = run.History.Select(GetPlanKey).ToHashSet();
+            var done = run.History.Select(DelegateCache.Instance.GetPlanKey).ToHashSet();
             // Outside a planned live run, only the first bot not yet in history is queued.
             foreach (var bot in run.Bots.Where(b => IsUnplannedTarget(b, done)).Take(1))
             {
@@ -487,10 +489,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 }
             }
         }
-        var recorded = run.History.Select(GetPlanRef).ToHashSet();
-        var active = run.Bots.Where(b => IsPendingTarget(run, recorded, b)).Select(b => BuildTargetLine(run, recorded, b));
+        var recorded = run.History.Select(DelegateCache.Instance.GetPlanRef).ToHashSet();
+        var pending = new BuildClosure { run = run, Plugin31 = this, done2 = recorded };
+        var active = run.Bots.Where(pending.IsPendingTarget).Select(pending.BuildTargetLine);
         // Missed steps come before history, and only two rows are sent.
-        var tail = missed.Concat(run.History.Select(ToPlanRow)).Take(2);
+        var tail = missed.Concat(run.History.Select(DelegateCache.Instance.ToPlanRow)).Take(2);
         int over = session != null && run.Phase == MatchPhase.Over && !session.Cleared ? 1 : 0;
         return JsonSerializer.Serialize(new SummaryPayload<int, int, int, int, IEnumerable<object[]>, string>(
             run.Points, run.GainSeq, run.Gain, over, active.Concat(queued).Concat(tail), BuildStatusText(run)));

@@ -7,7 +7,7 @@ using System.Text.Json;
 using DranoLin.Api;
 using Microsoft.Win32;
 using Models;
-using TelvaVia.Aiming;
+using Aiming;
 
 namespace TelvaVia;
 

@@ -157,7 +157,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     }
 
     // Feed cadence stats: repeated and skipped ticks, late gaps (>24ms), largest batch.
-    private static void RecordFeed(SmoothStats sm, int n)
+    private static void RecordFeed(SmoothState sm, int n)
     {
         int now = GlobalVars.TickCount;
         long stamp = Stopwatch.GetTimestamp();
@@ -374,7 +374,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         WriteVelocity(p, c.VelV + pull);
     }
 
-    private string? StartPreviewFromRecording(int slot, PlayerState s, SavedRecording r, bool hasRatio=false) => StartPreview(slot, s, r.Id, hasRatio);
+    private string? StartPreviewFromRecording(int slot, PlayerState s, ScenarioAction r, bool hasRatio=false) => StartPreview(slot, s, r.Id, hasRatio);
 
     private string? StartPreview(int slot, PlayerState s, string requestedId, bool hasRatio=false)
     {

@@ -293,20 +293,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private bool IsBotHero(string hero)
     {
-        BotPoolFilter filter = new BotPoolFilter();
-        filter.Plugin33 = this;
-        return HeroTypeExtensions.TryParse(hero, ref filter.Hero4) && _botPool.Any(filter.Matches);
+        HeroMatcher filter = new HeroMatcher();
+        filter.Owner = this;
+        return HeroTypeExtensions.TryParse(hero, ref filter.hero) && _botPool.Any(filter.MatchesHero);
     }
 
     private int LeadTimeFor(string hero)
     {
-        LeadTimeLookup lookup = new LeadTimeLookup();
-        lookup.Plugin29 = this;
-        if (!HeroTypeExtensions.TryParse(hero, ref lookup.Hero3))
+        HeroMatcher lookup = new HeroMatcher();
+        lookup.Owner = this;
+        if (!HeroTypeExtensions.TryParse(hero, ref lookup.hero))
         {
             return CsLeadNewMs;
         }
-        if (!_botPool.Any(lookup.Matches))
+        if (!_botPool.Any(lookup.MatchesHero))
         {
             return CsLeadNewMs;
         }

@@ -309,11 +309,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             .Take(3);
         foreach (var hero in heroes)
         {
-            var context = new BotHeroContext { Plugin41 = this, hero = hero };
+            var context = new HeroMatcher { Owner = this, hero = hero };
             // At most three heroes are kept, the most used ones, and one bot is queued for each.
             // Heroes known to have no bot are skipped, as are heroes already pooled or already
             // queued.
-            if (!_botlessHeroes.Contains(context.hero) && !_botPool.Any(context.IsHeroOnSlot) && CountAheadBots(context.hero) == 0)
+            if (!_botlessHeroes.Contains(context.hero) && !_botPool.Any(context.MatchesHero) && CountAheadBots(context.hero) == 0)
                 QueueAheadBot(context.hero, 1, MaxPoolBots, Strings.FarmModeId());
         }
     }

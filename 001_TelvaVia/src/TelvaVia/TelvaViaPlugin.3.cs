@@ -180,7 +180,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         var chain = aim.Chain;
         // With no balls the soonest expiry is now, so the timer shows 0.
         var until = flick.Balls.Count > 0 ? flick.Balls.Min(b => b.Until) : now;
-        var motion = flick.Places != null ? " · placed" : flick.Moving != MoveBehavior.Off ? " · " + MotionNames.Names[(int)flick.Moving] : "";
+        var motion = flick.Places != null ? " · placed" : flick.Moving != MoveBehavior.None ? " · " + MotionNames.Names[(int)flick.Moving] : "";
         var weakest = flick.Track && !flick.Scenario && flick.Balls.Count > 0 ? flick.Balls.MinBy(b => b.Hp) : null;
 
         string? detail;
@@ -220,7 +220,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     }
 
     static void ConfigureBallMotion(FlickState p, Ball w, Vector3 at, Vector3 target) {
-        if (p.Moving == MoveBehavior.Off || w.Prop is not { IsValid: true } b) return;
+        if (p.Moving == MoveBehavior.None || w.Prop is not { IsValid: true } b) return;
 
         b.SetMoveType(MoveType.Fly);
         w.Anchor = w.Center; w.Right = target;

@@ -120,14 +120,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Vector3 end = path[path.Count - 1].V;
         foreach (Vector3 at in new[] { path[0].V, end })
         {
-            CParticleSystem? fx = CParticleSystem.Create(Resources2.StringPool.GetString1746()).AtPosition(at + Vector3.UnitZ * 8f).Spawn();
+            CParticleSystem? fx = CParticleSystem.Create(Resources.StringPool.GetString1746()).AtPosition(at + Vector3.UnitZ * 8f).Spawn();
             if (fx is not null)
             {
                 st.RouteFx.Add(fx);
             }
             else
             {
-                LogThrottled(Resources2.StringPool.GetString3539());
+                LogThrottled(Resources.StringPool.GetString3539());
             }
         }
         // The flag faces back along the last segment. The +180 turns it toward the approach, and a
@@ -135,7 +135,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         float yaw = path.Count >= 2
             ? MathF.Atan2(end.Y - path[path.Count - 2].V.Y, end.X - path[path.Count - 2].V.X) * 180f / MathF.PI
             : 0f;
-        st.FinishFlag = SpawnKeyValueEntity(Resources2.StringPool.GetString1757(), end, yaw + 180f, Resources2.StringPool.GetString1124(), null, false);
+        st.FinishFlag = SpawnKeyValueEntity(Resources.StringPool.GetString1757(), end, yaw + 180f, Resources.StringPool.GetString1124(), null, false);
         CBaseEntity? flag = st.FinishFlag;
         if (flag is not null)
         {
@@ -146,18 +146,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             catch (Exception ex)
             {
-                LogThrottled(Resources2.StringPool.GetString3540() + ex.Message);
+                LogThrottled(Resources.StringPool.GetString3540() + ex.Message);
             }
         }
         else
         {
-            LogThrottled(Resources2.StringPool.GetString3541());
+            LogThrottled(Resources.StringPool.GetString3541());
         }
     }
 
     private void AddLabel(PlayerState st, string text, Vector3 at)
     {
-        CPointWorldText? label = RegisterLabelPlace(CPointWorldText.Create(text, at, 100f, null, Resources2.StringPool.GetString1486(), 255, 255, 255, 255, 0), at);
+        CPointWorldText? label = RegisterLabelPlace(CPointWorldText.Create(text, at, 100f, null, Resources.StringPool.GetString1486(), 255, 255, 255, 255, 0), at);
         if (label == null)
         {
             return;
@@ -218,7 +218,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         long started = PerfNow;
         SetupTransmit(e);
-        RecordPerf(Resources2.StringPool.GetString3542(), started);
+        RecordPerf(Resources.StringPool.GetString3542(), started);
     }
 
     /// <summary>
@@ -363,7 +363,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // units remain.
         if (distance < 900f)
         {
-            SendChatToSlot(caller.Slot, LocalizeText(Resources2.StringPool.GetString3543(), Resources2.StringPool.GetString3544()));
+            SendChatToSlot(caller.Slot, LocalizeText(Resources.StringPool.GetString3543(), Resources.StringPool.GetString3544()));
             return;
         }
 
@@ -372,18 +372,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         float half = distance / 2f;
         var sprint = new Route
         {
-            Id = Resources2.StringPool.GetString3545(),
-            Name = LocalizeText(Resources2.StringPool.GetString3546(), Resources2.StringPool.GetString3547()),
+            Id = Resources.StringPool.GetString3545(),
+            Name = LocalizeText(Resources.StringPool.GetString3546(), Resources.StringPool.GetString3547()),
             Map = Server.MapName,
-            Difficulty = Resources2.StringPool.GetString3476()
+            Difficulty = Resources.StringPool.GetString3476()
         };
         sprint.Path = BuildPath(sampler.SamplePath(0f, half, 6), null);
         var jump = new Route
         {
-            Id = Resources2.StringPool.GetString3548(),
-            Name = LocalizeText(Resources2.StringPool.GetString3549(), Resources2.StringPool.GetString3550()),
+            Id = Resources.StringPool.GetString3548(),
+            Name = LocalizeText(Resources.StringPool.GetString3549(), Resources.StringPool.GetString3550()),
             Map = Server.MapName,
-            Difficulty = Resources2.StringPool.GetString3477()
+            Difficulty = Resources.StringPool.GetString3477()
         };
         jump.Path = BuildPath(sampler.SamplePath(half, distance, 8), DelegateCache.Instance.CreepCurve);
 
@@ -392,7 +392,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // Each route's points are only its start and end; the full sampled path goes with it
             // in the background post.
             route.Points = [ToRoutePoint(route.Path[0].V), ToRoutePoint(route.Path[route.Path.Count - 1].V)];
-            PostInBackground(Resources2.StringPool.GetString3551(),
+            PostInBackground(Resources.StringPool.GetString3551(),
                 new Models.MapEntry<string, string, string, string, string, List<RoutePoint>, List<PathSample>>(
                     route.Id, route.Name, route.Map, route.Difficulty, st.Name, route.Points, route.Path),
                 null);
@@ -443,7 +443,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!_ziplineReloadRestored)
         {
             _ziplineReloadRestored = true;
-            _ziplineBefore = AppDomain.CurrentDomain.GetData(Resources2.StringPool.GetString3552()) as Dictionary<uint, (int, short, bool)>;
+            _ziplineBefore = AppDomain.CurrentDomain.GetData(Resources.StringPool.GetString3552()) as Dictionary<uint, (int, short, bool)>;
             RestoreZiplineEntities();
         }
         if (!InMovement)
@@ -466,7 +466,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 _ziplineScanAt = now + 1000;
                 return;
             }
-            List<CBaseEntity> nodes = Entities.ByDesignerName(Resources2.StringPool.GetString3553()).Where(DelegateCache.Instance.IsValidEntityK).ToList();
+            List<CBaseEntity> nodes = Entities.ByDesignerName(Resources.StringPool.GetString3553()).Where(DelegateCache.Instance.IsValidEntityK).ToList();
             if (nodes.Count > 0)
             {
                 // A new capture happens only when the human's team differs from the captured team
@@ -486,7 +486,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (changed)
         {
             _mapZiplinesOn = on;
-            Log(Resources2.StringPool.GetString3554() + (on ? Resources2.StringPool.GetString3556() : $"{Resources2.StringPool.GetString3555()}{_ziplineTeam}"));
+            Log(Resources.StringPool.GetString3554() + (on ? Resources.StringPool.GetString3556() : $"{Resources.StringPool.GetString3555()}{_ziplineTeam}"));
         }
 
         foreach ((CBaseEntity entity, CCitadelZipLineNode node, int team, short capture) in _movementZiplines)
@@ -562,7 +562,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var start = new Vector3(p[0], p[1], p[2]);
         CBaseEntity? best = null;
         float bestDist = float.MaxValue;
-        foreach (CBaseEntity node in Entities.ByDesignerName(Resources2.StringPool.GetString3553()))
+        foreach (CBaseEntity node in Entities.ByDesignerName(Resources.StringPool.GetString3553()))
         {
             if (node.IsValid)
             {
@@ -653,7 +653,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // The snapshot is stored on the AppDomain as well as in the field so that it outlives a
         // reload of this plugin, where the field would start empty.
-        AppDomain.CurrentDomain.SetData(Resources2.StringPool.GetString3552(), _ziplineBefore);
+        AppDomain.CurrentDomain.SetData(Resources.StringPool.GetString3552(), _ziplineBefore);
 
         _movementZiplines.Clear();
         foreach (CBaseEntity entity in nodes)
@@ -678,10 +678,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         _ziplineTeam = owner.TeamNum;
 
-        string groups = string.Join(Resources2.StringPool.GetString1035(),
+        string groups = string.Join(Resources.StringPool.GetString1035(),
             _movementZiplines
                 .GroupBy<(CBaseEntity, CCitadelZipLineNode, int, short), (int, short)>(DelegateCache.Instance.FormatButtonCombo)
                 .Select<IGrouping<(int, short), (CBaseEntity, CCitadelZipLineNode, int, short)>, string>(DelegateCache.Instance.CountPicksByHero));
-        Log($"{Resources2.StringPool.GetString3557()}{_movementZiplines.Count}{Resources2.StringPool.GetString3558()}{_ziplineTeam}{Resources2.StringPool.GetString1344()}" + groups);
+        Log($"{Resources.StringPool.GetString3557()}{_movementZiplines.Count}{Resources.StringPool.GetString3558()}{_ziplineTeam}{Resources.StringPool.GetString1344()}" + groups);
     }
 }

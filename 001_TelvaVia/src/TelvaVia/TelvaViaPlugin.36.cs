@@ -551,7 +551,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     #region routes
 
     private void RunBackgroundTask() {
-        Task.Run(RunCatalogAsync);
+        Task.Run(LoadCatalogAsync);
     }
 
     [Command("routes", Description = "Список маршрутов текущей карты")]

@@ -210,12 +210,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void BindPanelEvent(UIPanel panel, string eventName, Action<UIEvent> handler)
-    {
-        var closure = new PanelEventClosure { plugin = this, act = handler };
-        panel.On(eventName, closure.HandleUiEvent);
-    }
-
     private void BindPanelEvents()
     {
         var panel = UI.Panel(Strings.LobbyPanel());
@@ -285,12 +279,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private string GetPageTitle(MenuScreen page, IReadOnlyList<MenuItem> items)
         => page != MenuScreen.Home ? MenuBuilder.PageTitle(page, CurrentMode.Title, items) : Strings.EmptyText();
-
-    private void ScheduleHudLoad(int slot, PlayerState s, int waited = 0)
-    {
-        var poll = new HudLoadClosure { plugin = this, slot = slot, state = s, waited = waited };
-        Timer.Once(250.Milliseconds(), poll.Poll);
-    }
 
     private void LoadHud(int slot, bool sendXml = true, int attempt = 0)
     {

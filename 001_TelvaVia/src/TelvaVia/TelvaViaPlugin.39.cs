@@ -26,7 +26,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             ClearHighlights();
             SendChatToSlot(caller.Slot, "Модели и ресурсы effect-вариантов предзагружены.");
-            Timer.Once(1.Seconds(), ReloadLevelIfIdleAlt);
+            Timer.Once(1.Seconds(), DelegateCache.Instance.ReloadLevelIfIdleAlt);
             return;
         }
         if (mode is not ("tint" or "glow" or "particle" or "status"))
@@ -145,7 +145,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void ClearCachesAsync()
     {
         ClearJsonCache();
-        _ = Task.Run(RunLobbyAsync);
+        _ = Task.Run(CheckUnloadAsync);
     }
 
     private static bool CanStartPov(PlayerState st)

@@ -141,12 +141,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 var (code, json) = await _store.A(
                     new RouteAnchorCreateRequest(new RouteAnchor
                     {
-                        GameId = GameIdent.A(map, pos),
+                        Id = GameIdent.A(map, pos),
                         Name = RouteAnchor.DefaultName(_routeAnchors),
                         Map = map,
-                        S = new[] { pos.X, pos.Y, pos.Z },
-                        Yaw = ang.X,
-                        Pitch = ang.Y,
+                        Pos = new[] { pos.X, pos.Y, pos.Z },
+                        Ang = new[] { ang.X, ang.Y, 0f },
                     }),
                     st.SteamId);
                 RouteAnchor? saved = code == 200
@@ -412,7 +411,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                      ?? BuildPath(forwardLine is { Count: >= 2 }
                          ? forwardLine
                          : route.Points.Select(k => k.P.X()).ToList(), null),
-            Cmds = route.Cmds?.Select(Cmd).ToList() ?? new List<CCitadelUserCmdPB>()
+            Cmds = route.Cmds?.Select(DelegateCache.Instance.DecodeCommand).ToList() ?? new List<CCitadelUserCmdPB>()
         };
         foreach (var a in route.Anchors ?? new())
             rec.Anchors[a.I] = a;

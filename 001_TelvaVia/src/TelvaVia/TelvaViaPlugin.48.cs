@@ -405,8 +405,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private object[] BuildAnchorRouteCount(RouteAnchor anchor)
     {
-        var matcher = new AnchorMatcher2 { anchor2 = anchor };
-        return [matcher.anchor2.Name?.Trim() ?? StringPool.jj(), _routes.Count(matcher.MatchesAnchor)];
+        var matcher = new AnchorMatcher { Anchor = anchor };
+        return [matcher.Anchor.Name?.Trim() ?? StringPool.jj(), _routes.Count(matcher.MatchesAnchor)];
     }
 
     private CCitadelBaseAbility FindAbilityByName(string name, ref AbilityCastState state)

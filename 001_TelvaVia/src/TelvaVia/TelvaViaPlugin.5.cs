@@ -21,7 +21,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         int csVersion = _csVersion;
         CCitadelPlayerController controller = Players.FromSlot(slot);
         int canControl = controller == null || !CanControlGallery(controller) ? 0 : 1;
-        string json = JsonSerializer.Serialize(new SextupleRecord<string, string, int, int, string, IEnumerable<object[]>>(mapName, mapBase, csVersion, canControl, st.Plan ?? StringPool.SiteBase(), MapAimZones.Where(IsSet).Select(ToRowValues)), CompactJson);
+        string json = JsonSerializer.Serialize(new SextupleRecord<string, string, int, int, string, IEnumerable<object[]>>(mapName, mapBase, csVersion, canControl, st.Plan ?? StringPool.SiteBase(), MapAimZones.Where(DelegateCache.Instance.IsSet).Select(DelegateCache.Instance.ToRowValues)), CompactJson);
         // The serialized snapshot is cached per player, so an unchanged hub state is never
         // re-sent; clearing HubSent forces the next push.
         if (json == st.Aim.HubSent) return;
@@ -82,7 +82,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
 
         aim.LastPick = new PickRecord(drill, level, zone.Id, options);
-        aim.Drill = drill == StringPool.TestFlick() ? AimMode.Flick : (drill == StringPool.TestBalls() ? AimMode.BallTrack : AimMode.Sphere);
+        aim.Drill = drill == StringPool.TestFlick() ? AimMode.Flick : (drill == StringPool.TestBalls() ? AimMode.BallTrack : AimMode.Tracking);
         if (aim.OnBalls)
         {
             aim.Flick.Level = level;
@@ -123,7 +123,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         // The label number is the 1-based position among enabled zones; a zone that is not
         // enabled, or null, gets the generic label instead.
-        int ordinal = zone == null ? -1 : MapAimZones.Where(IsEnabled).ToList().IndexOf(zone);
+        int ordinal = zone == null ? -1 : MapAimZones.Where(DelegateCache.Instance.IsEnabled).ToList().IndexOf(zone);
         if (ordinal < 0) return LocalizeText(StringPool.OpenPlateText(), StringPool.OpenPlateTextAlt());
         return LocalizeText($"{StringPool.OpenPlateTone()}{ordinal + 1}", $"{StringPool.OpenPlateToneAlt()}{ordinal + 1}");
     }

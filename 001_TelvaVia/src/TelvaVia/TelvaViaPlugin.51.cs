@@ -61,7 +61,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     sealed record ActionRequest(int Slot, PlayerState State, string Action, string Arg, string Arg2, string Arg3, string Arg4)
     {
-        public Aiming.CounterState Match => State.Cs;
+        public Aiming.CounterspellState Match => State.Cs;
         /// <summary>
         /// Looked up on every access, so this can be null once the slot has no hero pawn.
         /// </summary>

@@ -17,51 +17,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public List<PropDefinition> Objects { get; set; } = new();
     }
 
-    sealed partial class ChainReport : IEquatable<ChainReport>
-    {
-        public bool Equals(ChainReport? other)
-        {
-            // Value equality over every field plus the runtime type; techniques is compared by
-            // reference, so two reports with equal but separate dictionaries are not equal.
-            return ReferenceEquals(this, other) || other is not null
-                && EqualityContract == other.EqualityContract
-                && EqualityComparer<int>.Default.Equals(version3, other.version3)
-                && EqualityComparer<int>.Default.Equals(chains, other.chains)
-                && EqualityComparer<BestChain>.Default.Equals(best2, other.best2)
-                && EqualityComparer<int>.Default.Equals(longestChain, other.longestChain)
-                && EqualityComparer<Dictionary<string, int>>.Default.Equals(techniques, other.techniques);
-        }
-
-        public ChainReport Clone12() => new(this);
-
-        /// <summary>
-        /// Copy constructor behind Clone12; the copy is shallow, so best2 and the techniques
-        /// dictionary are shared with the original, and changing the dictionary through one report
-        /// shows in the other.
-        /// </summary>
-        private ChainReport(ChainReport original)
-        {
-            version3 = original.version3;
-            chains = original.chains;
-            best2 = original.best2;
-            longestChain = original.longestChain;
-            techniques = original.techniques;
-        }
-
-        /// <summary>
-        /// Deconstruct goes through the public properties, not the fields, so any logic in those
-        /// getters applies here.
-        /// </summary>
-        public void Deconstruct(out int versionValue, out int chainCount, out BestChain best, out int longest, out Dictionary<string, int> techniqueCounts)
-        {
-            versionValue = Version;
-            chainCount = Chains;
-            best = Best;
-            longest = LongestChain;
-            techniqueCounts = Techniques;
-        }
-    }
-
     sealed class HudLinkField
     {
         public string Value = StringPool.jj();

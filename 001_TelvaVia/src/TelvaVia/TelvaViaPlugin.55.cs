@@ -7,8 +7,6 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    sealed partial record GoalProgress;
-
     /// <summary>
     /// Routes, Goals and NextThreshold default to null, so readers must handle their absence.
     /// </summary>

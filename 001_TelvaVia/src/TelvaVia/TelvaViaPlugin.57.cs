@@ -51,8 +51,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private async Task CheckUnloadAsync()
     {
-        var writer = new LineWriter();
-        writer.plugin = this;
+        var writer = new LineSender();
+        writer.Plugin8 = this;
         // The wait gives an earlier loaded copy a few seconds to be released before the check;
         // checking at once could report a copy as still loaded when it is only slow to go.
         await Task.Delay(5000);
@@ -73,6 +73,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         writer.line = unloaded
             ? StringPool.GetUnloadedText()
             : JsonClearCache == null ? StringPool.GetCacheMissingText() : StringPool.GetCacheClearedText();
-        _mainThread.Enqueue(writer.WriteLine);
+        _mainThread.Enqueue(writer.SendLine);
     }
 }

@@ -9,7 +9,7 @@ using Geometry;
 using Google.Protobuf;
 using Models;
 using Records;
-using Strings = Resources2.StringPool;
+using Strings = Resources.StringPool;
 
 namespace TelvaVia;
 

@@ -128,10 +128,10 @@ namespace TelvaVia
             // words are ignored.
             string[] aGreen = ek.Aim.Clock.Green.Split(' ');
             if (aGreen[0] == StringPool.ld()) CompleteResult(ej, ek);
-            else HandleAimCommand(ej, ek, aGreen[0], aGreen.Length > 1 ? aGreen[1] : StringPool.jj());
+            else HandleAimResultCommand(ej, ek, aGreen[0], aGreen.Length > 1 ? aGreen[1] : StringPool.jj());
             return true;
         }
-        private void HandleAimCommand(int ej, PlayerState ek, string el, string em)
+        private void HandleAimResultCommand(int ej, PlayerState ek, string el, string em)
         {
             if (!InAimArena || !ek.Aim.Clock.ResultUp) return;
             // Zone falls back from the last pick, to the finished run, to the picked entry, and

@@ -10,7 +10,7 @@ namespace TelvaVia;
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
     void BindPanelEvent(UIPanel addon, string name, Action<UIEvent> act) =>
-        addon.OnEvent += e =>
+        addon.On(name, e =>
         {
             // The slot is read on the event thread; the queued action re-checks that a player
             // still holds it, since the player may leave before the main thread runs it.
@@ -23,7 +23,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 act(e);
                 RecordPerf(StringPool.Bba(), s0);
             });
-        };
+        });
 
     // Retry until the client bootstrap appears or 20 s elapse.
     void ScheduleHudLoad(int slot, PlayerState state, int waited)
@@ -45,7 +45,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             else if (waited < 20000) ScheduleHudLoad(slot, state, waited);
         }
-        Timers.Once(250, Poll);
+        Timer.Once(250.Milliseconds(), Poll);
     }
 
     async Task FetchAnchor(string map, Vector3 position, Vector3 angles, PlayerState st, int slot)

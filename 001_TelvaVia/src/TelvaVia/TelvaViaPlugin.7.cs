@@ -332,7 +332,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
                 var controller = Players.FromSlot(slot);
                 if (controller != null) {
                     controller.ChangeTeam(2, true);
-                    Timer.Once(1.Seconds(), new HeroSelector { slot = slot }.SelectHeroIfMissing);
+                    Timer.Once(1.Seconds(), new HeroFallback { slot = slot }.EnsureHero);
                 }
             }
             if (player.Flow.Stack.Running) {

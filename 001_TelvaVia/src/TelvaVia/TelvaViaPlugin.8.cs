@@ -73,7 +73,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // Any argument other than the two drill keys selects no drill, and picking the current
             // drill changes nothing, so the running round is not ended for it.
-            var drill = arg == Resources.StringPool.GetString1253() ? AimMode.Drill1 : arg == Resources.StringPool.GetString1024() ? AimMode.Drill2 : AimMode.None;
+            var drill = arg == Resources.StringPool.GetString1253() ? AimMode.Flick : arg == Resources.StringPool.GetString1024() ? AimMode.BallTrack : AimMode.Tracking;
             if (drill == aim.Drill)
             {
                 return null;

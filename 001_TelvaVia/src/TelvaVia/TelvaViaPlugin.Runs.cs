@@ -98,7 +98,7 @@ public partial class TelvaViaPlugin
 		SetLinkedField(slot, StringPool.RouteHudField(), menuHints);
 	}
 
-	void HandleOptionCommand(CCitadelPlayerController caller, string param, string repeat)
+	void HandleRouteOptionCommand(CCitadelPlayerController caller, string param, string repeat)
 	{
 		if (caller == null || !_players.TryGetValue(caller.Slot, out var st) || !CanUseRoutes(caller.Slot, st)) return;
 
@@ -316,7 +316,7 @@ public partial class TelvaViaPlugin
 		return true;
 	}
 
-	void OnRouteAction(CCitadelPlayerController caller, string choice)
+	void OnRouteEndAction(CCitadelPlayerController caller, string choice)
 	{
 		if (!_players.TryGetValue(caller.Slot, out var st)) return;
 		// With no result screen pending, the action only clears the screen. Resetting MvEndSent
@@ -466,7 +466,7 @@ public partial class TelvaViaPlugin
 		ShowCard(slot, flow, hs, false);
 	}
 
-	static void RecordFlowEvent(FlowState flow, MoveEvent instant, int weight, string verdict)
+	static void RecordFlowEvent(MovementTracker flow, MoveEvent instant, int weight, string verdict)
 	{
 		flow.Pending.Add((instant, weight, verdict));
 		// A lift is any move in group 0 or 1, or a midair jump, air slam or bounce. Only the 8
@@ -500,7 +500,7 @@ public partial class TelvaViaPlugin
 		}
 	}
 
-	void TrackAbilities(FlowState flow, CCitadelPlayerPawn pawn, int tick, float hs)
+	void TrackAbilities(MovementTracker flow, CCitadelPlayerPawn pawn, int tick, float hs)
 	{
 		var state = new AbilityCastState
 		{
@@ -518,7 +518,7 @@ public partial class TelvaViaPlugin
 		RecordAbilityField(StringPool.MantleField(), mantle, DelegateCache.Instance.GetMantleStartTime, TraversalMove.Mantle, ref state);
 	}
 
-	void UpdateRideAndJumps(FlowState flow, int tick, float hs, Vector3 v, bool ground)
+	void UpdateRideAndJumps(MovementTracker flow, int tick, float hs, Vector3 v, bool ground)
 	{
 		if (flow.Riding)
 		{

@@ -311,7 +311,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             b.Flick.Level = v.Level;
             b.Flick.Count = b.Drill == AimMode.Flick ? 3 : 1;
-            b.Flick.Motion = b.Drill == AimMode.BallTrack ? MoveBehavior.Track : MoveBehavior.None;
+            b.Flick.Motion = b.Drill == AimMode.BallTrack ? MoveBehavior.Steady : MoveBehavior.None;
             b.Flick.Grid = b.Drill == AimMode.Flick;
         }
         else b.Level = v.Level;
@@ -323,7 +323,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (v.Zone is { } z)
         {
             var (center, yaw) = ZoneSpawnPose(z, GetHeroPawnForSlot(ck));
-            this.A(GetHeroPawnForSlot(ck), center, yaw, false);
+            TeleportToSpot(GetHeroPawnForSlot(ck), center, yaw, false);
             if (b.OnBalls) b.Flick.StartYaw = yaw;
         }
         BeginAimRound(ck, cl);
