@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
+using DranoLin.Game;
 
 namespace DranoLin.Api;
 
@@ -28,6 +29,19 @@ public class NativeEntity
 		fixed (byte* name = Utf8(typeof(T).Name))
 			return IsValid && NativeInterop.EntityDerivesFrom((void*)Handle, name) != 0 ? Wrap<T>(Handle) : null;
 	}
+
+	/// <summary>A schema field of this object, read in place.</summary>
+	protected unsafe T Get<T>(SchemaField f) where T : unmanaged => *(T*)(Handle + f.Offset);
+
+	/// <summary>A schema field of this object, written in place; the host hears of networked changes.</summary>
+	protected unsafe void Set<T>(SchemaField f, T value) where T : unmanaged
+	{
+		*(T*)(Handle + f.Offset) = value;
+		SchemaObject.Changed(Handle, f);
+	}
+
+	/// <summary>The object a pointer field points to, as a T (null for a null pointer).</summary>
+	protected unsafe T? Pointer<T>(SchemaField f) where T : NativeEntity => Wrap<T>(Get<nint>(f));
 
 	/// <summary>A T over a native address, or null for a null address.</summary>
 	internal static unsafe T? Wrap<T>(void* handle) where T : NativeEntity => Wrap<T>((nint)handle);

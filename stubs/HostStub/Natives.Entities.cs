@@ -1,0 +1,427 @@
+// Stand-in for the game server's entity, player, hero, modifier, currency and damage slots: not the
+// real server. Plain behaviour over World (World.Entities.cs); currency and damage ask the framework's
+// hooks first as the server does and apply only what they let through; printing uses the "ent+ ",
+// "ent- ", "hud> " and "log> " prefixes.
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static HostStub.World;
+
+namespace HostStub;
+
+public static unsafe partial class Natives
+{
+	static readonly List<(Ent Ent, Dictionary<string, object>? Keys)> SpawnQueue = new();
+
+	static Dictionary<string, object> Keys(void* kv) => (Dictionary<string, object>)GCHandle.FromIntPtr((nint)kv).Target!;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GetPlayerController(int slot) => Controller(slot) is { } c ? (void*)c.Ptr : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GetHeroPawn(void* controller) => Get((nint)controller) is { } c && Pawn(c) is { } p ? (void*)p.Ptr : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte* GetEntityDesignerName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Designer) : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte* GetEntityClassname(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Class) : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GetEntityFromHandle(uint handle) => FromHandle(handle) is { } e ? (void*)e.Ptr : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GetEntityByIndex(int index) => At(index) is { } e ? (void*)e.Ptr : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static uint GetEntityHandle(void* entity) => Get((nint)entity) is { } e ? e.Handle : InvalidHandle;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte EntityDerivesFrom(void* entity, byte* cls) => (byte)(Get((nint)entity) is { } e && DerivesFrom(e, Str(cls)) ? 1 : 0);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* CreateEntityByName(byte* name) => (void*)Create(Str(name)).Ptr;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* CreateEntityKeyValues() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, object>()));
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetString(void* kv, byte* key, byte* value) => Keys(kv)[Str(key)] = Str(value);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetBool(void* kv, byte* key, byte value) => Keys(kv)[Str(key)] = value != 0;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetVector(void* kv, byte* key, float x, float y, float z) => Keys(kv)[Str(key)] = new Vector3(x, y, z);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetFloat(void* kv, byte* key, float value) => Keys(kv)[Str(key)] = value;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetInt(void* kv, byte* key, int value) => Keys(kv)[Str(key)] = value;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void EKVSetColor(void* kv, byte* key, byte r, byte g, byte b, byte a) => Keys(kv)[Str(key)] = (uint)(r | g << 8 | b << 16 | a << 24);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void QueueSpawnEntity(void* entity, void* kv)
+	{
+		if (Get((nint)entity) is { } e)
+			SpawnQueue.Add((e, kv == null ? null : Keys(kv)));
+		if (kv != null)
+			GCHandle.FromIntPtr((nint)kv).Free();
+	}
+
+	/// <summary>Spawns the queued entities: applies their key values, prints them, then tells the framework.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ExecuteQueuedCreation()
+	{
+		var queue = SpawnQueue.ToList();
+		SpawnQueue.Clear();
+		foreach (var (e, keys) in queue)
+		{
+			foreach (var (key, value) in keys ?? new())
+				ApplyKey(e, key, value);
+			Host.Print($"ent+ #{e.Index} {e.Designer}" + (keys?.GetValueOrDefault("targetname") is string n ? $" \"{n}\"" : ""));
+			if (e.Designer == "point_worldtext")
+				Host.Print($"hud> #{e.Index} \"{Message(e)}\"");
+			Host.EntitySpawned(e.Ptr);
+		}
+	}
+
+	static void ApplyKey(Ent e, string key, object value)
+	{
+		switch (key, value)
+		{
+			case ("origin", Vector3 v): Origin(e) = v; break;
+			case ("angles", Vector3 v): Angles(e) = v; break;
+			case ("model", string m): e.Model = m; break;
+			case ("targetname", string n): SetName(e, n); break;
+			case ("message", string m): SetMessage(e, m); break;
+			case ("enabled", bool b): Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = b; break;
+			case ("color", uint c): Field<uint>(e.Ptr, "CPointWorldText", "m_Color") = c; break;
+			case ("rendercolor", uint c): Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = c; break;
+			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = Intern(n); break;
+			case ("start_active", bool b): Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = b; break;
+		}
+	}
+
+	static string Message(Ent e) => Marshal.PtrToStringUTF8(e.Ptr + Off("CPointWorldText", "m_messageText")) ?? "";
+
+	static void SetMessage(Ent e, string text)
+	{
+		var bytes = System.Text.Encoding.UTF8.GetBytes(text);
+		var length = Math.Min(bytes.Length, 511);
+		var buffer = new Span<byte>((void*)(e.Ptr + Off("CPointWorldText", "m_messageText")), 512);
+		bytes.AsSpan(0, length).CopyTo(buffer);
+		buffer[length] = 0;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void RemoveEntity(void* entity)
+	{
+		if (Get((nint)entity) is { } e)
+			Remove(e);
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void Teleport(void* entity, float* position, float* angles, float* velocity)
+	{
+		if (Get((nint)entity) is not { } e)
+			return;
+		if (position != null)
+			Origin(e) = *(Vector3*)position;
+		if (angles != null)
+			Angles(e) = *(Vector3*)angles;
+		if (velocity != null)
+			Field<Vector3>(e.Ptr, "CBaseEntity", "m_vecAbsVelocity") = *(Vector3*)velocity;
+	}
+
+	/// <summary>The inputs the framework sends: world-text message, enable and colour; particle start and stop.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void AcceptInput(void* entity, byte* input, void* activator, void* caller, byte* value)
+	{
+		if (Get((nint)entity) is not { } e)
+			return;
+		switch (Str(input))
+		{
+			case "SetMessage":
+				SetMessage(e, Str(value));
+				Host.Print($"hud> #{e.Index} \"{Message(e)}\"");
+				break;
+			case "Enable" or "Disable" when e.Class == "CPointWorldText":
+				Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = Str(input) == "Enable";
+				Host.Print($"hud> #{e.Index} {Str(input).ToLowerInvariant()}d");
+				break;
+			case "Start" or "Stop":
+				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Str(input) == "Start";
+				break;
+		}
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetModel(void* entity, byte* model)
+	{
+		if (Get((nint)entity) is { } e)
+			e.Model = Str(model);
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte* GetModelName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Model) : null;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetScale(void* entity, float scale)
+	{
+		if (Get((nint)entity) is { } e)
+			e.Scale = scale;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetMoveType(void* entity, byte moveType)
+	{
+		if (Get((nint)entity) is { } e)
+			Field<byte>(e.Ptr, "CBaseEntity", "m_MoveType") = moveType;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetGravityScale(void* entity, float scale)
+	{
+		if (Get((nint)entity) is { } e)
+			e.Gravity = scale;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static int GetMaxHealth(void* entity) => Get((nint)entity) is { } e ? Field<int>(e.Ptr, "CBaseEntity", "m_iMaxHealth") : 0;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ChangeTeam(void* controller, int team, byte kill)
+	{
+		if (Get((nint)controller) is not { } c)
+			return;
+		Field<byte>(c.Ptr, "CBaseEntity", "m_iTeamNum") = (byte)team;
+		if (Pawn(c) is { } p)
+			Field<byte>(p.Ptr, "CBaseEntity", "m_iTeamNum") = (byte)team;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SelectHero(void* controller, byte* hero)
+	{
+		if (Get((nint)controller) is { } c && Pawn(c) is { } p)
+			p.Hero = Str(hero);
+	}
+
+	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ForceRespawn(void* controller, byte unused)
+	{
+		if (Get((nint)controller) is not { } c || Pawn(c) is not { } p)
+			return;
+		Field<byte>(p.Ptr, "CBaseEntity", "m_lifeState") = 0;
+		Field<int>(p.Ptr, "CBaseEntity", "m_iHealth") = Field<int>(p.Ptr, "CBaseEntity", "m_iMaxHealth");
+		Host.EntitySpawned(p.Ptr);
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void AddCollisionLayers(void* entity, byte which, ulong layers)
+	{
+		if (Get((nint)entity) is { } e)
+			e.Layers[which] |= layers;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void RemoveCollisionLayers(void* entity, byte which, ulong layers)
+	{
+		if (Get((nint)entity) is { } e)
+			e.Layers[which] &= ~layers;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetCollisionEnabled(void* entity, byte on)
+	{
+		if (Get((nint)entity) is { } e)
+			e.CollisionEnabled = on != 0;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void SetEntityCollisionsWith(void* entity, void* other, byte on)
+	{
+		if (Get((nint)entity) is { } e && Get((nint)other) is { } o)
+			e.CollidesWith[o.Handle] = on != 0;
+	}
+}
+
+public static unsafe partial class Host
+{
+	/// <summary>The framework's entries the entity slots call; 0 until the framework has handed them over.</summary>
+	internal static nint OnEntitySpawnedEntry, OnModifyCurrencyEntry, OnTakeDamageEntry;
+
+	internal static void EntitySpawned(nint entity)
+	{
+		if (OnEntitySpawnedEntry != 0)
+			((delegate* unmanaged[Cdecl]<void*, void>)OnEntitySpawnedEntry)((void*)entity);
+	}
+
+	/// <summary>The framework's answer to a currency change (HookResult; 0 = Continue when it has no hook).</summary>
+	internal static int ModifyCurrencyHook(nint pawn, uint type, int amount, uint source)
+		=> OnModifyCurrencyEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, uint, int, uint, int>)OnModifyCurrencyEntry)((void*)pawn, type, amount, source);
+
+	internal static int TakeDamageHook(nint entity, nint info)
+		=> OnTakeDamageEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, void*, int>)OnTakeDamageEntry)((void*)entity, (void*)info);
+}
+
+public static unsafe partial class Natives
+{
+	const int Continue = 0;
+	static readonly Dictionary<string, nint> HeroData = new();
+
+	static Dictionary<string, float> Kv3(void* kv) => (Dictionary<string, float>)GCHandle.FromIntPtr((nint)kv).Target!;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* KV3Create() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, float>()));
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void KV3SetFloat(void* kv, byte* key, float value) => Kv3(kv)[Str(key)] = value;
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void KV3Destroy(void* kv) => GCHandle.FromIntPtr((nint)kv).Free();
+
+	/// <summary>A modifier block (VData with its name at +16, reached through the pointer at +16) added to the entity's list.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* AddModifier(void* entity, byte* name, void* caster, void* ability, void* kv, int team, byte** keys, float* values, int count)
+	{
+		if (Get((nint)entity) is not { } e)
+			return null;
+		var modifier = Block();
+		var vdata = Block();
+		*(nint*)(vdata + 16) = Intern(Str(name));
+		*(nint*)(modifier + 16) = vdata;
+		var duration = kv != null ? Kv3(kv).GetValueOrDefault("duration") : 0;
+		for (var i = 0; i < count; i++)
+			if (Str(keys[i]) == "duration")
+				duration = values[i];
+		Field<float>(modifier, "CBaseModifier", "m_flDuration") = duration;
+		Field<byte>(modifier, "CBaseModifier", "m_iTeam") = (byte)team;
+		Field<uint>(modifier, "CBaseModifier", "m_hCaster") = Get((nint)caster)?.Handle ?? InvalidHandle;
+		e.Modifiers.Add(modifier);
+		WriteModifiers(e);
+		return (void*)modifier;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte RemoveModifier(void* entity, void* modifier)
+	{
+		if (Get((nint)entity) is not { } e || !e.Modifiers.Remove((nint)modifier))
+			return 0;
+		WriteModifiers(e);
+		return 1;
+	}
+
+	static void WriteModifiers(Ent e)
+		=> WriteVector(Field<nint>(e.Ptr, "CBaseEntity", "m_pModifierProp") + Off("CModifierProperty", "m_vecModifiers"), e.Modifiers);
+
+	/// <summary>An item is an ability entity of that name in the pawn's ability list.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* AddItem(void* pawn, byte* name, int enhanced)
+	{
+		if (Get((nint)pawn) is not { } p)
+			return null;
+		var item = Create(Str(name));
+		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
+		p.Items.Add(item.Handle);
+		WriteAbilities(p);
+		return (void*)item.Ptr;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte SellItem(void* pawn, byte* name, byte a, byte b)
+	{
+		if (Get((nint)pawn) is not { } p || p.Items.Select(FromHandle).FirstOrDefault(i => i?.Designer == Str(name)) is not { } item)
+			return 0;
+		p.Items.Remove(item.Handle);
+		WriteAbilities(p);
+		Remove(item);
+		return 1;
+	}
+
+	static void WriteAbilities(Ent p)
+		=> WriteVector(p.Ptr + Off("CCitadelPlayerPawnBase", "m_CCitadelAbilityComponent") + Off("CCitadelAbilityComponent", "m_vecAbilities"),
+			p.Items.Select(h => (nint)h).ToList(), sizeof(uint));
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static int ExecuteAbility(void* pawn, void* ability, byte alt, byte flags)
+	{
+		Host.Print($"log> execute ability #{Get((nint)ability)?.Index} by #{Get((nint)pawn)?.Index}");
+		return 1;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ToggleActivate(void* ability, byte on)
+	{
+		if (Get((nint)ability) is { } a)
+			Field<bool>(a.Ptr, "CCitadelBaseAbility", "m_bToggleState") = on != 0;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static int GetAbilityMaxCharges(void* ability) => 1;
+
+	/// <summary>Asks the framework's currency hook first; the amount is applied only when it answers Continue.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ModifyCurrency(void* pawn, uint type, int amount, uint source, byte a, byte b, byte c, void* d, void* e)
+	{
+		if (Get((nint)pawn) is not { } p || Host.ModifyCurrencyHook(p.Ptr, type, amount, source) != Continue)
+			return;
+		p.Currency[type] += amount;
+		Host.Print($"log> currency #{p.Index} type {type} {amount:+0;-0} = {p.Currency[type]}");
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* CreateDamageInfo(void* inflictor, void* attacker, void* ability, float damage, int flags)
+	{
+		var info = Block();
+		Field<float>(info, "CTakeDamageInfo", "m_flDamage") = damage;
+		Field<uint>(info, "CTakeDamageInfo", "m_hInflictor") = Get((nint)inflictor)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAttacker") = Get((nint)attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hOriginator") = Get((nint)attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAbility") = Get((nint)ability)?.Handle ?? InvalidHandle;
+		Field<ulong>(info, "CTakeDamageInfo", "m_nDamageFlags") = (ulong)flags;
+		return (void*)info;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void DestroyDamageInfo(void* info) => NativeMemory.Free(info);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void TakeDamage(void* entity, void* info) => Damage((nint)entity, (nint)info);
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void ApplyDamage(void* entity, void* info) => Damage((nint)entity, (nint)info);
+
+	/// <summary>Asks the framework's damage hook; unless it answers Handled or Stop, health drops (to death at 0).</summary>
+	internal static void Damage(nint entity, nint info)
+	{
+		if (Get(entity) is not { } e || Host.TakeDamageHook(e.Ptr, info) != Continue)
+			return;
+		ref var health = ref Field<int>(e.Ptr, "CBaseEntity", "m_iHealth");
+		health = Math.Max(0, health - (int)Field<float>(info, "CTakeDamageInfo", "m_flDamage"));
+		if (health == 0)
+			Field<byte>(e.Ptr, "CBaseEntity", "m_lifeState") = 1;
+		Host.Print($"log> damage #{e.Index} health {health}");
+	}
+
+	/// <summary>One zeroed record per hero name, made on first ask.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GetHeroData(byte* name)
+	{
+		var hero = Str(name);
+		if (!HeroData.TryGetValue(hero, out var data))
+			HeroData[hero] = data = Block();
+		return (void*)data;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static byte* ResolveDesignerName(byte* designer, uint* hash)
+	{
+		*hash = (uint)Str(designer).GetHashCode();
+		return designer;
+	}
+}

@@ -1,0 +1,188 @@
+// Stand-in for the game server's entity world: not the real server. Entities are zeroed memory blocks
+// registered by index (handle = serial << 15 | index); their fields sit at the offsets the stand-in's
+// GetSchemaField hands out, so the host writes and reads them where the framework does. Each connected
+// player gets a controller (index slot + 1) and a pawn with an ability component and a modifier property.
+using System.Numerics;
+using System.Runtime.InteropServices;
+using DranoLin.Api;
+
+namespace HostStub;
+
+public static unsafe partial class World
+{
+	public const uint InvalidHandle = 0xFFFFFFFF;
+	const int MaxEntities = 16384, FirstFree = 65, BlockSize = 1 << 20;
+
+	/// <summary>One live entity: its block, names and the state the host keeps beside the schema fields.</summary>
+	public sealed class Ent
+	{
+		public int Index;
+		public uint Serial;
+		public nint Ptr;
+		public string Class = "", Designer = "";
+		public string Model = "";
+		public float Scale = 1, Gravity = 1;
+		public string Hero = "";
+		public readonly List<nint> Modifiers = new();
+		public readonly List<uint> Items = new();
+		public readonly int[] Currency = new int[6];
+		public readonly Dictionary<uint, bool> CollidesWith = new();
+		public readonly ulong[] Layers = new ulong[3];
+		public bool CollisionEnabled = true;
+		public uint Handle => Serial << 15 | (uint)Index;
+	}
+
+	static readonly Ent?[] ByIndex = new Ent?[MaxEntities];
+	static readonly uint[] Serials = new uint[MaxEntities];
+	static readonly Dictionary<nint, Ent> ByPtr = new();
+	static readonly Dictionary<string, nint> Interned = new();
+
+	/// <summary>A native copy of a string that lives as long as the process (same pointer for the same text).</summary>
+	public static nint Intern(string text)
+	{
+		if (!Interned.TryGetValue(text, out var p))
+			Interned[text] = p = Marshal.StringToCoTaskMemUTF8(text);
+		return p;
+	}
+
+	public static string Str(byte* p) => p == null ? "" : Marshal.PtrToStringUTF8((nint)p) ?? "";
+
+	/// <summary>The offset the stand-in's schema table gives a field (asked through the bound slot).</summary>
+	public static int Off(string cls, string field)
+	{
+		SchemaFieldResult r;
+		fixed (byte* c = Z(cls), f = Z(field))
+			NativeInterop.GetSchemaField(c, f, &r);
+		return r.Offset;
+	}
+
+	static byte[] Z(string s) => System.Text.Encoding.UTF8.GetBytes(s + "\0");
+
+	public static ref T Field<T>(nint obj, string cls, string field) where T : unmanaged
+		=> ref *(T*)(obj + Off(cls, field));
+
+	public static nint Block() => (nint)NativeMemory.AllocZeroed(BlockSize);
+
+	/// <summary>Points a vector field ({data, count, capacity}) at a fresh copy of the items.</summary>
+	public static void WriteVector(nint vector, List<nint> items, int size = 8)
+	{
+		var data = (nint)NativeMemory.AllocZeroed((nuint)Math.Max(1, items.Count * size));
+		for (var i = 0; i < items.Count; i++)
+			if (size == 4)
+				((uint*)data)[i] = (uint)items[i];
+			else
+				((nint*)data)[i] = items[i];
+		*(nint*)vector = data;
+		*(int*)(vector + 8) = *(int*)(vector + 12) = items.Count;
+	}
+
+	public static Ent? Get(nint ptr) => ptr != 0 && ByPtr.TryGetValue(ptr, out var e) ? e : null;
+
+	public static Ent? At(int index) => index is >= 0 and < MaxEntities ? ByIndex[index] : null;
+
+	public static Ent? FromHandle(uint handle)
+		=> handle == InvalidHandle ? null : At((int)(handle & 0x3FFF)) is { } e && e.Handle == handle ? e : null;
+
+	/// <summary>Allocates and registers an entity; the identity, body, scene node, collision and modifier property come with it.</summary>
+	public static Ent Create(string designer, int index = -1)
+	{
+		if (index < 0)
+			index = Array.FindIndex(ByIndex, FirstFree, e => e == null);
+		var e = new Ent { Index = index, Serial = ++Serials[index], Ptr = Block(), Class = ClassOf(designer), Designer = designer };
+		ByIndex[index] = e;
+		ByPtr[e.Ptr] = e;
+		var identity = Block();
+		Field<nint>(identity, "CEntityIdentity", "m_designerName") = Intern(designer);
+		Field<nint>(e.Ptr, "CEntityInstance", "m_pEntity") = identity;
+		var body = Block();
+		Field<nint>(body, "CBodyComponent", "m_pSceneNode") = Block();
+		Field<nint>(e.Ptr, "CBaseEntity", "m_CBodyComponent") = body;
+		Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") = Block();
+		Field<nint>(e.Ptr, "CBaseEntity", "m_pModifierProp") = Block();
+		Field<int>(e.Ptr, "CBaseEntity", "m_iHealth") = 100;
+		Field<int>(e.Ptr, "CBaseEntity", "m_iMaxHealth") = 100;
+		Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = 0xFFFFFFFF;
+		return e;
+	}
+
+	public static void Remove(Ent e)
+	{
+		ByIndex[e.Index] = null;
+		ByPtr.Remove(e.Ptr);
+		Host.Print($"ent- #{e.Index} {e.Designer}");
+	}
+
+	public static nint SceneNode(Ent e)
+		=> Field<nint>(Field<nint>(e.Ptr, "CBaseEntity", "m_CBodyComponent"), "CBodyComponent", "m_pSceneNode");
+
+	public static ref Vector3 Origin(Ent e) => ref Field<Vector3>(SceneNode(e), "CGameSceneNode", "m_vecAbsOrigin");
+
+	public static ref Vector3 Angles(Ent e) => ref Field<Vector3>(SceneNode(e), "CGameSceneNode", "m_angAbsRotation");
+
+	public static void SetName(Ent e, string name)
+		=> Field<nint>(Field<nint>(e.Ptr, "CEntityInstance", "m_pEntity"), "CEntityIdentity", "m_name") = Intern(name);
+
+	/// <summary>The native class of a designer name, as the game's factory would pick it.</summary>
+	static string ClassOf(string designer) => designer switch
+	{
+		"point_worldtext" => "CPointWorldText",
+		"env_beam" => "CBeam",
+		"info_particle_system" => "CParticleSystem",
+		"citadel_player_controller" => "CCitadelPlayerController",
+		"player" => "CCitadelPlayerPawn",
+		_ when designer.StartsWith("modifier_") => "CBaseModifier",
+		_ when designer.StartsWith("citadel_ability_") || designer.StartsWith("upgrade_") => "CCitadelBaseAbility",
+		_ => "CBaseEntity",
+	};
+
+	/// <summary>Native class parents, for EntityDerivesFrom.</summary>
+	static readonly Dictionary<string, string> Parent = new()
+	{
+		["CBaseModelEntity"] = "CBaseEntity",
+		["CPointWorldText"] = "CBaseModelEntity",
+		["CBeam"] = "CBaseModelEntity",
+		["CParticleSystem"] = "CBaseModelEntity",
+		["CBasePlayerController"] = "CBaseModelEntity",
+		["CCitadelPlayerController"] = "CBasePlayerController",
+		["CBasePlayerPawn"] = "CBaseModelEntity",
+		["CCitadelPlayerPawn"] = "CBasePlayerPawn",
+		["CCitadelBaseAbility"] = "CBaseEntity",
+		["CBaseEntity"] = "CEntityInstance",
+	};
+
+	public static bool DerivesFrom(Ent e, string cls)
+	{
+		for (string? c = e.Class; c != null; c = Parent.GetValueOrDefault(c))
+			if (c == cls)
+				return true;
+		return false;
+	}
+
+	/// <summary>Gives a connecting player's slot its controller and pawn (called by the host's connect path).</summary>
+	public static void Connect(int slot, string name, ulong steamId)
+	{
+		var controller = Create("citadel_player_controller", slot + 1);
+		var pawn = Create("player");
+		Field<nint>(controller.Ptr, "CBasePlayerController", "m_iszPlayerName") = Intern(name);
+		Field<ulong>(controller.Ptr, "CBasePlayerController", "m_steamID") = steamId;
+		Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn") = pawn.Handle;
+		Field<uint>(controller.Ptr, "CCitadelPlayerController", "m_hHeroPawn") = pawn.Handle;
+		Field<uint>(pawn.Ptr, "CBasePlayerPawn", "m_hController") = controller.Handle;
+		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
+		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
+		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
+	}
+
+	public static void Disconnect(int slot)
+	{
+		if (At(slot + 1) is not { } controller)
+			return;
+		if (FromHandle(Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn")) is { } pawn)
+			Remove(pawn);
+		Remove(controller);
+	}
+
+	public static Ent? Controller(int slot) => slot is >= 0 and < 64 ? At(slot + 1) : null;
+
+	public static Ent? Pawn(Ent controller) => FromHandle(Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn"));
+}
