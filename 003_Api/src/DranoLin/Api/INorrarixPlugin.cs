@@ -5,4 +5,5 @@ namespace DranoLin.Api;
 /// </summary>
 public interface INorrarixPlugin
 {
+    string Name { get; }
 }

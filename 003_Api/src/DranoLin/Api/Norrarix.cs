@@ -2,7 +2,7 @@ using System.Runtime.Loader;
 
 namespace DranoLin.Api;
 
-public static class Norrarix
+public static partial class Norrarix
 {
     /// <summary>
     /// Const, so callers compiled against it keep their old copy until rebuilt.
