@@ -16,11 +16,8 @@ public static partial class Host
 		{
 			Output.Add(line);
 		}
-		Stdout.WriteLine(line);
+		Console.WriteLine(line);
 	}
-
-	/// <summary>The process's standard output, apart from Console.Out (which PluginOutput takes over).</summary>
-	static readonly StreamWriter Stdout = new(Console.OpenStandardOutput()) { AutoFlush = true };
 
 	public static List<string> TakeOutput()
 	{

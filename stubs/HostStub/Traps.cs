@@ -9,7 +9,7 @@ namespace HostStub;
 static unsafe class Traps
 {
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void Log(byte* a0) => Host.Trap("Log");
+	public static void Log() => Host.Trap("Log");
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* GetPlayerController(int a0)
 	{ Host.Trap("GetPlayerController"); return default; }

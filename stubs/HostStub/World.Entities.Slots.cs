@@ -9,6 +9,8 @@ public static partial class World
 
 	static partial void OnDisconnected(int slot) => Disconnect(slot);
 
+	static partial void OnMapStart() => BindEntityHooks();
+
 	/// <summary>Hands the framework's entity entries to the entity slots.</summary>
 	public static void BindEntityHooks()
 	{

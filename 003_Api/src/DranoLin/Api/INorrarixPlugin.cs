@@ -5,5 +5,4 @@ namespace DranoLin.Api;
 /// </summary>
 public interface INorrarixPlugin
 {
-    string Name { get; }
 }

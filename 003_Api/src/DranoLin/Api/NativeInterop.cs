@@ -35,7 +35,6 @@ internal static class NativeInterop
 	/// check this at run time, so any mismatch corrupts the stack or the arguments instead of
 	/// throwing.
 	/// </summary>
-	public static unsafe delegate* unmanaged[Cdecl]<byte*, void> Log => (delegate* unmanaged[Cdecl]<byte*, void>)_cb.Log;
 	public static unsafe delegate* unmanaged[Cdecl]<int, void*> GetPlayerController => (delegate* unmanaged[Cdecl]<int, void*>)_cb.GetPlayerController;
 	public static unsafe delegate* unmanaged[Cdecl]<void*, void*> GetHeroPawn => (delegate* unmanaged[Cdecl]<void*, void*>)_cb.GetHeroPawn;
 	/// <summary>

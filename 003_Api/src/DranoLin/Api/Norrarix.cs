@@ -2,7 +2,7 @@ using System.Runtime.Loader;
 
 namespace DranoLin.Api;
 
-public static partial class Norrarix
+public static class Norrarix
 {
     /// <summary>
     /// Const, so callers compiled against it keep their old copy until rebuilt.
