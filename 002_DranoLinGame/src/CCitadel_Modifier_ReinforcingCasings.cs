@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_ReinforcingCasings</c>.
     /// </summary>
-    public class CCitadel_Modifier_ReinforcingCasings : CCitadel_Modifier_Intrinsic_Base, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>
+    public class CCitadel_Modifier_ReinforcingCasings : CCitadel_Modifier_Intrinsic_Base, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>
     {
         /// <summary>
         /// The descriptor is keyed by native class and field name, so both strings must match the
@@ -22,8 +22,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_ReinforcingCasings global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>.NativeName => "CCitadel_Modifier_ReinforcingCasings";
+        static CCitadel_Modifier_ReinforcingCasings global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasings>.NativeName => "CCitadel_Modifier_ReinforcingCasings";
 
         /// <summary>
         /// An unsigned ID is read and written in place on the live modifier, so a set changes game

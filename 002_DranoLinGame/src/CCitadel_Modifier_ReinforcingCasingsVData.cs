@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_ReinforcingCasingsVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_ReinforcingCasingsVData : CCitadel_Modifier_Intrinsic_BaseVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>
+    public class CCitadel_Modifier_ReinforcingCasingsVData : CCitadel_Modifier_Intrinsic_BaseVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>
     {
         /// <summary>
         /// The class and field strings must match the native schema names exactly, or the field
@@ -22,8 +22,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_ReinforcingCasingsVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>.NativeName => "CCitadel_Modifier_ReinforcingCasingsVData";
+        static CCitadel_Modifier_ReinforcingCasingsVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReinforcingCasingsVData>.NativeName => "CCitadel_Modifier_ReinforcingCasingsVData";
 
         /// <summary>
         /// The buff config sits embedded in this object, so it has no setter; change its fields

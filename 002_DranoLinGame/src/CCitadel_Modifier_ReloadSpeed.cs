@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_ReloadSpeed</c>.
     /// </summary>
-    public class CCitadel_Modifier_ReloadSpeed : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeed>
+    public class CCitadel_Modifier_ReloadSpeed : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeed>
     {
         /// <summary>
         /// This field is found by its native name, so renaming the string breaks both the getter
@@ -22,8 +22,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_ReloadSpeed global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeed>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeed>.NativeName => "CCitadel_Modifier_ReloadSpeed";
+        static CCitadel_Modifier_ReloadSpeed global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeed>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeed>.NativeName => "CCitadel_Modifier_ReloadSpeed";
 
         /// <summary>
         /// Writes go straight to the live modifier, so the new reload speed applies without any

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_ReloadSpeedVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_ReloadSpeedVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>
+    public class CCitadel_Modifier_ReloadSpeedVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>
     {
         /// <summary>
         /// Each descriptor pairs the native class name with a field name; both must match the
@@ -23,8 +23,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_ReloadSpeedVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>.NativeName => "CCitadel_Modifier_ReloadSpeedVData";
+        static CCitadel_Modifier_ReloadSpeedVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReloadSpeedVData>.NativeName => "CCitadel_Modifier_ReloadSpeedVData";
 
         /// <summary>
         /// Config data can be shared between modifiers, so a write here may affect every modifier

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RescueBeam</c>.
     /// </summary>
-    public class CCitadel_Modifier_RescueBeam : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeam>
+    public class CCitadel_Modifier_RescueBeam : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeam>
     {
         /// <summary>
         /// The class and field names must match the native schema, or access fails or reads the
@@ -23,8 +23,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RescueBeam global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeam>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeam>.NativeName => "CCitadel_Modifier_RescueBeam";
+        static CCitadel_Modifier_RescueBeam global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeam>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeam>.NativeName => "CCitadel_Modifier_RescueBeam";
 
         /// <summary>
         /// The heal rate is read and written live on the running modifier.

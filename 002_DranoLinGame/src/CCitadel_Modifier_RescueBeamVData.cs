@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RescueBeamVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_RescueBeamVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeamVData>
+    public class CCitadel_Modifier_RescueBeamVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeamVData>
     {
         /// <summary>
         /// The field strings must equal the native schema names, or the lookup misses.
@@ -23,8 +23,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RescueBeamVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeamVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RescueBeamVData>.NativeName => "CCitadel_Modifier_RescueBeamVData";
+        static CCitadel_Modifier_RescueBeamVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeamVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RescueBeamVData>.NativeName => "CCitadel_Modifier_RescueBeamVData";
 
         /// <summary>
         /// Read-only string view of an inline buffer; there is no setter, and it may return null.

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RespawnCredit</c>.
     /// </summary>
-    public class CCitadel_Modifier_RespawnCredit : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCredit>
+    public class CCitadel_Modifier_RespawnCredit : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCredit>
     {
         /// <summary>
         /// Each descriptor must name the native class and field exactly as the game schema does.
@@ -23,8 +23,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RespawnCredit global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCredit>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCredit>.NativeName => "CCitadel_Modifier_RespawnCredit";
+        static CCitadel_Modifier_RespawnCredit global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCredit>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCredit>.NativeName => "CCitadel_Modifier_RespawnCredit";
 
         /// <summary>
         /// The flags and counter are live state, so a plugin write changes the game's own

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RespawnCreditVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_RespawnCreditVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>
+    public class CCitadel_Modifier_RespawnCreditVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>
     {
         /// <summary>
         /// All nine descriptors must match the native field names; a single typo breaks only that
@@ -30,8 +30,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RespawnCreditVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>.NativeName => "CCitadel_Modifier_RespawnCreditVData";
+        static CCitadel_Modifier_RespawnCreditVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RespawnCreditVData>.NativeName => "CCitadel_Modifier_RespawnCreditVData";
 
         /// <summary>
         /// An enum is stored at the native field, so its underlying type must fit the native

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RestorativeGoo</c>.
     /// </summary>
-    public class CCitadel_Modifier_RestorativeGoo : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RestorativeGoo>
+    public class CCitadel_Modifier_RestorativeGoo : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RestorativeGoo>
     {
         /// <summary>
         /// The field strings must match the native schema names exactly.
@@ -24,8 +24,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RestorativeGoo global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RestorativeGoo>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RestorativeGoo>.NativeName => "CCitadel_Modifier_RestorativeGoo";
+        static CCitadel_Modifier_RestorativeGoo global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RestorativeGoo>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RestorativeGoo>.NativeName => "CCitadel_Modifier_RestorativeGoo";
 
         /// <summary>
         /// A float stored as written; nothing here clamps it to a range.

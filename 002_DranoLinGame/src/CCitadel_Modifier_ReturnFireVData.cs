@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_ReturnFireVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_ReturnFireVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReturnFireVData>
+    public class CCitadel_Modifier_ReturnFireVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReturnFireVData>
     {
         /// <summary>
         /// The field strings must match the native schema names, or the lookups fail.
@@ -25,8 +25,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_ReturnFireVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReturnFireVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_ReturnFireVData>.NativeName => "CCitadel_Modifier_ReturnFireVData";
+        static CCitadel_Modifier_ReturnFireVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReturnFireVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_ReturnFireVData>.NativeName => "CCitadel_Modifier_ReturnFireVData";
 
         /// <summary>
         /// All five strings are read-only, nullable views of inline buffers with no setters.

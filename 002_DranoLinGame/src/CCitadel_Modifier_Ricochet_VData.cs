@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_Ricochet_VData</c>.
     /// </summary>
-    public class CCitadel_Modifier_Ricochet_VData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Ricochet_VData>
+    public class CCitadel_Modifier_Ricochet_VData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ricochet_VData>
     {
         /// <summary>
         /// The class string keeps the underscore before VData to match the native name.
@@ -21,8 +21,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_Ricochet_VData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Ricochet_VData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Ricochet_VData>.NativeName => "CCitadel_Modifier_Ricochet_VData";
+        static CCitadel_Modifier_Ricochet_VData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ricochet_VData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ricochet_VData>.NativeName => "CCitadel_Modifier_Ricochet_VData";
 
         /// <summary>
         /// Read-only and nullable; the config exposes no way to set this particle.

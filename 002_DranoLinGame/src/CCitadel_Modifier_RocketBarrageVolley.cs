@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RocketBarrageVolley</c>.
     /// </summary>
-    public class CCitadel_Modifier_RocketBarrageVolley : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>
+    public class CCitadel_Modifier_RocketBarrageVolley : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>
     {
         /// <summary>
         /// The four descriptors must match the native schema field names.
@@ -24,8 +24,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RocketBarrageVolley global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>.NativeName => "CCitadel_Modifier_RocketBarrageVolley";
+        static CCitadel_Modifier_RocketBarrageVolley global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolley>.NativeName => "CCitadel_Modifier_RocketBarrageVolley";
 
         /// <summary>
         /// Both timestamps are GameTime values, absolute times rather than seconds from now.

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RocketBarrageVolleyVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_RocketBarrageVolleyVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>
+    public class CCitadel_Modifier_RocketBarrageVolleyVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>
     {
         /// <summary>
         /// The field strings must equal the native schema names exactly.
@@ -23,8 +23,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RocketBarrageVolleyVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>.NativeName => "CCitadel_Modifier_RocketBarrageVolleyVData";
+        static CCitadel_Modifier_RocketBarrageVolleyVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RocketBarrageVolleyVData>.NativeName => "CCitadel_Modifier_RocketBarrageVolleyVData";
 
         /// <summary>
         /// All three strings are read-only, nullable inline-buffer views.

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_RootVData</c>.
     /// </summary>
-    public class CCitadel_Modifier_RootVData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RootVData>
+    public class CCitadel_Modifier_RootVData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RootVData>
     {
         /// <summary>
         /// The two flags are looked up by their native names, so the strings must match exactly.
@@ -22,8 +22,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_RootVData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RootVData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_RootVData>.NativeName => "CCitadel_Modifier_RootVData";
+        static CCitadel_Modifier_RootVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RootVData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RootVData>.NativeName => "CCitadel_Modifier_RootVData";
 
         /// <summary>
         /// Vertical and horizontal locks are separate flags, so either can be set without the

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_Rutger_CheatDeath_Activated</c>.
     /// </summary>
-    public class CCitadel_Modifier_Rutger_CheatDeath_Activated : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>
+    public class CCitadel_Modifier_Rutger_CheatDeath_Activated : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>
     {
         /// <summary>
         /// A separate modifier type from CheatDeath, with its own native name and no fields.
@@ -19,7 +19,7 @@ public static partial class Schema
         /// <summary>
         /// Its name must match the native schema exactly.
         /// </summary>
-        static CCitadel_Modifier_Rutger_CheatDeath_Activated global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>.NativeName => "CCitadel_Modifier_Rutger_CheatDeath_Activated";
+        static CCitadel_Modifier_Rutger_CheatDeath_Activated global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated>.NativeName => "CCitadel_Modifier_Rutger_CheatDeath_Activated";
     }
 }

@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_Rutger_CheatDeath_Activated_VData</c>.
     /// </summary>
-    public class CCitadel_Modifier_Rutger_CheatDeath_Activated_VData : CCitadelModifierVData, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>
+    public class CCitadel_Modifier_Rutger_CheatDeath_Activated_VData : CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>
     {
         /// <summary>
         /// The field string must match the native schema name.
@@ -21,8 +21,8 @@ public static partial class Schema
         {
         }
 
-        static CCitadel_Modifier_Rutger_CheatDeath_Activated_VData global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>.NativeName => "CCitadel_Modifier_Rutger_CheatDeath_Activated_VData";
+        static CCitadel_Modifier_Rutger_CheatDeath_Activated_VData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_CheatDeath_Activated_VData>.NativeName => "CCitadel_Modifier_Rutger_CheatDeath_Activated_VData";
 
         /// <summary>
         /// Read-only and nullable, because the particle name is an inline buffer.

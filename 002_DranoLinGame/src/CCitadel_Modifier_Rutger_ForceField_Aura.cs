@@ -7,7 +7,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_Rutger_ForceField_Aura</c>.
     /// </summary>
-    public class CCitadel_Modifier_Rutger_ForceField_Aura : CCitadelModifierAura, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>
+    public class CCitadel_Modifier_Rutger_ForceField_Aura : CCitadelModifierAura, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>
     {
         /// <summary>
         /// An aura-based modifier with no fields of its own beyond the base.
@@ -19,7 +19,7 @@ public static partial class Schema
         /// <summary>
         /// The native name must equal the schema class name.
         /// </summary>
-        static CCitadel_Modifier_Rutger_ForceField_Aura global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>.NativeName => "CCitadel_Modifier_Rutger_ForceField_Aura";
+        static CCitadel_Modifier_Rutger_ForceField_Aura global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_Aura>.NativeName => "CCitadel_Modifier_Rutger_ForceField_Aura";
     }
 }

@@ -8,7 +8,7 @@ public static partial class Schema
     /// <summary>
     /// Generated schema wrapper for <c>CCitadel_Modifier_Rutger_ForceField_PushOut</c>.
     /// </summary>
-    public partial class CCitadel_Modifier_Rutger_ForceField_PushOut : CCitadelModifier, global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>
+    public partial class CCitadel_Modifier_Rutger_ForceField_PushOut : CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>
     {
         /// <summary>
         /// This is a partial class; the field descriptors used below are declared in its other
@@ -21,8 +21,8 @@ public static partial class Schema
         /// <summary>
         /// The native name must match the schema exactly.
         /// </summary>
-        static CCitadel_Modifier_Rutger_ForceField_PushOut global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>.New() => new();
-        static string global::DranoLin.Api.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>.NativeName => "CCitadel_Modifier_Rutger_ForceField_PushOut";
+        static CCitadel_Modifier_Rutger_ForceField_PushOut global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>.New() => new();
+        static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Rutger_ForceField_PushOut>.NativeName => "CCitadel_Modifier_Rutger_ForceField_PushOut";
 
         /// <summary>
         /// A world-space Vector3 read and written directly on the live modifier.

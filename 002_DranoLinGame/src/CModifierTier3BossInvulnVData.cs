@@ -1,6 +1,5 @@
 using System.Numerics;
 using DranoLin.Api;
-using static DranoLin.Api.NativeOffsets;
 
 namespace DranoLin.Game;
 

@@ -1,4 +1,4 @@
-using Schema;
+using static DranoLin.Game.Schema;
 using System.Numerics;
 
 namespace DranoLin.Game;

@@ -1,5 +1,7 @@
 #pragma warning disable CS8669
 
+using System.Numerics;
+
 namespace DranoLin.Game;
 
 public static partial class Schema {

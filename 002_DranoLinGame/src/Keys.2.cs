@@ -1,5 +1,5 @@
 using System.Numerics;
-using Schema;
+using static DranoLin.Game.Schema;
 
 namespace DranoLin.Game;
 

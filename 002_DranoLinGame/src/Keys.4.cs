@@ -3,7 +3,7 @@ namespace DranoLin.Game;
 using System.Collections.Concurrent;
 using System.Numerics;
 using Api;
-using Schema;
+using static DranoLin.Game.Schema;
 /// <summary>
 /// Centralized registry of all property keys.
 /// </summary>

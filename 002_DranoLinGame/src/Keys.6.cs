@@ -33,7 +33,7 @@ public static partial class Keys
         /// Enum-typed keys go through the same GetValue&lt;T&gt; path as numbers. A key stored as
         /// text the enum parser can't match comes back null rather than as a default member.
         /// </summary>
-        public global::Schema.BrushSolidities_e? Solidity { get => GetValue<global::Schema.BrushSolidities_e>("Solidity"); set => SetKey("Solidity", value); }
+        public global::DranoLin.Game.Schema.BrushSolidities_e? Solidity { get => GetValue<global::DranoLin.Game.Schema.BrushSolidities_e>("Solidity"); set => SetKey("Solidity", value); }
         /// <summary>
         /// This StartDisabled is read as int, while the same key on CFogVolume, CFuncLadder and
         /// other classes here is read as bool. Switching this one to bool changes the property's
@@ -94,7 +94,7 @@ public static partial class Keys
         /// authoredposition uses a Schema enum, so only values that enum defines round-trip cleanly
         /// through the getter.
         /// </summary>
-        public global::Schema.MoveLinearAuthoredPos_t? authoredposition { get => GetValue<global::Schema.MoveLinearAuthoredPos_t>("authoredposition"); set => SetKey("authoredposition", value); }
+        public global::DranoLin.Game.Schema.MoveLinearAuthoredPos_t? authoredposition { get => GetValue<global::DranoLin.Game.Schema.MoveLinearAuthoredPos_t>("authoredposition"); set => SetKey("authoredposition", value); }
         public System.Numerics.Vector3? movedir { get => GetValue<System.Numerics.Vector3>("movedir"); set => SetKey("movedir", value); }
         public bool? movewithoutpushingblockers { get => GetValue<bool>("movewithoutpushingblockers"); set => SetKey("movewithoutpushingblockers", value); }
         /// <summary>
@@ -118,7 +118,7 @@ public static partial class Keys
         /// The follow_other_mover_* keys are independent properties. Setting one does not set or
         /// validate the others, so callers must keep related values consistent themselves.
         /// </summary>
-        public global::Schema.CFuncMover__FollowConstraint_t? follow_other_mover_constraint { get => GetValue<global::Schema.CFuncMover__FollowConstraint_t>("follow_other_mover_constraint"); set => SetKey("follow_other_mover_constraint", value); }
+        public global::DranoLin.Game.Schema.CFuncMover__FollowConstraint_t? follow_other_mover_constraint { get => GetValue<global::DranoLin.Game.Schema.CFuncMover__FollowConstraint_t>("follow_other_mover_constraint"); set => SetKey("follow_other_mover_constraint", value); }
         /// <summary>
         /// The priority is an int key, and the getter returns it exactly as stored.
         /// </summary>
@@ -135,22 +135,22 @@ public static partial class Keys
         public bool? ignore_end_node { get => GetValue<bool>("ignore_end_node"); set => SetKey("ignore_end_node", value); }
         public string? loop_forward_sound { get => GetText("loop_forward_sound"); set => SetKey("loop_forward_sound", value); }
         public string? loop_reverse_sound { get => GetText("loop_reverse_sound"); set => SetKey("loop_reverse_sound", value); }
-        public global::Schema.CFuncMover__Move_t? move_type { get => GetValue<global::Schema.CFuncMover__Move_t>("move_type"); set => SetKey("move_type", value); }
+        public global::DranoLin.Game.Schema.CFuncMover__Move_t? move_type { get => GetValue<global::DranoLin.Game.Schema.CFuncMover__Move_t>("move_type"); set => SetKey("move_type", value); }
         public System.Numerics.Vector3? offset_from_path { get => GetValue<System.Numerics.Vector3>("offset_from_path"); set => SetKey("offset_from_path", value); }
         public string? orientation_face_entity { get => GetText("orientation_face_entity"); set => SetKey("orientation_face_entity", value); }
         public string? orientation_match_entity { get => GetText("orientation_match_entity"); set => SetKey("orientation_match_entity", value); }
-        public global::Schema.CFuncMover__OrientationUpdate_t? orientation_update { get => GetValue<global::Schema.CFuncMover__OrientationUpdate_t>("orientation_update"); set => SetKey("orientation_update", value); }
+        public global::DranoLin.Game.Schema.CFuncMover__OrientationUpdate_t? orientation_update { get => GetValue<global::DranoLin.Game.Schema.CFuncMover__OrientationUpdate_t>("orientation_update"); set => SetKey("orientation_update", value); }
         public string? path_name { get => GetText("path_name"); set => SetKey("path_name", value); }
         public string? path_node_end { get => GetText("path_node_end"); set => SetKey("path_node_end", value); }
         public string? path_node_start { get => GetText("path_node_start"); set => SetKey("path_node_start", value); }
-        public global::Schema.CFuncMover__PathRebuildStrategy_t? path_rebuild_strategy { get => GetValue<global::Schema.CFuncMover__PathRebuildStrategy_t>("path_rebuild_strategy"); set => SetKey("path_rebuild_strategy", value); }
+        public global::DranoLin.Game.Schema.CFuncMover__PathRebuildStrategy_t? path_rebuild_strategy { get => GetValue<global::DranoLin.Game.Schema.CFuncMover__PathRebuildStrategy_t>("path_rebuild_strategy"); set => SetKey("path_rebuild_strategy", value); }
         public float? speed { get => GetValue<float>("speed"); set => SetKey("speed", value); }
         public string? start_forward_sound { get => GetText("start_forward_sound"); set => SetKey("start_forward_sound", value); }
         public string? start_reverse_sound { get => GetText("start_reverse_sound"); set => SetKey("start_reverse_sound", value); }
         public bool? starts_at_closest_point { get => GetValue<bool>("starts_at_closest_point"); set => SetKey("starts_at_closest_point", value); }
         public bool? starts_at_end { get => GetValue<bool>("starts_at_end"); set => SetKey("starts_at_end", value); }
         public bool? starts_following_closest_mover { get => GetValue<bool>("starts_following_closest_mover"); set => SetKey("starts_following_closest_mover", value); }
-        public global::Schema.CFuncMover__FindFollowMoverStrategy_t? starts_following_closest_mover_strategy { get => GetValue<global::Schema.CFuncMover__FindFollowMoverStrategy_t>("starts_following_closest_mover_strategy"); set => SetKey("starts_following_closest_mover_strategy", value); }
+        public global::DranoLin.Game.Schema.CFuncMover__FindFollowMoverStrategy_t? starts_following_closest_mover_strategy { get => GetValue<global::DranoLin.Game.Schema.CFuncMover__FindFollowMoverStrategy_t>("starts_following_closest_mover_strategy"); set => SetKey("starts_following_closest_mover_strategy", value); }
         public float? starts_following_closest_mover_when_outside_distance { get => GetValue<float>("starts_following_closest_mover_when_outside_distance"); set => SetKey("starts_following_closest_mover_when_outside_distance", value); }
         public float? starts_following_closest_mover_when_within_distance { get => GetValue<float>("starts_following_closest_mover_when_within_distance"); set => SetKey("starts_following_closest_mover_when_within_distance", value); }
         public bool? starts_in_reverse { get => GetValue<bool>("starts_in_reverse"); set => SetKey("starts_in_reverse", value); }
@@ -215,7 +215,7 @@ public static partial class Keys
         /// </summary>
         public float? max_yaw_rotation { get => GetValue<float>("max_yaw_rotation"); set => SetKey("max_yaw_rotation", value); }
         public float? min_yaw_rotation { get => GetValue<float>("min_yaw_rotation"); set => SetKey("min_yaw_rotation", value); }
-        public global::Schema.CFuncRotator__Rotate_t? rotate_type { get => GetValue<global::Schema.CFuncRotator__Rotate_t>("rotate_type"); set => SetKey("rotate_type", value); }
+        public global::DranoLin.Game.Schema.CFuncRotator__Rotate_t? rotate_type { get => GetValue<global::DranoLin.Game.Schema.CFuncRotator__Rotate_t>("rotate_type"); set => SetKey("rotate_type", value); }
         public float? rotation_distance { get => GetValue<float>("rotation_distance"); set => SetKey("rotation_distance", value); }
         public string? rotator_target_entity { get => GetText("rotator_target_entity"); set => SetKey("rotator_target_entity", value); }
         public float? speed { get => GetValue<float>("speed"); set => SetKey("speed", value); }
@@ -287,10 +287,10 @@ public static partial class Keys
         /// orientationtype and velocitytype are Schema enums, while the neighbouring volume key is
         /// an int. Mixing up these types changes what the getter can return.
         /// </summary>
-        public global::Schema.TrainOrientationType_t? orientationtype { get => GetValue<global::Schema.TrainOrientationType_t>("orientationtype"); set => SetKey("orientationtype", value); }
+        public global::DranoLin.Game.Schema.TrainOrientationType_t? orientationtype { get => GetValue<global::DranoLin.Game.Schema.TrainOrientationType_t>("orientationtype"); set => SetKey("orientationtype", value); }
         public float? speed { get => GetValue<float>("speed"); set => SetKey("speed", value); }
         public float? startspeed { get => GetValue<float>("startspeed"); set => SetKey("startspeed", value); }
-        public global::Schema.TrainVelocityType_t? velocitytype { get => GetValue<global::Schema.TrainVelocityType_t>("velocitytype"); set => SetKey("velocitytype", value); }
+        public global::DranoLin.Game.Schema.TrainVelocityType_t? velocitytype { get => GetValue<global::DranoLin.Game.Schema.TrainVelocityType_t>("velocitytype"); set => SetKey("velocitytype", value); }
         public int? volume { get => GetValue<int>("volume"); set => SetKey("volume", value); }
         /// <summary>
         /// wheels is read as float, not int, so fractional values survive a round trip.

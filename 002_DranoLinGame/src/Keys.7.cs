@@ -1,4 +1,4 @@
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 
 namespace DranoLin.Game;
 

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-using Schema;
+using static DranoLin.Game.Schema;
 namespace DranoLin.Game;
 public static partial class Keys
 {

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using DranoLin.Api;
-using static DranoLin.Api.SchemaEntries;
 
 namespace DranoLin.Game;
 

@@ -37,7 +37,7 @@ public static partial class Schema
         /// </summary>
         public string m_BuffParticle => GetBufferString(__m_BuffParticle);
         private static readonly SchemaField __m_BuffParticle = new(
-            ISchemaClass<CCitadel_Modifier_Chrono_TimeWall_EffectVData>.NativeName,
+            "CCitadel_Modifier_Chrono_TimeWall_EffectVData",
             "m_BuffParticle"
         );
 
@@ -46,7 +46,7 @@ public static partial class Schema
         /// </summary>
         public CCitadelModifierVData m_DebuffModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_DebuffModifier);
         private static readonly SchemaField __m_DebuffModifier = new(
-            ISchemaClass<CCitadel_Modifier_Chrono_TimeWall_EffectVData>.NativeName,
+            "CCitadel_Modifier_Chrono_TimeWall_EffectVData",
             "m_DebuffModifier"
         );
 
@@ -55,7 +55,7 @@ public static partial class Schema
         /// </summary>
         public string m_DebuffParticle => GetBufferString(__m_DebuffParticle);
         private static readonly SchemaField __m_DebuffParticle = new(
-            ISchemaClass<CCitadel_Modifier_Chrono_TimeWall_EffectVData>.NativeName,
+            "CCitadel_Modifier_Chrono_TimeWall_EffectVData",
             "m_DebuffParticle"
         );
 
@@ -64,7 +64,7 @@ public static partial class Schema
         /// </summary>
         public string m_strDamageSound => GetBufferString(__m_strDamageSound);
         private static readonly SchemaField __m_strDamageSound = new(
-            ISchemaClass<CCitadel_Modifier_Chrono_TimeWall_EffectVData>.NativeName,
+            "CCitadel_Modifier_Chrono_TimeWall_EffectVData",
             "m_strDamageSound"
         );
     }
@@ -87,7 +87,7 @@ public static partial class Schema
             set => Set<bool>(__m_bFirstFrame, value);
         }
         private static readonly SchemaField __m_bFirstFrame = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player",
             "m_bFirstFrame"
         );
 
@@ -96,7 +96,7 @@ public static partial class Schema
         /// </summary>
         public CameraEntityOverride_t m_override => Embedded<CameraEntityOverride_t>(__m_override);
         private static readonly SchemaField __m_override = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player",
             "m_override"
         );
     }
@@ -119,7 +119,7 @@ public static partial class Schema
             set => Set<bool>(__m_bTeamSpecificCameras, value);
         }
         private static readonly SchemaField __m_bTeamSpecificCameras = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_bTeamSpecificCameras"
         );
 
@@ -129,7 +129,7 @@ public static partial class Schema
             set => Set<float>(__m_flZiplineStartDelayDuration, value);
         }
         private static readonly SchemaField __m_flZiplineStartDelayDuration = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_flZiplineStartDelayDuration"
         );
 
@@ -138,7 +138,7 @@ public static partial class Schema
         /// </summary>
         public SchemaObjectList<IntroCamera_t> m_vecIntroCameraSequence => new(this, __m_vecIntroCameraSequence, -1);
         private static readonly SchemaField __m_vecIntroCameraSequence = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_vecIntroCameraSequence"
         );
 
@@ -147,7 +147,7 @@ public static partial class Schema
         /// </summary>
         public SchemaObjectList<IntroCamera_t> m_vecIntroCameraSequenceAmber => new(this, __m_vecIntroCameraSequenceAmber, -1);
         private static readonly SchemaField __m_vecIntroCameraSequenceAmber = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_vecIntroCameraSequenceAmber"
         );
 
@@ -156,7 +156,7 @@ public static partial class Schema
         /// </summary>
         public SchemaObjectList<IntroCamera_t> m_vecIntroCameraSequenceSapphire => new(this, __m_vecIntroCameraSequenceSapphire, -1);
         private static readonly SchemaField __m_vecIntroCameraSequenceSapphire = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_vecIntroCameraSequenceSapphire"
         );
 
@@ -165,7 +165,7 @@ public static partial class Schema
         /// </summary>
         public SchemaObjectList<PostProcessEffectDef_t> m_vecPostProcessEffects => new(this, __m_vecPostProcessEffects, -1);
         private static readonly SchemaField __m_vecPostProcessEffects = new(
-            ISchemaClass<CCitadel_Modifier_CinematicIntro_Player_VData>.NativeName,
+            "CCitadel_Modifier_CinematicIntro_Player_VData",
             "m_vecPostProcessEffects"
         );
     }
@@ -220,7 +220,7 @@ public static partial class Schema
             set => Set<float>(__m_flPercentageMultiplierEnd, value);
         }
         private static readonly SchemaField __m_flPercentageMultiplierEnd = new(
-            ISchemaClass<CCitadel_Modifier_ClimbRopeSlowVData>.NativeName,
+            "CCitadel_Modifier_ClimbRopeSlowVData",
             "m_flPercentageMultiplierEnd"
         );
 
@@ -230,7 +230,7 @@ public static partial class Schema
             set => Set<float>(__m_flPercentageMultiplierStart, value);
         }
         private static readonly SchemaField __m_flPercentageMultiplierStart = new(
-            ISchemaClass<CCitadel_Modifier_ClimbRopeSlowVData>.NativeName,
+            "CCitadel_Modifier_ClimbRopeSlowVData",
             "m_flPercentageMultiplierStart"
         );
 
@@ -240,7 +240,7 @@ public static partial class Schema
             set => Set<float>(__m_flRampDownTime, value);
         }
         private static readonly SchemaField __m_flRampDownTime = new(
-            ISchemaClass<CCitadel_Modifier_ClimbRopeSlowVData>.NativeName,
+            "CCitadel_Modifier_ClimbRopeSlowVData",
             "m_flRampDownTime"
         );
     }
@@ -263,7 +263,7 @@ public static partial class Schema
             set => SetHandle(__m_hModifierCaster, value);
         }
         private static readonly SchemaField __m_hModifierCaster = new(
-            ISchemaClass<CCitadel_Modifier_CloakOfOpportunityWatcher>.NativeName,
+            "CCitadel_Modifier_CloakOfOpportunityWatcher",
             "m_hModifierCaster"
         );
 
@@ -273,7 +273,7 @@ public static partial class Schema
             set => Set<GameTime>(__m_nAbilityBlockTime, value);
         }
         private static readonly SchemaField __m_nAbilityBlockTime = new(
-            ISchemaClass<CCitadel_Modifier_CloakOfOpportunityWatcher>.NativeName,
+            "CCitadel_Modifier_CloakOfOpportunityWatcher",
             "m_nAbilityBlockTime"
         );
 
@@ -283,7 +283,7 @@ public static partial class Schema
             set => Set<uint>(__m_nAbilityBlocking, value);
         }
         private static readonly SchemaField __m_nAbilityBlocking = new(
-            ISchemaClass<CCitadel_Modifier_CloakOfOpportunityWatcher>.NativeName,
+            "CCitadel_Modifier_CloakOfOpportunityWatcher",
             "m_nAbilityBlocking"
         );
 
@@ -311,7 +311,7 @@ public static partial class Schema
         /// </summary>
         public CCitadelModifierVData m_BuffModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_BuffModifier);
         private static readonly SchemaField __m_BuffModifier = new(
-            ISchemaClass<CCitadel_Modifier_CloakOfOpportunityWatcherVData>.NativeName,
+            "CCitadel_Modifier_CloakOfOpportunityWatcherVData",
             "m_BuffModifier"
         );
 
@@ -320,7 +320,7 @@ public static partial class Schema
         /// </summary>
         public CCitadelModifierVData m_StatusImmuneModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_StatusImmuneModifier);
         private static readonly SchemaField __m_StatusImmuneModifier = new(
-            ISchemaClass<CCitadel_Modifier_CloakOfOpportunityWatcherVData>.NativeName,
+            "CCitadel_Modifier_CloakOfOpportunityWatcherVData",
             "m_StatusImmuneModifier"
         );
     }
@@ -355,7 +355,7 @@ public static partial class Schema
         /// </summary>
         public RawField m_vecDamagedTargets => Raw(__m_vecDamagedTargets, "CUtlVector<CBaseEntity*>");
         private static readonly SchemaField __m_vecDamagedTargets = new(
-            ISchemaClass<CCitadel_Modifier_ColdFrontAOE>.NativeName,
+            "CCitadel_Modifier_ColdFrontAOE",
             "m_vecDamagedTargets"
         );
     }
@@ -377,7 +377,7 @@ public static partial class Schema
         /// </summary>
         public CCitadelModifierVData m_TargetModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_TargetModifier);
         private static readonly SchemaField __m_TargetModifier = new(
-            ISchemaClass<CCitadel_Modifier_ColdFrontAOE_VData>.NativeName,
+            "CCitadel_Modifier_ColdFrontAOE_VData",
             "m_TargetModifier"
         );
     }
@@ -412,7 +412,7 @@ public static partial class Schema
         /// </summary>
         public CModifierVData m_AuraModifier => EmbeddedSubclass<CModifierVData>(__m_AuraModifier);
         private static readonly SchemaField __m_AuraModifier = new(
-            ISchemaClass<CCitadel_Modifier_ColossusActive_VData>.NativeName,
+            "CCitadel_Modifier_ColossusActive_VData",
             "m_AuraModifier"
         );
 
@@ -421,7 +421,7 @@ public static partial class Schema
         /// </summary>
         public string m_ShieldParticle => GetBufferString(__m_ShieldParticle);
         private static readonly SchemaField __m_ShieldParticle = new(
-            ISchemaClass<CCitadel_Modifier_ColossusActive_VData>.NativeName,
+            "CCitadel_Modifier_ColossusActive_VData",
             "m_ShieldParticle"
         );
     }
@@ -463,7 +463,7 @@ public static partial class Schema
             set => Set<float>(__m_flBulletHitSlowPct, value);
         }
         private static readonly SchemaField __m_flBulletHitSlowPct = new(
-            ISchemaClass<CCitadel_Modifier_CombatStatusVData>.NativeName,
+            "CCitadel_Modifier_CombatStatusVData",
             "m_flBulletHitSlowPct"
         );
     }
@@ -512,7 +512,7 @@ public static partial class Schema
             set => Set<float>(__m_flAmountPerSecond, value);
         }
         private static readonly SchemaField __m_flAmountPerSecond = new(
-            ISchemaClass<CCitadel_Modifier_ComboBreakerHeal>.NativeName,
+            "CCitadel_Modifier_ComboBreakerHeal",
             "m_flAmountPerSecond"
         );
     }
@@ -535,7 +535,7 @@ public static partial class Schema
             set => Set<float>(__m_flProjectileSpeed, value);
         }
         private static readonly SchemaField __m_flProjectileSpeed = new(
-            ISchemaClass<CCitadel_Modifier_ConeWaveProjectile>.NativeName,
+            "CCitadel_Modifier_ConeWaveProjectile",
             "m_flProjectileSpeed"
         );
 
@@ -545,13 +545,13 @@ public static partial class Schema
             set => Set<System.Numerics.Vector3>(__m_vInitialCastPosition, value);
         }
         private static readonly SchemaField __m_vInitialCastPosition = new(
-            ISchemaClass<CCitadel_Modifier_ConeWaveProjectile>.NativeName,
+            "CCitadel_Modifier_ConeWaveProjectile",
             "m_vInitialCastPosition"
         );
 
         public SchemaHandleList<CBaseEntity> m_vecHitEntities => new(this, __m_vecHitEntities, -1);
         private static readonly SchemaField __m_vecHitEntities = new(
-            ISchemaClass<CCitadel_Modifier_ConeWaveProjectile>.NativeName,
+            "CCitadel_Modifier_ConeWaveProjectile",
             "m_vecHitEntities"
         );
     }
@@ -574,7 +574,7 @@ public static partial class Schema
             set => Set<float>(__m_flFallRate, value);
         }
         private static readonly SchemaField __m_flFallRate = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_flFallRate"
         );
 
@@ -584,7 +584,7 @@ public static partial class Schema
             set => Set<float>(__m_flGoalHeight, value);
         }
         private static readonly SchemaField __m_flGoalHeight = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_flGoalHeight"
         );
 
@@ -594,7 +594,7 @@ public static partial class Schema
             set => Set<float>(__m_flTetherRadius, value);
         }
         private static readonly SchemaField __m_flTetherRadius = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_flTetherRadius"
         );
 
@@ -604,7 +604,7 @@ public static partial class Schema
             set => Set<int>(__m_nChainFxIndex, value);
         }
         private static readonly SchemaField __m_nChainFxIndex = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_nChainFxIndex"
         );
 
@@ -614,7 +614,7 @@ public static partial class Schema
             set => Set<int>(__m_nFXIndex, value);
         }
         private static readonly SchemaField __m_nFXIndex = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_nFXIndex"
         );
 
@@ -624,7 +624,7 @@ public static partial class Schema
             set => Set<int>(__m_nFXIndexVictim, value);
         }
         private static readonly SchemaField __m_nFXIndexVictim = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_nFXIndexVictim"
         );
 
@@ -634,7 +634,7 @@ public static partial class Schema
             set => Set<System.Numerics.Vector3>(__m_vecOrigin, value);
         }
         private static readonly SchemaField __m_vecOrigin = new(
-            ISchemaClass<CCitadel_Modifier_Containment_Victim>.NativeName,
+            "CCitadel_Modifier_Containment_Victim",
             "m_vecOrigin"
         );
     }
@@ -657,7 +657,7 @@ public static partial class Schema
             set => SetHandle(__m_hCP, value);
         }
         private static readonly SchemaField __m_hCP = new(
-            ISchemaClass<CCitadel_Modifier_ControlPointBlockerAura>.NativeName,
+            "CCitadel_Modifier_ControlPointBlockerAura",
             "m_hCP"
         );
     }
@@ -693,7 +693,7 @@ public static partial class Schema
             set => SetHandle(__m_hCP, value);
         }
         private static readonly SchemaField __m_hCP = new(
-            ISchemaClass<CCitadel_Modifier_ControlPointCapturerAura>.NativeName,
+            "CCitadel_Modifier_ControlPointCapturerAura",
             "m_hCP"
         );
 
@@ -703,7 +703,7 @@ public static partial class Schema
             set => Set<int>(__m_particle, value);
         }
         private static readonly SchemaField __m_particle = new(
-            ISchemaClass<CCitadel_Modifier_ControlPointCapturerAura>.NativeName,
+            "CCitadel_Modifier_ControlPointCapturerAura",
             "m_particle"
         );
     }

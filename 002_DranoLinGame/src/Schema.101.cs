@@ -107,7 +107,7 @@ public static partial class Schema
         /// every input in this class.
         /// </summary>
         public void InputBreak()
-            => FireInput("Break", param: null, activator: null, caller: null);
+            => FireInput("Break", value: null, activator: null, caller: null);
         /// <summary>
         /// The vector is turned into the input's text form by Spawner.InputText before it is fired,
         /// since entity inputs take their parameter as text.

@@ -6,7 +6,7 @@ namespace DranoLin.Game;
 /// Each enum's underlying type and member values match the engine's, so raw values cast to and from
 /// entity data map exactly. Changing a value or an underlying type breaks that match.
 /// </summary>
-public static class Schema
+public static partial class Schema
 {
     #region Enums
     public enum AnimValueSource : uint

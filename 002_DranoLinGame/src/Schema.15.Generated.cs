@@ -120,7 +120,7 @@ public static partial class Schema
         public bool m_bNoRamp { get => this.Get<bool>(__m_bNoRamp); set => this.Set<bool>(__m_bNoRamp, value); }
         public bool m_bNoSave { get => this.Get<bool>(__m_bNoSave); set => this.Set<bool>(__m_bNoSave, value); }
         public bool m_bStartActive { get => this.Get<bool>(__m_bStartActive); set => this.Set<bool>(__m_bStartActive, value); }
-        public DranoLin.Api.Color32 m_clrTint { get => this.Get<DranoLin.Api.Color32>(__m_clrTint); set => this.Set<DranoLin.Api.Color32>(__m_clrTint, value); }
+        public Color32 m_clrTint { get => this.Get<Color32>(__m_clrTint); set => this.Set<Color32>(__m_clrTint, value); }
         public float m_flFreezeTransitionDuration { get => this.Get<float>(__m_flFreezeTransitionDuration); set => this.Set<float>(__m_flFreezeTransitionDuration, value); }
         public float m_flPreSimTime { get => this.Get<float>(__m_flPreSimTime); set => this.Set<float>(__m_flPreSimTime, value); }
         public GameTime m_flStartTime { get => this.Get<GameTime>(__m_flStartTime); set => this.Set<GameTime>(__m_flStartTime, value); }
@@ -171,7 +171,7 @@ public static partial class Schema
         public float m_flPathLength { get => this.Get<float>(__m_flPathLength); set => this.Set<float>(__m_flPathLength, value); }
         public GameTime m_nLastDebugDraw { get => this.Get<GameTime>(__m_nLastDebugDraw); set => this.Set<GameTime>(__m_nLastDebugDraw, value); }
         public SchemaObjectList<Schema.PathAccompanyNode_t> m_vecNodes => new(this, __m_vecNodes, -1);
-        public DranoLin.Api.Transform m_xLastParentTransform { get => this.Get<DranoLin.Api.Transform>(__m_xLastParentTransform); set => this.Set<DranoLin.Api.Transform>(__m_xLastParentTransform, value); }
+        public Transform m_xLastParentTransform { get => this.Get<Transform>(__m_xLastParentTransform); set => this.Set<Transform>(__m_xLastParentTransform, value); }
     }
 
     public class CPathCorner : CPointEntity, ISchemaClass<CPathCorner>

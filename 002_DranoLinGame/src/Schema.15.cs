@@ -169,12 +169,12 @@ public static partial class Schema
         /// </summary>
         public void InputSetNoNPCs(bool value)
         {
-            FireInput("SetNoNPCs", Schema.Spawner.InputText(value));
+            FireInput("SetNoNPCs", Spawner.InputText(value));
         }
 
         public void InputSetSpeed(float value)
         {
-            FireInput("SetSpeed", Schema.Spawner.InputText(value));
+            FireInput("SetSpeed", Spawner.InputText(value));
         }
 
         // <summary>
@@ -182,7 +182,7 @@ public static partial class Schema
         // </summary>
         public void InputSetToggleState(float value)
         {
-            FireInput("SetToggleState", Schema.Spawner.InputText(value));
+            FireInput("SetToggleState", Spawner.InputText(value));
         }
 
         // <summary>

@@ -6,13 +6,6 @@ public static partial class Schema
 {
 	public partial class RatArmorPiece_t : SchemaObject, ISchemaClass<RatArmorPiece_t>
 	{
-		/// <summary>
-		/// The third argument is -1 here and on every other list in this file except the
-		/// rejuvinator rebirth durations, which pass 3. Copy the value used by a field of the same
-		/// kind rather than picking one.
-		/// </summary>
-		public SchemaValueList<uint> m_sBodyGroupNames => new(this, __m_sBodyGroupNames, -1);
-		public string m_strKnockoffAttachment => GetString(__m_strKnockoffAttachment);
 
 		/// <summary>
 		/// The class and field names are matched against the engine's schema as spelled, so keep

@@ -14,7 +14,7 @@ public static partial class Schema
         {
             get
             {
-                return base.Get<string>(CCitadel_Ability_InfinitySlashVData.__m_AOERangeEffect);
+                return base.GetBufferString(CCitadel_Ability_InfinitySlashVData.__m_AOERangeEffect);
             }
         }
 
@@ -22,7 +22,7 @@ public static partial class Schema
         {
             get
             {
-                return base.Get<string>(CCitadel_Ability_InfinitySlashVData.__m_AnimCastEffect);
+                return base.GetBufferString(CCitadel_Ability_InfinitySlashVData.__m_AnimCastEffect);
             }
         }
 

@@ -3,26 +3,26 @@ namespace DranoLin.Game
 	public static partial class Schema
 	{
 		/** from dll 'client.dll' */
-		public partial class CCitadel_Ability_Mantle : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mantle>
+		public partial class CCitadel_Ability_Mantle : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mantle>
 		{
 			/// <summary>
 			/// Each descriptor pairs the native class name with the field name, and both strings
 			/// must match the native schema exactly. The class string is the declaring class, not a
 			/// subclass, so fields inherited from here keep this name.
 			/// </summary>
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_angFacing = new("CCitadel_Ability_Mantle", "m_angFacing");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flAutoMantleLastPushTime = new("CCitadel_Ability_Mantle", "m_flAutoMantleLastPushTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flAutoMantlePushStartTime = new("CCitadel_Ability_Mantle", "m_flAutoMantlePushStartTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flHorizGap = new("CCitadel_Ability_Mantle", "m_flHorizGap");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flStartTime = new("CCitadel_Ability_Mantle", "m_flStartTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flVertOffset = new("CCitadel_Ability_Mantle", "m_flVertOffset");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_nMantleTypeIndex = new("CCitadel_Ability_Mantle", "m_nMantleTypeIndex");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vAutoMantleLastPushPos = new("CCitadel_Ability_Mantle", "m_vAutoMantleLastPushPos");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vStartPos = new("CCitadel_Ability_Mantle", "m_vStartPos");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vTargetPos = new("CCitadel_Ability_Mantle", "m_vTargetPos");
+			private static readonly global::DranoLin.Game.SchemaField __m_angFacing = new("CCitadel_Ability_Mantle", "m_angFacing");
+			private static readonly global::DranoLin.Game.SchemaField __m_flAutoMantleLastPushTime = new("CCitadel_Ability_Mantle", "m_flAutoMantleLastPushTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flAutoMantlePushStartTime = new("CCitadel_Ability_Mantle", "m_flAutoMantlePushStartTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flHorizGap = new("CCitadel_Ability_Mantle", "m_flHorizGap");
+			private static readonly global::DranoLin.Game.SchemaField __m_flStartTime = new("CCitadel_Ability_Mantle", "m_flStartTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flVertOffset = new("CCitadel_Ability_Mantle", "m_flVertOffset");
+			private static readonly global::DranoLin.Game.SchemaField __m_nMantleTypeIndex = new("CCitadel_Ability_Mantle", "m_nMantleTypeIndex");
+			private static readonly global::DranoLin.Game.SchemaField __m_vAutoMantleLastPushPos = new("CCitadel_Ability_Mantle", "m_vAutoMantleLastPushPos");
+			private static readonly global::DranoLin.Game.SchemaField __m_vStartPos = new("CCitadel_Ability_Mantle", "m_vStartPos");
+			private static readonly global::DranoLin.Game.SchemaField __m_vTargetPos = new("CCitadel_Ability_Mantle", "m_vTargetPos");
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_MedicHeal : global::DranoLin.Game.Schema.CCitadelBaseAbilityServerOnly, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>
+		public class CCitadel_Ability_MedicHeal : global::DranoLin.Game.Schema.CCitadelBaseAbilityServerOnly, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>
 		{
 			/// <summary>
 			/// The constructor is internal, so wrappers are created only inside this assembly,
@@ -33,45 +33,45 @@ namespace DranoLin.Game
 			/// Static interface factory. It lets generic code such as SubclassVData or
 			/// EmbeddedSubclass create this wrapper type without a public constructor.
 			/// </summary>
-			static global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal(); }
+			static global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal(); }
 			/// <summary>
 			/// Must equal the native class name exactly. It is the key that links this wrapper to
 			/// the native type.
 			/// </summary>
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>.NativeName => "CCitadel_Ability_MedicHeal";
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal>.NativeName => "CCitadel_Ability_MedicHeal";
 		}
 		/** from dll 'client.dll' */
-		public class CCitadel_Ability_MedicHeal_GraphController : global::DranoLin.Game.Schema.CCitadelBaseAbilityGraphController, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>
+		public class CCitadel_Ability_MedicHeal_GraphController : global::DranoLin.Game.Schema.CCitadelBaseAbilityGraphController, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>
 		{
 			/// <summary>
 			/// Graph controller wrapper. Its single field is an animation graph parameter
 			/// reference, exposed only in raw form.
 			/// </summary>
 			internal CCitadel_Ability_MedicHeal_GraphController() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>.NativeName => "CCitadel_Ability_MedicHeal_GraphController";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bMedicHeal = new("CCitadel_Ability_MedicHeal_GraphController", "m_bMedicHeal");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MedicHeal_GraphController>.NativeName => "CCitadel_Ability_MedicHeal_GraphController";
+			private static readonly global::DranoLin.Game.SchemaField __m_bMedicHeal = new("CCitadel_Ability_MedicHeal_GraphController", "m_bMedicHeal");
 			/// <summary>
 			/// Exposed only as a raw field. The type string names the native parameter type and is
 			/// passed along with the descriptor, so it must stay in step with the native
 			/// declaration. No typed read or write is offered for it.
 			/// </summary>
-			public global::DranoLin.Game.Schema.RawField m_bMedicHeal => Raw(__m_bMedicHeal, "CAnimGraphParamRef<bool>");
+			public global::DranoLin.Game.RawField m_bMedicHeal => Raw(__m_bMedicHeal, "CAnimGraphParamRef<bool>");
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_MeleeParry : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>
+		public class CCitadel_Ability_MeleeParry : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>
 		{
 			/// <summary>
 			/// Parry state: a flag, start and success-end times, and an effect index, all readable
 			/// and writable in place.
 			/// </summary>
 			internal CCitadel_Ability_MeleeParry() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>.NativeName => "CCitadel_Ability_MeleeParry";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bAttackParried = new("CCitadel_Ability_MeleeParry", "m_bAttackParried");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flParryStartTime = new("CCitadel_Ability_MeleeParry", "m_flParryStartTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flParrySuccessEndTime = new("CCitadel_Ability_MeleeParry", "m_flParrySuccessEndTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_nActiveFX = new("CCitadel_Ability_MeleeParry", "m_nActiveFX");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MeleeParry>.NativeName => "CCitadel_Ability_MeleeParry";
+			private static readonly global::DranoLin.Game.SchemaField __m_bAttackParried = new("CCitadel_Ability_MeleeParry", "m_bAttackParried");
+			private static readonly global::DranoLin.Game.SchemaField __m_flParryStartTime = new("CCitadel_Ability_MeleeParry", "m_flParryStartTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flParrySuccessEndTime = new("CCitadel_Ability_MeleeParry", "m_flParrySuccessEndTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_nActiveFX = new("CCitadel_Ability_MeleeParry", "m_nActiveFX");
 			/// <summary>
 			/// Get and Set read and write native memory directly on every access. Nothing is
 			/// buffered, so a write takes effect at once.
@@ -91,23 +91,23 @@ namespace DranoLin.Game
 			public int m_nActiveFX { get => Get<int>(__m_nActiveFX); set => Set(__m_nActiveFX, value); }
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Melee_Base : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>
+		public class CCitadel_Ability_Melee_Base : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>
 		{
 			/// <summary>
 			/// Common melee state. Counters and times are read and written in place, with no range
 			/// checks applied here.
 			/// </summary>
 			internal CCitadel_Ability_Melee_Base() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>.NativeName => "CCitadel_Ability_Melee_Base";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bHitWithThisAttack = new("CCitadel_Ability_Melee_Base", "m_bHitWithThisAttack");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bUsingMeleeTagActive = new("CCitadel_Ability_Melee_Base", "m_bUsingMeleeTagActive");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bUsingThisMelee = new("CCitadel_Ability_Melee_Base", "m_bUsingThisMelee");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flAttackTriggeredTime = new("CCitadel_Ability_Melee_Base", "m_flAttackTriggeredTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flLastActivateTime = new("CCitadel_Ability_Melee_Base", "m_flLastActivateTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flNextAttackAllowedTime = new("CCitadel_Ability_Melee_Base", "m_flNextAttackAllowedTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_nHitNumber = new("CCitadel_Ability_Melee_Base", "m_nHitNumber");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_nPlayerKillNumber = new("CCitadel_Ability_Melee_Base", "m_nPlayerKillNumber");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Melee_Base>.NativeName => "CCitadel_Ability_Melee_Base";
+			private static readonly global::DranoLin.Game.SchemaField __m_bHitWithThisAttack = new("CCitadel_Ability_Melee_Base", "m_bHitWithThisAttack");
+			private static readonly global::DranoLin.Game.SchemaField __m_bUsingMeleeTagActive = new("CCitadel_Ability_Melee_Base", "m_bUsingMeleeTagActive");
+			private static readonly global::DranoLin.Game.SchemaField __m_bUsingThisMelee = new("CCitadel_Ability_Melee_Base", "m_bUsingThisMelee");
+			private static readonly global::DranoLin.Game.SchemaField __m_flAttackTriggeredTime = new("CCitadel_Ability_Melee_Base", "m_flAttackTriggeredTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flLastActivateTime = new("CCitadel_Ability_Melee_Base", "m_flLastActivateTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flNextAttackAllowedTime = new("CCitadel_Ability_Melee_Base", "m_flNextAttackAllowedTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_nHitNumber = new("CCitadel_Ability_Melee_Base", "m_nHitNumber");
+			private static readonly global::DranoLin.Game.SchemaField __m_nPlayerKillNumber = new("CCitadel_Ability_Melee_Base", "m_nPlayerKillNumber");
 			public bool m_bHitWithThisAttack { get => Get<bool>(__m_bHitWithThisAttack); set => Set(__m_bHitWithThisAttack, value); }
 			public bool m_bUsingMeleeTagActive { get => Get<bool>(__m_bUsingMeleeTagActive); set => Set(__m_bUsingMeleeTagActive, value); }
 			public bool m_bUsingThisMelee { get => Get<bool>(__m_bUsingThisMelee); set => Set(__m_bUsingThisMelee, value); }
@@ -125,31 +125,31 @@ namespace DranoLin.Game
 			public int m_nPlayerKillNumber { get => Get<int>(__m_nPlayerKillNumber); set => Set(__m_nPlayerKillNumber, value); }
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Mirage_FireBeetles : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>
+		public class CCitadel_Ability_Mirage_FireBeetles : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>
 		{
 			/// <summary>
 			/// No fields of its own. It exists so the native type can be matched by name and the
 			/// base ability members can be used.
 			/// </summary>
 			internal CCitadel_Ability_Mirage_FireBeetles() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>.NativeName => "CCitadel_Ability_Mirage_FireBeetles";
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles>.NativeName => "CCitadel_Ability_Mirage_FireBeetles";
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Mirage_FireBeetles_VData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>
+		public class CCitadel_Ability_Mirage_FireBeetles_VData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>
 		{
 			/// <summary>
 			/// Configuration record for the fire beetles. Its modifiers are inline records and its
 			/// sounds and particles are read-only text.
 			/// </summary>
 			internal CCitadel_Ability_Mirage_FireBeetles_VData() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>.NativeName => "CCitadel_Ability_Mirage_FireBeetles_VData";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DebuffModifier = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_DebuffModifier");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_ExplodeParticle = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_ExplodeParticle");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_StatStolenDebuffModifier = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_StatStolenDebuffModifier");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strHitConfirmSound = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_strHitConfirmSound");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strWorldImpactSound = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_strWorldImpactSound");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_FireBeetles_VData>.NativeName => "CCitadel_Ability_Mirage_FireBeetles_VData";
+			private static readonly global::DranoLin.Game.SchemaField __m_DebuffModifier = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_DebuffModifier");
+			private static readonly global::DranoLin.Game.SchemaField __m_ExplodeParticle = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_ExplodeParticle");
+			private static readonly global::DranoLin.Game.SchemaField __m_StatStolenDebuffModifier = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_StatStolenDebuffModifier");
+			private static readonly global::DranoLin.Game.SchemaField __m_strHitConfirmSound = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_strHitConfirmSound");
+			private static readonly global::DranoLin.Game.SchemaField __m_strWorldImpactSound = new("CCitadel_Ability_Mirage_FireBeetles_VData", "m_strWorldImpactSound");
 			/// <summary>
 			/// EmbeddedSubclass gives a view of an inline modifier record typed as the base
 			/// modifier data. The concrete native subclass may be more derived than the type
@@ -171,19 +171,19 @@ namespace DranoLin.Game
 			public string m_strWorldImpactSound => GetBufferString(__m_strWorldImpactSound);
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Mirage_Teleport : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>
+		public class CCitadel_Ability_Mirage_Teleport : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>
 		{
 			/// <summary>
 			/// The teleport target is held as a handle, together with a completion time and a
 			/// target position and angles.
 			/// </summary>
 			internal CCitadel_Ability_Mirage_Teleport() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>.NativeName => "CCitadel_Ability_Mirage_Teleport";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_hTarget = new("CCitadel_Ability_Mirage_Teleport", "m_hTarget");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_tTeleportCompletedTime = new("CCitadel_Ability_Mirage_Teleport", "m_tTeleportCompletedTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vTargetAngles = new("CCitadel_Ability_Mirage_Teleport", "m_vTargetAngles");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vTargetPosition = new("CCitadel_Ability_Mirage_Teleport", "m_vTargetPosition");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Mirage_Teleport>.NativeName => "CCitadel_Ability_Mirage_Teleport";
+			private static readonly global::DranoLin.Game.SchemaField __m_hTarget = new("CCitadel_Ability_Mirage_Teleport", "m_hTarget");
+			private static readonly global::DranoLin.Game.SchemaField __m_tTeleportCompletedTime = new("CCitadel_Ability_Mirage_Teleport", "m_tTeleportCompletedTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_vTargetAngles = new("CCitadel_Ability_Mirage_Teleport", "m_vTargetAngles");
+			private static readonly global::DranoLin.Game.SchemaField __m_vTargetPosition = new("CCitadel_Ability_Mirage_Teleport", "m_vTargetPosition");
 			/// <summary>
 			/// Stored natively as an entity handle, not a pointer. The getter resolves the handle
 			/// to a wrapper and the setter writes the entity's handle back. What a stale or empty
@@ -199,13 +199,13 @@ namespace DranoLin.Game
 			public System.Numerics.Vector3 m_vTargetPosition { get => Get<System.Numerics.Vector3>(__m_vTargetPosition); set => Set(__m_vTargetPosition, value); }
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_MobileResupply : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>
+		public class CCitadel_Ability_MobileResupply : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>
 		{
 			internal CCitadel_Ability_MobileResupply() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>.NativeName => "CCitadel_Ability_MobileResupply";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_angDeploy = new("CCitadel_Ability_MobileResupply", "m_angDeploy");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vDeployPosition = new("CCitadel_Ability_MobileResupply", "m_vDeployPosition");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupply>.NativeName => "CCitadel_Ability_MobileResupply";
+			private static readonly global::DranoLin.Game.SchemaField __m_angDeploy = new("CCitadel_Ability_MobileResupply", "m_angDeploy");
+			private static readonly global::DranoLin.Game.SchemaField __m_vDeployPosition = new("CCitadel_Ability_MobileResupply", "m_vDeployPosition");
 			/// <summary>
 			/// Same as the teleport angles: a raw Vector3 copy of three native floats. The setter
 			/// writes all three at once.
@@ -219,26 +219,26 @@ namespace DranoLin.Game
 			public global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData VData => SubclassVData<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>();
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_MobileResupplyVData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>
+		public class CCitadel_Ability_MobileResupplyVData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>
 		{
 			/// <summary>
 			/// Resupply configuration. Only the two force floats are writable; everything else is
 			/// read-only text or an inline record.
 			/// </summary>
 			internal CCitadel_Ability_MobileResupplyVData() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>.NativeName => "CCitadel_Ability_MobileResupplyVData";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_AuraModifier = new("CCitadel_Ability_MobileResupplyVData", "m_AuraModifier");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DeployParticle = new("CCitadel_Ability_MobileResupplyVData", "m_DeployParticle");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DeployParticleFriendly = new("CCitadel_Ability_MobileResupplyVData", "m_DeployParticleFriendly");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DestroyedParticle = new("CCitadel_Ability_MobileResupplyVData", "m_DestroyedParticle");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DispenserModel = new("CCitadel_Ability_MobileResupplyVData", "m_DispenserModel");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_SprayParticle = new("CCitadel_Ability_MobileResupplyVData", "m_SprayParticle");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_SprayParticleFriendly = new("CCitadel_Ability_MobileResupplyVData", "m_SprayParticleFriendly");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flResupplyForceScale = new("CCitadel_Ability_MobileResupplyVData", "m_flResupplyForceScale");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flResupplyUp = new("CCitadel_Ability_MobileResupplyVData", "m_flResupplyUp");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strDeploySound = new("CCitadel_Ability_MobileResupplyVData", "m_strDeploySound");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strKilledSound = new("CCitadel_Ability_MobileResupplyVData", "m_strKilledSound");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_MobileResupplyVData>.NativeName => "CCitadel_Ability_MobileResupplyVData";
+			private static readonly global::DranoLin.Game.SchemaField __m_AuraModifier = new("CCitadel_Ability_MobileResupplyVData", "m_AuraModifier");
+			private static readonly global::DranoLin.Game.SchemaField __m_DeployParticle = new("CCitadel_Ability_MobileResupplyVData", "m_DeployParticle");
+			private static readonly global::DranoLin.Game.SchemaField __m_DeployParticleFriendly = new("CCitadel_Ability_MobileResupplyVData", "m_DeployParticleFriendly");
+			private static readonly global::DranoLin.Game.SchemaField __m_DestroyedParticle = new("CCitadel_Ability_MobileResupplyVData", "m_DestroyedParticle");
+			private static readonly global::DranoLin.Game.SchemaField __m_DispenserModel = new("CCitadel_Ability_MobileResupplyVData", "m_DispenserModel");
+			private static readonly global::DranoLin.Game.SchemaField __m_SprayParticle = new("CCitadel_Ability_MobileResupplyVData", "m_SprayParticle");
+			private static readonly global::DranoLin.Game.SchemaField __m_SprayParticleFriendly = new("CCitadel_Ability_MobileResupplyVData", "m_SprayParticleFriendly");
+			private static readonly global::DranoLin.Game.SchemaField __m_flResupplyForceScale = new("CCitadel_Ability_MobileResupplyVData", "m_flResupplyForceScale");
+			private static readonly global::DranoLin.Game.SchemaField __m_flResupplyUp = new("CCitadel_Ability_MobileResupplyVData", "m_flResupplyUp");
+			private static readonly global::DranoLin.Game.SchemaField __m_strDeploySound = new("CCitadel_Ability_MobileResupplyVData", "m_strDeploySound");
+			private static readonly global::DranoLin.Game.SchemaField __m_strKilledSound = new("CCitadel_Ability_MobileResupplyVData", "m_strKilledSound");
 			/// <summary>
 			/// The aura modifier is typed as the plain modifier data, not the Citadel-specific one
 			/// used by the other abilities here.
@@ -264,21 +264,21 @@ namespace DranoLin.Game
 			public string m_strKilledSound => GetBufferString(__m_strKilledSound);
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_NanoDash : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>
+		public class CCitadel_Ability_NanoDash : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>
 		{
 			/// <summary>
 			/// Dash state: a dashing flag, a stuck time, endpoint positions and the list of enemies
 			/// hit.
 			/// </summary>
 			internal CCitadel_Ability_NanoDash() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>.NativeName => "CCitadel_Ability_NanoDash";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bIsDashing = new("CCitadel_Ability_NanoDash", "m_bIsDashing");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flStuckTime = new("CCitadel_Ability_NanoDash", "m_flStuckTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vEndPosition = new("CCitadel_Ability_NanoDash", "m_vEndPosition");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vStartPosition = new("CCitadel_Ability_NanoDash", "m_vStartPosition");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vecHitEnemies = new("CCitadel_Ability_NanoDash", "m_vecHitEnemies");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_vecLastPosition = new("CCitadel_Ability_NanoDash", "m_vecLastPosition");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash>.NativeName => "CCitadel_Ability_NanoDash";
+			private static readonly global::DranoLin.Game.SchemaField __m_bIsDashing = new("CCitadel_Ability_NanoDash", "m_bIsDashing");
+			private static readonly global::DranoLin.Game.SchemaField __m_flStuckTime = new("CCitadel_Ability_NanoDash", "m_flStuckTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_vEndPosition = new("CCitadel_Ability_NanoDash", "m_vEndPosition");
+			private static readonly global::DranoLin.Game.SchemaField __m_vStartPosition = new("CCitadel_Ability_NanoDash", "m_vStartPosition");
+			private static readonly global::DranoLin.Game.SchemaField __m_vecHitEnemies = new("CCitadel_Ability_NanoDash", "m_vecHitEnemies");
+			private static readonly global::DranoLin.Game.SchemaField __m_vecLastPosition = new("CCitadel_Ability_NanoDash", "m_vecLastPosition");
 			/// <summary>
 			/// Reading or writing this flag alone does not start or stop a dash. It changes only
 			/// the stored value.
@@ -292,30 +292,30 @@ namespace DranoLin.Game
 			/// hit-enemies field, so changes go through to native memory and nothing is cached
 			/// here. Elements are read as int. The third argument is passed as it stands.
 			/// </summary>
-			public global::DranoLin.Game.Schema.SchemaValueList<int> m_vecHitEnemies => new(this, __m_vecHitEnemies, -1);
+			public global::DranoLin.Game.SchemaValueList<int> m_vecHitEnemies => new(this, __m_vecHitEnemies, -1);
 			public System.Numerics.Vector3 m_vecLastPosition { get => Get<System.Numerics.Vector3>(__m_vecLastPosition); set => Set(__m_vecLastPosition, value); }
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_NanoDash_VData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>
+		public class CCitadel_Ability_NanoDash_VData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>
 		{
 			/// <summary>
 			/// Dash configuration: inline modifier and camera records, a raw curve, one writable
 			/// angle, and read-only effect and sound paths.
 			/// </summary>
 			internal CCitadel_Ability_NanoDash_VData() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>.NativeName => "CCitadel_Ability_NanoDash_VData";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_BountyModifier = new("CCitadel_Ability_NanoDash_VData", "m_BountyModifier");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DashImpactEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashImpactEffect");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DashLineEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashLineEffect");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_DashSwingEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashSwingEffect");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_SlashSwingEffect = new("CCitadel_Ability_NanoDash_VData", "m_SlashSwingEffect");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_SpeedCurve = new("CCitadel_Ability_NanoDash_VData", "m_SpeedCurve");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_cameraSequenceSlash = new("CCitadel_Ability_NanoDash_VData", "m_cameraSequenceSlash");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flGroundBreakOffAngle = new("CCitadel_Ability_NanoDash_VData", "m_flGroundBreakOffAngle");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strDashStart = new("CCitadel_Ability_NanoDash_VData", "m_strDashStart");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strSlashImpactSound = new("CCitadel_Ability_NanoDash_VData", "m_strSlashImpactSound");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_strSlashStart = new("CCitadel_Ability_NanoDash_VData", "m_strSlashStart");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_NanoDash_VData>.NativeName => "CCitadel_Ability_NanoDash_VData";
+			private static readonly global::DranoLin.Game.SchemaField __m_BountyModifier = new("CCitadel_Ability_NanoDash_VData", "m_BountyModifier");
+			private static readonly global::DranoLin.Game.SchemaField __m_DashImpactEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashImpactEffect");
+			private static readonly global::DranoLin.Game.SchemaField __m_DashLineEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashLineEffect");
+			private static readonly global::DranoLin.Game.SchemaField __m_DashSwingEffect = new("CCitadel_Ability_NanoDash_VData", "m_DashSwingEffect");
+			private static readonly global::DranoLin.Game.SchemaField __m_SlashSwingEffect = new("CCitadel_Ability_NanoDash_VData", "m_SlashSwingEffect");
+			private static readonly global::DranoLin.Game.SchemaField __m_SpeedCurve = new("CCitadel_Ability_NanoDash_VData", "m_SpeedCurve");
+			private static readonly global::DranoLin.Game.SchemaField __m_cameraSequenceSlash = new("CCitadel_Ability_NanoDash_VData", "m_cameraSequenceSlash");
+			private static readonly global::DranoLin.Game.SchemaField __m_flGroundBreakOffAngle = new("CCitadel_Ability_NanoDash_VData", "m_flGroundBreakOffAngle");
+			private static readonly global::DranoLin.Game.SchemaField __m_strDashStart = new("CCitadel_Ability_NanoDash_VData", "m_strDashStart");
+			private static readonly global::DranoLin.Game.SchemaField __m_strSlashImpactSound = new("CCitadel_Ability_NanoDash_VData", "m_strSlashImpactSound");
+			private static readonly global::DranoLin.Game.SchemaField __m_strSlashStart = new("CCitadel_Ability_NanoDash_VData", "m_strSlashStart");
 			public global::DranoLin.Game.Schema.CCitadelModifierVData m_BountyModifier => EmbeddedSubclass<global::DranoLin.Game.Schema.CCitadelModifierVData>(__m_BountyModifier);
 			public string m_DashImpactEffect => GetBufferString(__m_DashImpactEffect);
 			public string m_DashLineEffect => GetBufferString(__m_DashLineEffect);
@@ -326,7 +326,7 @@ namespace DranoLin.Game
 			/// into managed values. Callers reading it must follow the native curve layout
 			/// themselves.
 			/// </summary>
-			public global::DranoLin.Game.Schema.RawField m_SpeedCurve => Raw(__m_SpeedCurve, "CPiecewiseCurve");
+			public global::DranoLin.Game.RawField m_SpeedCurve => Raw(__m_SpeedCurve, "CPiecewiseCurve");
 			/// <summary>
 			/// Embedded returns a view of a record stored inline in this one. Unlike
 			/// EmbeddedSubclass, it is bound to one fixed type.
@@ -341,19 +341,19 @@ namespace DranoLin.Game
 			public string m_strSlashStart => GetBufferString(__m_strSlashStart);
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Nano_CatForm : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>
+		public class CCitadel_Ability_Nano_CatForm : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>
 		{
 			/// <summary>
 			/// Cat form state. Its start and end times are absolute GameTime values.
 			/// </summary>
 			internal CCitadel_Ability_Nano_CatForm() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>.NativeName => "CCitadel_Ability_Nano_CatForm";
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_bIsInCatform = new("CCitadel_Ability_Nano_CatForm", "m_bIsInCatform");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flLastDamageTime = new("CCitadel_Ability_Nano_CatForm", "m_flLastDamageTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flStoredDamageAmp = new("CCitadel_Ability_Nano_CatForm", "m_flStoredDamageAmp");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flTransformEndTime = new("CCitadel_Ability_Nano_CatForm", "m_flTransformEndTime");
-			private static readonly global::DranoLin.Game.Schema.SchemaField __m_flTransformStartTime = new("CCitadel_Ability_Nano_CatForm", "m_flTransformStartTime");
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatForm>.NativeName => "CCitadel_Ability_Nano_CatForm";
+			private static readonly global::DranoLin.Game.SchemaField __m_bIsInCatform = new("CCitadel_Ability_Nano_CatForm", "m_bIsInCatform");
+			private static readonly global::DranoLin.Game.SchemaField __m_flLastDamageTime = new("CCitadel_Ability_Nano_CatForm", "m_flLastDamageTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flStoredDamageAmp = new("CCitadel_Ability_Nano_CatForm", "m_flStoredDamageAmp");
+			private static readonly global::DranoLin.Game.SchemaField __m_flTransformEndTime = new("CCitadel_Ability_Nano_CatForm", "m_flTransformEndTime");
+			private static readonly global::DranoLin.Game.SchemaField __m_flTransformStartTime = new("CCitadel_Ability_Nano_CatForm", "m_flTransformStartTime");
 			public bool m_bIsInCatform { get => Get<bool>(__m_bIsInCatform); set => Set(__m_bIsInCatform, value); }
 			public GameTime m_flLastDamageTime { get => Get<GameTime>(__m_flLastDamageTime); set => Set(__m_flLastDamageTime, value); }
 			/// <summary>
@@ -368,11 +368,11 @@ namespace DranoLin.Game
 			public global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormVData VData => SubclassVData<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormVData>();
 		}
 		/** from dll 'server.dll' */
-		public class CCitadel_Ability_Nano_CatFormPounce : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>
+		public class CCitadel_Ability_Nano_CatFormPounce : global::DranoLin.Game.Schema.CCitadelBaseAbility, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>
 		{
 			internal CCitadel_Ability_Nano_CatFormPounce() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>.NativeName => "CCitadel_Ability_Nano_CatFormPounce";
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounce>.NativeName => "CCitadel_Ability_Nano_CatFormPounce";
 			/// <summary>
 			/// The pounce ability has no per-instance fields of its own here. Its tuning is reached
 			/// only through this configuration record.
@@ -380,21 +380,21 @@ namespace DranoLin.Game
 			public global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData VData => SubclassVData<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>();
 		}
 		/** from dll 'server.dll' */
-		public partial class CCitadel_Ability_Nano_CatFormPounceVData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>
+		public partial class CCitadel_Ability_Nano_CatFormPounceVData : global::DranoLin.Game.Schema.CitadelAbilityVData, global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>
 		{
 			/// <summary>
 			/// Pounce configuration. Its numeric tuning is writable in place and its paths are
 			/// read-only text.
 			/// </summary>
 			internal CCitadel_Ability_Nano_CatFormPounceVData() { }
-			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData(); }
-			static string global::DranoLin.Game.Schema.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>.NativeName => "CCitadel_Ability_Nano_CatFormPounceVData";
+			static global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>.New() { return new global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData(); }
+			static string global::DranoLin.Game.ISchemaClass<global::DranoLin.Game.Schema.CCitadel_Ability_Nano_CatFormPounceVData>.NativeName => "CCitadel_Ability_Nano_CatFormPounceVData";
 			public string m_AttackParticle => GetBufferString(__m_AttackParticle);
 			/// <summary>
 			/// Like the dash speed curve, this is exposed only as a raw field tagged with its
 			/// native type name.
 			/// </summary>
-			public global::DranoLin.Game.Schema.RawField m_MovementSpeedCurve => Raw(__m_MovementSpeedCurve, "CPiecewiseCurve");
+			public global::DranoLin.Game.RawField m_MovementSpeedCurve => Raw(__m_MovementSpeedCurve, "CPiecewiseCurve");
 			/// <summary>
 			/// The pounce attack is shaped by both a cone half-width and a half-angle, each its own
 			/// field. Changing one does not adjust the other.

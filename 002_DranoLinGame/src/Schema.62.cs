@@ -11,7 +11,6 @@ public static partial class Schema
 {
     public partial class CCitadel_Modifier_LongRangeSlowingTech_ProcVData : CCitadel_Modifier_BaseEventProcVData, ISchemaClass<CCitadel_Modifier_LongRangeSlowingTech_ProcVData>
     {
-        public CCitadelModifierVData m_DebuffModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_DebuffModifier);
         private static readonly SchemaField __m_DebuffModifier = new("CCitadel_Modifier_LongRangeSlowingTech_ProcVData", "m_DebuffModifier");
     }
     public class CCitadel_Modifier_Low_Health_Glow : CCitadelModifier, ISchemaClass<CCitadel_Modifier_Low_Health_Glow>

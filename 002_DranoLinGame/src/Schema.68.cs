@@ -10,8 +10,6 @@ namespace DranoLin.Game
     {
         public partial class CCitadel_Modifier_SpiritBurnEnemyTrackerVData : CCitadelModifierVData, ISchemaClass<CCitadel_Modifier_SpiritBurnEnemyTrackerVData>
         {
-            private static readonly SchemaField __m_DebuffModifier = new("CCitadel_Modifier_SpiritBurnEnemyTrackerVData", "m_DebuffModifier");
-            private static readonly SchemaField __m_ExplodeParticle = new("CCitadel_Modifier_SpiritBurnEnemyTrackerVData", "m_ExplodeParticle");
             private static readonly SchemaField __m_ImmunityModifier = new("CCitadel_Modifier_SpiritBurnEnemyTrackerVData", "m_ImmunityModifier");
             /// <summary>
             /// EmbeddedSubclass is used rather than Embedded, so the accessor goes through the

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using DranoLin.Api;
-using static DranoLin.Api.NativeExports;
 
 namespace DranoLin.Game;
 

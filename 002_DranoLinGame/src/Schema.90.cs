@@ -278,7 +278,7 @@ public static partial class Schema
 
     public class CMomentaryRotButton : CRotButton, ISchemaClass<CMomentaryRotButton>
     {
-        CMomentaryRotButton() { }
+        internal CMomentaryRotButton() { }
         static CMomentaryRotButton ISchemaClass<CMomentaryRotButton>.New() => new();
         static string ISchemaClass<CMomentaryRotButton>.NativeName => "CMomentaryRotButton";
         static readonly SchemaField __m_IdealYaw = new("CMomentaryRotButton", "m_IdealYaw");
@@ -384,7 +384,7 @@ public static partial class Schema
 
     public partial class CMoverPathNode : CPathNode, ISchemaClass<CMoverPathNode>
     {
-        CMoverPathNode() { }
+        internal CMoverPathNode() { }
         static CMoverPathNode ISchemaClass<CMoverPathNode>.New() => new();
         static string ISchemaClass<CMoverPathNode>.NativeName => "CMoverPathNode";
     }

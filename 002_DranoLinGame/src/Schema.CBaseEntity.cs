@@ -546,7 +546,7 @@ public static partial class Schema
         /// </summary>
         public void InputChangeTeam(int value)
         {
-            FireInput("ChangeTeam", Schema.Spawner.InputText(value));
+            FireInput("ChangeTeam", Spawner.InputText(value));
         }
 
         public void InputClearContext()
@@ -678,7 +678,7 @@ public static partial class Schema
         /// </summary>
         public void InputSetAbsAngles(Vector3 value)
         {
-            FireInput("SetAbsAngles", Schema.Spawner.InputText(value));
+            FireInput("SetAbsAngles", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -686,12 +686,12 @@ public static partial class Schema
         /// </summary>
         public void InputSetAbsOrigin(Vector3 value)
         {
-            FireInput("SetAbsOrigin", Schema.Spawner.InputText(value));
+            FireInput("SetAbsOrigin", Spawner.InputText(value));
         }
 
         public void InputSetAbsScale(float value)
         {
-            FireInput("SetAbsScale", Schema.Spawner.InputText(value));
+            FireInput("SetAbsScale", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -707,7 +707,7 @@ public static partial class Schema
         /// </summary>
         public void InputSetKinematic(bool value)
         {
-            FireInput("SetKinematic", Schema.Spawner.InputText(value));
+            FireInput("SetKinematic", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -715,7 +715,7 @@ public static partial class Schema
         /// </summary>
         public void InputSetLocalAngles(Vector3 value)
         {
-            FireInput("SetLocalAngles", Schema.Spawner.InputText(value));
+            FireInput("SetLocalAngles", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -723,12 +723,12 @@ public static partial class Schema
         /// </summary>
         public void InputSetLocalOrigin(Vector3 value)
         {
-            FireInput("SetLocalOrigin", Schema.Spawner.InputText(value));
+            FireInput("SetLocalOrigin", Spawner.InputText(value));
         }
 
         public void InputSetLocalScale(float value)
         {
-            FireInput("SetLocalScale", Schema.Spawner.InputText(value));
+            FireInput("SetLocalScale", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -749,7 +749,7 @@ public static partial class Schema
 
         public void InputSetScale(float value)
         {
-            FireInput("SetScale", Schema.Spawner.InputText(value));
+            FireInput("SetScale", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -758,12 +758,12 @@ public static partial class Schema
         /// </summary>
         public void InputSetTeam(int value)
         {
-            FireInput("SetTeam", Schema.Spawner.InputText(value));
+            FireInput("SetTeam", Spawner.InputText(value));
         }
 
         public void InputTeamNum(int value)
         {
-            FireInput("TeamNum", Schema.Spawner.InputText(value));
+            FireInput("TeamNum", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -771,7 +771,7 @@ public static partial class Schema
         /// </summary>
         public void InputTeleportToPoint(Vector3 value)
         {
-            FireInput("TeleportToPoint", Schema.Spawner.InputText(value));
+            FireInput("TeleportToPoint", Spawner.InputText(value));
         }
 
         /// <summary>
@@ -779,7 +779,7 @@ public static partial class Schema
         /// </summary>
         public void InputUse(int value)
         {
-            FireInput("Use", Schema.Spawner.InputText(value));
+            FireInput("Use", Spawner.InputText(value));
         }
     }
 }

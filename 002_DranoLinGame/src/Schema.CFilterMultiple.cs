@@ -1,6 +1,5 @@
 using System.Numerics;
 using DranoLin.Api;
-using TypeBinding = DranoLin.SchemaShared.TypeBinding;
 
 namespace DranoLin.Game;
 

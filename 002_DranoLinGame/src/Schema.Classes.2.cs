@@ -390,24 +390,5 @@ public static partial class Schema
         internal CCitadel_Modifier_Baba_BenchRun_VData() { }
         static CCitadel_Modifier_Baba_BenchRun_VData ISchemaClass<CCitadel_Modifier_Baba_BenchRun_VData>.New() => new CCitadel_Modifier_Baba_BenchRun_VData();
         static string ISchemaClass<CCitadel_Modifier_Baba_BenchRun_VData>.NativeName => "CCitadel_Modifier_Baba_BenchRun_VData";
-
-        /// <summary>
-        /// This class is partial, so the SchemaField keys these properties read come from the other
-        /// part of the same class.
-        /// </summary>
-        public string m_BenchRunEndParticle => GetBufferString(__m_BenchRunEndParticle);
-        /// <summary>
-        /// The fall, slow and shove settings are each returned as nested base-typed modifier VData.
-        /// Their derived fields need a more specific type.
-        /// </summary>
-        public CCitadelModifierVData m_GroundPoundFallModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_GroundPoundFallModifier);
-        public CCitadelModifierVData m_HeavyKickSlowModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_HeavyKickSlowModifier);
-        public CCitadelModifierVData m_LightKickShoveModifier => EmbeddedSubclass<CCitadelModifierVData>(__m_LightKickShoveModifier);
-        /// <summary>
-        /// This force value is a writable float, while the kick sounds below are read-only strings.
-        /// </summary>
-        public float m_flUpwardsForceOnHeavyMeleeStart { get => Get<float>(__m_flUpwardsForceOnHeavyMeleeStart); set => Set<float>(__m_flUpwardsForceOnHeavyMeleeStart, value); }
-        public string m_strHeavyKickSound => GetBufferString(__m_strHeavyKickSound);
-        public string m_strLightKickSound => GetBufferString(__m_strLightKickSound);
     }
 }

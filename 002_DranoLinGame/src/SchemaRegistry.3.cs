@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Schema;
+using static DranoLin.Game.Schema;
 
 namespace DranoLin.Game;
 

@@ -1,5 +1,5 @@
 using DranoLin.Api;
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 
 namespace DranoLin.Game;
 

@@ -1,6 +1,5 @@
 using DranoLin.Api;
-using Schema;
-using Schema.Tools;
+using static DranoLin.Game.Schema;
 using System;
 using System.Buffers;
 using System.Collections.Concurrent;

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 using DranoLin.Api;
-using DranoLin.Api.Memory;
 
 namespace DranoLin.Game;
 

@@ -1,6 +1,6 @@
 using DranoLin.Api;
-using Schema = DranoLin.Generated.Schema;
-using Keys = DranoLin.Generated.Keys;
+using Schema = DranoLin.Game.Schema;
+using Keys = DranoLin.Game.Keys;
 
 namespace DranoLin.Game;
 

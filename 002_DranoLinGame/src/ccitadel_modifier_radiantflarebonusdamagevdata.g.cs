@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RadiantFlareBonusDamageVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>
+        public class CCitadel_Modifier_RadiantFlareBonusDamageVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>
         {
             internal CCitadel_Modifier_RadiantFlareBonusDamageVData() { }
 
-            static CCitadel_Modifier_RadiantFlareBonusDamageVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>.NativeName => "CCitadel_Modifier_RadiantFlareBonusDamageVData";
+            static CCitadel_Modifier_RadiantFlareBonusDamageVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RadiantFlareBonusDamageVData>.NativeName => "CCitadel_Modifier_RadiantFlareBonusDamageVData";
 
             private static readonly SchemaField __m_DamageFX = new("CCitadel_Modifier_RadiantFlareBonusDamageVData", "m_DamageFX");
             public string m_DamageFX => GetBufferString(__m_DamageFX);

@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RampSlowModifierVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>
+        public class CCitadel_Modifier_RampSlowModifierVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>
         {
             internal CCitadel_Modifier_RampSlowModifierVData() { }
 
-            static CCitadel_Modifier_RampSlowModifierVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>.NativeName => "CCitadel_Modifier_RampSlowModifierVData";
+            static CCitadel_Modifier_RampSlowModifierVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RampSlowModifierVData>.NativeName => "CCitadel_Modifier_RampSlowModifierVData";
 
             private static readonly SchemaField __m_flPercentageMultiplierEnd = new("CCitadel_Modifier_RampSlowModifierVData", "m_flPercentageMultiplierEnd");
             public float m_flPercentageMultiplierEnd { get => Get<float>(__m_flPercentageMultiplierEnd); set => Set<float>(__m_flPercentageMultiplierEnd, value); }

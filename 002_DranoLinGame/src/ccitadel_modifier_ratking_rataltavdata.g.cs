@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RatKing_RatArmorVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>
+        public class CCitadel_Modifier_RatKing_RatArmorVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>
         {
             internal CCitadel_Modifier_RatKing_RatArmorVData() { }
 
-            static CCitadel_Modifier_RatKing_RatArmorVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>.NativeName => "CCitadel_Modifier_RatKing_RatArmorVData";
+            static CCitadel_Modifier_RatKing_RatArmorVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatKing_RatArmorVData>.NativeName => "CCitadel_Modifier_RatKing_RatArmorVData";
 
             private static readonly SchemaField __m_AttackerHitFx = new("CCitadel_Modifier_RatKing_RatArmorVData", "m_AttackerHitFx");
             public string m_AttackerHitFx => GetBufferString(__m_AttackerHitFx);

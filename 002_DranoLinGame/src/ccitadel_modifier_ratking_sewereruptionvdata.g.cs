@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_Ratking_SewerEruptionVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>
+        public class CCitadel_Modifier_Ratking_SewerEruptionVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>
         {
             internal CCitadel_Modifier_Ratking_SewerEruptionVData() { }
 
-            static CCitadel_Modifier_Ratking_SewerEruptionVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>.NativeName => "CCitadel_Modifier_Ratking_SewerEruptionVData";
+            static CCitadel_Modifier_Ratking_SewerEruptionVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_Ratking_SewerEruptionVData>.NativeName => "CCitadel_Modifier_Ratking_SewerEruptionVData";
 
             private static readonly SchemaField __m_AnticipationParticle = new("CCitadel_Modifier_Ratking_SewerEruptionVData", "m_AnticipationParticle");
             public string m_AnticipationParticle => GetBufferString(__m_AnticipationParticle);

@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RatNibble : global::DranoLin.Game.Schema.CCitadelModifier, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibble>
+        public class CCitadel_Modifier_RatNibble : global::DranoLin.Game.Schema.CCitadelModifier, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibble>
         {
             internal CCitadel_Modifier_RatNibble() { }
 
-            static CCitadel_Modifier_RatNibble global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibble>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibble>.NativeName => "CCitadel_Modifier_RatNibble";
+            static CCitadel_Modifier_RatNibble global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibble>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibble>.NativeName => "CCitadel_Modifier_RatNibble";
 
             private static readonly SchemaField __m_flDestroyTime = new("CCitadel_Modifier_RatNibble", "m_flDestroyTime");
             public GameTime m_flDestroyTime { get => Get<GameTime>(__m_flDestroyTime); set => Set<GameTime>(__m_flDestroyTime, value); }

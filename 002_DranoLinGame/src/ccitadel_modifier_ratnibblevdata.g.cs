@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RatNibbleVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibbleVData>
+        public class CCitadel_Modifier_RatNibbleVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibbleVData>
         {
             internal CCitadel_Modifier_RatNibbleVData() { }
 
-            static CCitadel_Modifier_RatNibbleVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibbleVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RatNibbleVData>.NativeName => "CCitadel_Modifier_RatNibbleVData";
+            static CCitadel_Modifier_RatNibbleVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibbleVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RatNibbleVData>.NativeName => "CCitadel_Modifier_RatNibbleVData";
 
             private static readonly SchemaField __m_ArmorTotalModifier = new("CCitadel_Modifier_RatNibbleVData", "m_ArmorTotalModifier");
             public global::DranoLin.Game.Schema.CCitadelModifierVData m_ArmorTotalModifier => EmbeddedSubclass<global::DranoLin.Game.Schema.CCitadelModifierVData>(__m_ArmorTotalModifier);

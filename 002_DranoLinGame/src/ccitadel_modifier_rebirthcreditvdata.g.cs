@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RebirthCreditVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>
+        public class CCitadel_Modifier_RebirthCreditVData : global::DranoLin.Game.Schema.CCitadelModifierVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>
         {
             internal CCitadel_Modifier_RebirthCreditVData() { }
 
-            static CCitadel_Modifier_RebirthCreditVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>.NativeName => "CCitadel_Modifier_RebirthCreditVData";
+            static CCitadel_Modifier_RebirthCreditVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebirthCreditVData>.NativeName => "CCitadel_Modifier_RebirthCreditVData";
 
             private static readonly SchemaField __m_DeployParticle = new("CCitadel_Modifier_RebirthCreditVData", "m_DeployParticle");
             public string m_DeployParticle => GetBufferString(__m_DeployParticle);

@@ -2,12 +2,12 @@ namespace DranoLin.Game
 {
     public static partial class Schema
     {
-        public class CCitadel_Modifier_RebuttalWatcherVData : global::DranoLin.Game.Schema.CCitadel_Modifier_Intrinsic_BaseVData, global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>
+        public class CCitadel_Modifier_RebuttalWatcherVData : global::DranoLin.Game.Schema.CCitadel_Modifier_Intrinsic_BaseVData, global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>
         {
             internal CCitadel_Modifier_RebuttalWatcherVData() { }
 
-            static CCitadel_Modifier_RebuttalWatcherVData global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>.New() => new();
-            static string global::DranoLin.Game.Schema.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>.NativeName => "CCitadel_Modifier_RebuttalWatcherVData";
+            static CCitadel_Modifier_RebuttalWatcherVData global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>.New() => new();
+            static string global::DranoLin.Game.ISchemaClass<CCitadel_Modifier_RebuttalWatcherVData>.NativeName => "CCitadel_Modifier_RebuttalWatcherVData";
 
             private static readonly SchemaField __m_BuffModifier = new("CCitadel_Modifier_RebuttalWatcherVData", "m_BuffModifier");
             public global::DranoLin.Game.Schema.CCitadelModifierVData m_BuffModifier => EmbeddedSubclass<global::DranoLin.Game.Schema.CCitadelModifierVData>(__m_BuffModifier);

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 
 namespace DranoLin.Api;
 
