@@ -130,6 +130,8 @@ public sealed class BrokeEnemyShieldEvent : GameEvent
 
     public int AttackerEntindex => GetInt("attacker_entindex", 0);
     public int Team => GetInt("team", 0);
+    public int EntindexVictim => GetInt("entindex_victim", 0);
+    public int EntindexInflictor => GetInt("entindex_inflictor", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -138,6 +140,8 @@ public sealed class BrokenBreakableEvent : GameEvent
     internal BrokenBreakableEvent(nint handle) : base(handle) { }
 
     public int Entindex => GetInt("entindex", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public int Material => GetInt("material", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -148,6 +152,7 @@ public sealed class CitadelHintChangedEvent : GameEvent
     public string TheName => GetString("name", "");
     public bool Closed => GetBool("closed", false);
     public bool Completed => GetBool("completed", false);
+    public int HintFeature => GetInt("hint_feature", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -155,9 +160,12 @@ public sealed class CitadelPauseEventEvent : GameEvent
 {
     internal CitadelPauseEventEvent(nint handle) : base(handle) { }
 
-    public long UnPauseTime => GetUint64("un_pause_time", 0);
+    public ulong UnPauseTime => GetUint64("un_pause_time", 0);
     public bool Paused => GetBool("paused", false);
     public int TeamPausing => GetInt("teamPausing", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public int Value => GetInt("value", 0);
+    public int Message => GetInt("message", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -167,6 +175,7 @@ public sealed class CitadelPregameTimerEvent : GameEvent
 
     public float TimerEnd => GetFloat("timerEnd", 0f);
     public float Duration => GetFloat("duration", 0f);
+    public int Value => GetInt("value", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -176,6 +185,15 @@ public sealed class CitadeltvChaseHeroEvent : GameEvent
 
     public int PlayerId => GetInt("playerId", 0);
     public int ObserverRole => GetInt("observerRole", 0);
+    public CBaseEntity? Target1 => GetEHandle("target1");
+    public CBaseEntity? Target2 => GetEHandle("target2");
+    public int Type => GetInt("type", 0);
+    public int Priority => GetInt("priority", 0);
+    public float Gametime => GetFloat("gametime", 0f);
+    public bool Highlight => GetBool("highlight", false);
+    public CBasePlayerController? Target1playerid => GetPlayerController("target1playerid");
+    public CBasePlayerController? Target2playerid => GetPlayerController("target2playerid");
+    public int Eventtype => GetInt("eventtype", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -185,12 +203,20 @@ public sealed class CitadeltvUnitEventEvent : GameEvent
 
     public int EntityIndex => GetInt("entity_index", 0);
     public int ObserverRole => GetInt("observer_role", 0);
+    public int Victim => GetInt("victim", 0);
+    public int Attacker => GetInt("attacker", 0);
+    public int Basepriority => GetInt("basepriority", 0);
+    public int Priority => GetInt("priority", 0);
+    public int Eventtype => GetInt("eventtype", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class ClientDisconnectEvent : GameEvent
 {
     internal ClientDisconnectEvent(nint handle) : base(handle) { }
+
+    public int ReasonCode => GetInt("reason_code", 0);
+    public string ReasonDesc => GetString("reason_desc", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -199,6 +225,7 @@ public sealed class ClientPlayerCurrencyChangeEvent : GameEvent
     internal ClientPlayerCurrencyChangeEvent(nint handle) : base(handle) { }
 
     public string UnitNetname => GetString("unitNetname", "");
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -207,6 +234,7 @@ public sealed class ClientPlayerHeroChangedEvent : GameEvent
     internal ClientPlayerHeroChangedEvent(nint handle) : base(handle) { }
 
     public int HeroID => GetInt("heroID", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -225,6 +253,7 @@ public sealed class CrateSpawnEvent : GameEvent
     public float X => GetFloat("x", 0f);
     public float Y => GetFloat("y", 0f);
     public int Crates => GetInt("crates", 0);
+    public float SpawnTime => GetFloat("spawn_time", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -233,6 +262,7 @@ public sealed class CrateSpawnNotificationEvent : GameEvent
     internal CrateSpawnNotificationEvent(nint handle) : base(handle) { }
 
     public bool Spawned => GetBool("spawned", false);
+    public float SpawnTime => GetFloat("spawn_time", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -246,6 +276,14 @@ public sealed class CurrencyClaimedDisplayEvent : GameEvent
     public int WorldPanelPositionZ => GetInt("world_panel_position_z", 0);
     public int TargetEntindex => GetInt("target_entindex", 0);
     public int TargetType => GetInt("target_type", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int Type => GetInt("type", 0);
+    public int MillisecondTime => GetInt("millisecondTime", 0);
+    public bool IsDenier => GetBool("is_denier", false);
+    public float PosX => GetFloat("pos_x", 0f);
+    public float PosY => GetFloat("pos_y", 0f);
+    public float PosZ => GetFloat("pos_z", 0f);
+    public int EntindexOrb => GetInt("entindex_orb", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -257,6 +295,13 @@ public sealed class CurrencyDeniedEvent : GameEvent
     public int WorldPanelPositionX => GetInt("world_panel_position_x", 0);
     public int WorldPanelPositionY => GetInt("world_panel_position_y", 0);
     public int WorldPanelPositionZ => GetInt("world_panel_position_z", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public int Type => GetInt("type", 0);
+    public bool IsDenier => GetBool("is_denier", false);
+    public float PosX => GetFloat("pos_x", 0f);
+    public float PosY => GetFloat("pos_y", 0f);
+    public float PosZ => GetFloat("pos_z", 0f);
+    public int EntindexOrb => GetInt("entindex_orb", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -267,12 +312,18 @@ public sealed class CurrencyMissedEvent : GameEvent
     public int WorldPanelPositionX => GetInt("world_panel_position_x", 0);
     public int WorldPanelPositionY => GetInt("world_panel_position_y", 0);
     public int WorldPanelPositionZ => GetInt("world_panel_position_z", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int Type => GetInt("type", 0);
+    public int Amount => GetInt("amount", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class DemoSkipEvent : GameEvent
 {
     internal DemoSkipEvent(nint handle) : base(handle) { }
+
+    public int PlaybackTick => GetInt("playback_tick", 0);
+    public int SkiptoTick => GetInt("skipto_tick", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -283,6 +334,8 @@ public sealed class DifficultyChangedEvent : GameEvent
     public int Newdifficulty => GetInt("newDifficulty", 0);
     public int Olddifficulty => GetInt("oldDifficulty", 0);
     public string StrDifficulty => GetString("strDifficulty", "");
+    public int NewDifficulty => GetInt("newDifficulty", 0);
+    public int OldDifficulty => GetInt("oldDifficulty", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -293,6 +346,8 @@ public sealed class DoorCloseEvent : GameEvent
     public int PlayerEntindex => GetInt("player_entindex", 0);
     public bool Open => GetBool("open", false);
     public int EntityOfDoor => GetInt("entity_of_door", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public bool Checkpoint => GetBool("checkpoint", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -310,6 +365,9 @@ public sealed class EntityKilledEvent : GameEvent
     public int Inflictor => GetInt("inflictor", 0);
     public int Damagebits => GetInt("damagebits", 0);
     public int Weapon => GetInt("weapon", 0);
+    public int EntindexKilled => GetInt("entindex_killed", 0);
+    public int EntindexAttacker => GetInt("entindex_attacker", 0);
+    public int EntindexInflictor => GetInt("entindex_inflictor", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -321,12 +379,17 @@ public sealed class EntityVisibleEvent : GameEvent
     public int ObjectKey => GetInt("objectKey", 0);
     public int ClassKey => GetInt("classKey", 0);
     public bool Started => GetBool("started", false);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public string Classname => GetString("classname", "");
+    public string Entityname => GetString("entityname", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class FinaleStartEvent : GameEvent
 {
     internal FinaleStartEvent(nint handle) : base(handle) { }
+
+    public int Rushes => GetInt("rushes", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -344,6 +407,8 @@ public sealed class GameMessageEvent : GameEvent
 
     public int Pid => GetInt("pid", 0);
     public int Msgid => GetInt("msgid", 0);
+    public int Target => GetInt("target", 0);
+    public string Text => GetString("text", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -353,6 +418,7 @@ public sealed class GameNewmapEvent : GameEvent
 
     public string Mapname => GetString("mapname", "");
     public string Maxplayers => GetString("maxplayers", "");
+    public bool Transition => GetBool("transition", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -362,6 +428,7 @@ public sealed class GameStateChangedEvent : GameEvent
 
     public int OldState => GetInt("old_state", 0);
     public int NewState => GetInt("new_state", 0);
+    public int GameStateNew => GetInt("game_state_new", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -370,6 +437,7 @@ public sealed class GameoverMsgEvent : GameEvent
     internal GameoverMsgEvent(nint handle) : base(handle) { }
 
     public int WinningFaction => GetInt("winning_faction", 0);
+    public int WinningTeam => GetInt("winning_team", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -378,6 +446,7 @@ public sealed class GrenadeBounceEvent : GameEvent
     internal GrenadeBounceEvent(nint handle) : base(handle) { }
 
     public int Entindex => GetInt("entindex", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -389,6 +458,7 @@ public sealed class HeroAssignedLaneChangedEvent : GameEvent
     public int NLane => GetInt("nLane", 0);
     public int NPrevLane => GetInt("nPrevLane", 0);
     public int IHeroID => GetInt("iHeroID", 0);
+    public CBasePlayerController? Player => GetPlayerController("player");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -397,6 +467,7 @@ public sealed class HltvCameramanEvent : GameEvent
     internal HltvCameramanEvent(nint handle) : base(handle) { }
 
     public int Player => GetInt("player", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -404,8 +475,8 @@ public sealed class HltvChaseEvent : GameEvent
 {
     internal HltvChaseEvent(nint handle) : base(handle) { }
 
-    public int Target1 => GetInt("target1", 0);
-    public int Target2 => GetInt("target2", 0);
+    public CBasePlayerController? Target1 => GetPlayerController("target1");
+    public CBasePlayerController? Target2 => GetPlayerController("target2");
     public float Distance => GetFloat("distance", 0f);
     public int Theta => GetInt("theta", 0);
     public int Phi => GetInt("phi", 0);
@@ -415,6 +486,8 @@ public sealed class HltvChaseEvent : GameEvent
     public bool BInEye => GetBool("bInEye", false);
     public bool BForceChase => GetBool("bForceChase", false);
     public bool BEntitySwitch => GetBool("bEntitySwitch", false);
+    public int Inertia => GetInt("inertia", 0);
+    public int Ineye => GetInt("ineye", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -424,6 +497,7 @@ public sealed class HltvChatEvent : GameEvent
 
     public int Entindex => GetInt("entindex", 0);
     public string Text => GetString("text", "");
+    public ulong SteamID => GetUint64("steamID", 0UL);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -436,6 +510,14 @@ public sealed class HltvFixedEvent : GameEvent
     public float PosZ => GetFloat("posZ", 0f);
     public int LastTarget => GetInt("lastTarget", 0);
     public bool BMousedown => GetUint8("bMousedown", (byte)0) != 0;
+    public int Posx => GetInt("posx", 0);
+    public int Posy => GetInt("posy", 0);
+    public int Posz => GetInt("posz", 0);
+    public int Theta => GetInt("theta", 0);
+    public int Phi => GetInt("phi", 0);
+    public int Offset => GetInt("offset", 0);
+    public float Fov => GetFloat("fov", 0f);
+    public CBasePlayerController? Target => GetPlayerController("target");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -455,6 +537,8 @@ public sealed class HltvRankCameraEvent : GameEvent
     public int Index => GetInt("index", 0);
     public float RankValue => GetFloat("rank_value", 0f);
     public int PlayerEntityIndex => GetInt("player_entity_index", 0);
+    public float Rank => GetFloat("rank", 0f);
+    public CBasePlayerController? Target => GetPlayerController("target");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -465,6 +549,9 @@ public sealed class HltvRankEntityEvent : GameEvent
     public int Index => GetInt("index", 0);
     public float RankValue => GetFloat("rank_value", 0f);
     public int PlayerEntitiyIndex => GetInt("player_entitiy_index", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public float Rank => GetFloat("rank", 0f);
+    public CBasePlayerController? Target => GetPlayerController("target");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -473,6 +560,7 @@ public sealed class HltvReplayEvent : GameEvent
     internal HltvReplayEvent(nint handle) : base(handle) { }
 
     public int Delay => GetInt("delay", 0);
+    public int Reason => GetInt("reason", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -482,6 +570,7 @@ public sealed class HltvReplayStatusEvent : GameEvent
 
     public int Status => GetInt("status", 0);
     public int UnexpectedDelay => GetInt("unexpected_delay", 0);
+    public int Reason => GetInt("reason", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -508,6 +597,8 @@ public sealed class HltvTitleEvent : GameEvent
 public sealed class HltvVersioninfoEvent : GameEvent
 {
     internal HltvVersioninfoEvent(nint handle) : base(handle) { }
+
+    public int Version => GetInt("version", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -524,6 +615,8 @@ public sealed class InstructorCloseLessonEvent : GameEvent
     internal InstructorCloseLessonEvent(nint handle) : base(handle) { }
 
     public string TheName => GetString("name", "");
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public string HintName => GetString("hint_name", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -532,6 +625,33 @@ public sealed class InstructorServerHintCreateEvent : GameEvent
     internal InstructorServerHintCreateEvent(nint handle) : base(handle) { }
 
     public string Hint => GetString("hint", "");
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public int HintEntindex => GetInt("hint_entindex", 0);
+    public string HintName => GetString("hint_name", "");
+    public string HintReplaceKey => GetString("hint_replace_key", "");
+    public int HintTarget => GetInt("hint_target", 0);
+    public CBasePlayerController? HintActivatorUserid => GetPlayerController("hint_activator_userid");
+    public int HintTimeout => GetInt("hint_timeout", 0);
+    public string HintIconOnscreen => GetString("hint_icon_onscreen", "");
+    public string HintIconOffscreen => GetString("hint_icon_offscreen", "");
+    public string HintCaption => GetString("hint_caption", "");
+    public string HintActivatorCaption => GetString("hint_activator_caption", "");
+    public string HintColor => GetString("hint_color", "");
+    public float HintIconOffset => GetFloat("hint_icon_offset", 0f);
+    public float HintRange => GetFloat("hint_range", 0f);
+    public int HintFlags => GetInt("hint_flags", 0);
+    public string HintBinding => GetString("hint_binding", "");
+    public bool HintAllowNodrawTarget => GetBool("hint_allow_nodraw_target", false);
+    public bool HintNooffscreen => GetBool("hint_nooffscreen", false);
+    public bool HintForcecaption => GetBool("hint_forcecaption", false);
+    public bool HintLocalPlayerOnly => GetBool("hint_local_player_only", false);
+    public string HintStartSound => GetString("hint_start_sound", "");
+    public string HintLayoutfile => GetString("hint_layoutfile", "");
+    public int HintVrPanelType => GetInt("hint_vr_panel_type", 0);
+    public float HintVrHeightOffset => GetFloat("hint_vr_height_offset", 0f);
+    public float HintVrOffsetX => GetFloat("hint_vr_offset_x", 0f);
+    public float HintVrOffsetY => GetFloat("hint_vr_offset_y", 0f);
+    public float HintVrOffsetZ => GetFloat("hint_vr_offset_z", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -540,6 +660,8 @@ public sealed class InstructorServerHintStopEvent : GameEvent
     internal InstructorServerHintStopEvent(nint handle) : base(handle) { }
 
     public string Hint => GetString("hint", "");
+    public string HintName => GetString("hint_name", "");
+    public int HintEntindex => GetInt("hint_entindex", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -549,6 +671,12 @@ public sealed class InstructorStartLessonEvent : GameEvent
 
     public int Entindex => GetInt("entindex", 0);
     public string TheName => GetString("name", "");
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public string HintName => GetString("hint_name", "");
+    public int HintTarget => GetInt("hint_target", 0);
+    public int VrMovementType => GetInt("vr_movement_type", 0);
+    public bool VrSingleController => GetBool("vr_single_controller", false);
+    public int VrControllerType => GetInt("vr_controller_type", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -557,6 +685,7 @@ public sealed class InternalModeEventTriggerEvent : GameEvent
     internal InternalModeEventTriggerEvent(nint handle) : base(handle) { }
 
     public string TheName => GetString("name", "");
+    public int Event => GetInt("event", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -566,6 +695,7 @@ public sealed class InternalModeStateChangedEvent : GameEvent
 
     public int OldState => GetInt("old_state", 0);
     public int NewState => GetInt("new_state", 0);
+    public int State => GetInt("state", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -574,6 +704,8 @@ public sealed class InventoryUpdatedEvent : GameEvent
     internal InventoryUpdatedEvent(nint handle) : base(handle) { }
 
     public int Player => GetInt("player", 0);
+    public int Itemdef => GetInt("itemdef", 0);
+    public int Itemid => GetInt("itemid", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -582,6 +714,7 @@ public sealed class ItemPickupEvent : GameEvent
     internal ItemPickupEvent(nint handle) : base(handle) { }
 
     public string Item => GetString("item", "");
+    public CBasePlayerController? Userid => GetPlayerController("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -590,6 +723,7 @@ public sealed class LaneTestStateUpdatedEvent : GameEvent
     internal LaneTestStateUpdatedEvent(nint handle) : base(handle) { }
 
     public bool BActive => GetBool("bActive", false);
+    public bool Running => GetBool("running", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -605,6 +739,7 @@ public sealed class LocalPlayerAbilitiesVdataChangedEvent : GameEvent
     public int ClassGadget => GetInt("__class__gadget", 0);
     public int ClassMonk => GetInt("__class__monk", 0);
     public int ClassMage => GetInt("__class__mage", 0);
+    public CBaseEntity? Ability => GetEHandle("ability");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -613,6 +748,7 @@ public sealed class LocalPlayerAbilityCooldownEndChangedEvent : GameEvent
     internal LocalPlayerAbilityCooldownEndChangedEvent(nint handle) : base(handle) { }
 
     public int Slot => GetInt("slot", 0);
+    public int EntindexAbility => GetInt("entindex_ability", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -624,6 +760,8 @@ public sealed class MatchClockEvent : GameEvent
     public int GameTime => GetInt("game_time", 0);
     public bool BMatchClockPaused => GetBool("b_match_clock_paused", false);
     public uint Timestamp => GetUint32("timestamp", 0);
+    public float MatchTime => GetFloat("match_time", 0f);
+    public bool Paused => GetBool("paused", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -632,6 +770,7 @@ public sealed class MidbossRespawnPendingEvent : GameEvent
     internal MidbossRespawnPendingEvent(nint handle) : base(handle) { }
 
     public float RespawnTime => GetFloat("respawn_time", 0f);
+    public float SpawnTime => GetFloat("spawn_time", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -641,12 +780,17 @@ public sealed class NonPlayerUsedAbilityEvent : GameEvent
 
     public int AbilityIndex => GetInt("ability_index", 0);
     public int CasterEntindex => GetInt("caster_entindex", 0);
+    public CBaseEntity? Caster => GetEHandle("caster");
+    public string Abilityname => GetString("abilityname", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class PersonaUpdatedEvent : GameEvent
 {
     internal PersonaUpdatedEvent(nint handle) : base(handle) { }
+
+    public ulong SteamID => GetUint64("SteamID", 0UL);
+    public bool ForceUpdate => GetBool("force_update", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -659,6 +803,7 @@ public sealed class PhysgunPickupEvent : GameEvent
     public int TargetClass => GetInt("target_class", 0);
     public int PicketEntindex => GetInt("pickedEntindex", 0);
     public int TargetSubclass => GetInt("target_subclass", 0);
+    public CBaseEntity? Target => GetEHandle("target");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -667,6 +812,7 @@ public sealed class PlayerAbilityBonusCounterChangedEvent : GameEvent
     internal PlayerAbilityBonusCounterChangedEvent(nint handle) : base(handle) { }
 
     public uint EntindexInflictor => GetUint32("entindex_inflictor", 0u);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -675,12 +821,16 @@ public sealed class PlayerAbilityUpgradeSellPriceChangedEvent : GameEvent
     internal PlayerAbilityUpgradeSellPriceChangedEvent(nint handle) : base(handle) { }
 
     public int EntindexInflictor => GetInt("entindex_inflictor", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class PlayerAbilityUpgradedEvent : GameEvent
 {
     internal PlayerAbilityUpgradedEvent(nint handle) : base(handle) { }
+
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public CBaseEntity? Ability => GetEHandle("ability");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -688,7 +838,7 @@ public sealed class PlayerActivateEvent : GameEvent
 {
     internal PlayerActivateEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -698,6 +848,7 @@ public sealed class PlayerAmmoFullEvent : GameEvent
 
     public int Userid => GetInt("userid", 0);
     public int AmmoNeeded => GetInt("ammo_needed", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -707,6 +858,8 @@ public sealed class PlayerAmmoIncreasedEvent : GameEvent
 
     public int Userid => GetInt("userid", 0);
     public int AmmoGiven => GetInt("ammo_given", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int AmmoIncrease => GetInt("ammo_increase", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -720,6 +873,10 @@ public sealed class PlayerBallJuggleEvent : GameEvent
     public int Z => GetInt("z", 0);
     public int RadiusSpawned => GetInt("radius_spawned", 0);
     public int JuggleCount => GetInt("juggle_count", 0);
+    public int EntindexLastJuggler => GetInt("entindex_last_juggler", 0);
+    public int EntindexBall => GetInt("entindex_ball", 0);
+    public int NumJuggles => GetInt("num_juggles", 0);
+    public int JuggleEventType => GetInt("juggle_event_type", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -728,6 +885,8 @@ public sealed class PlayerBotReplaceEvent : GameEvent
     internal PlayerBotReplaceEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public int Player => GetInt("player", 0);
+    public int Bot => GetInt("bot", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -735,7 +894,7 @@ public sealed class PlayerChangenameEvent : GameEvent
 {
     internal PlayerChangenameEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public string Oldname => GetString("oldname", "");
     public string Newname => GetString("newname", "");
 }
@@ -747,7 +906,8 @@ public sealed class PlayerChatEvent : GameEvent
 
     public int Teamonly => GetInt("teamonly", 0);
     public string Text => GetString("text", "");
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
+    public int Playerid => GetInt("playerid", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -757,6 +917,7 @@ public sealed class PlayerChatGroupChangedEvent : GameEvent
 
     public int Pid => GetInt("pid", 0);
     public int Gid => GetInt("gid", 0);
+    public CBasePlayerController? Player => GetPlayerController("player");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -764,7 +925,7 @@ public sealed class PlayerClosedItemShopEvent : GameEvent
 {
     internal PlayerClosedItemShopEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
     public int Entindex => GetInt("entindex", 0);
 }
 
@@ -776,7 +937,7 @@ public sealed class PlayerConnectEvent : GameEvent
     public string TheName => GetString("name", "");
     public string Networkid => GetString("networkid", "");
     public int Xuid => GetInt("xuid", 0);
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public int Index => GetInt("index", 0);
     public string Address => GetString("address", "");
     public bool Bot => GetBool("bot", false);
@@ -788,7 +949,7 @@ public sealed class PlayerConnectFullEvent : GameEvent
 {
     internal PlayerConnectFullEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public int Index => GetInt("index", 0);
 }
 
@@ -799,6 +960,8 @@ public sealed class PlayerDamageIncreasedEvent : GameEvent
 
     public int EntindexSource => GetInt("entindex_source", 0);
     public float NewDamage => GetFloat("new_damage", 0f);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int DamageIncrease => GetInt("damage_increase", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -807,6 +970,7 @@ public sealed class PlayerDataAbilitiesChangedEvent : GameEvent
     internal PlayerDataAbilitiesChangedEvent(nint handle) : base(handle) { }
 
     public int PlayerId => GetInt("playerId", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -818,6 +982,7 @@ public sealed class PlayerDataAbilitySlotChangedEvent : GameEvent
     public int Slot => GetInt("slot", 0);
     public int ItemDefIndex => GetInt("itemDefIndex", 0);
     public int Recovery => GetInt("recovery", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -840,6 +1005,28 @@ public sealed class PlayerDeathEvent : GameEvent
     public int WeaponModel => GetInt("weapon_model", 0);
     public int AttackerAbilityIndex => GetInt("attacker_ability_index", 0);
     public int InflictorLogclassname => GetInt("inflictor_logclassname", 0);
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
+    public CBasePlayerController? AttackerController => GetPlayerController("attacker");
+    public CBasePlayerPawn? AttackerPawn => GetPlayerPawn("attacker");
+    public string Attackername => GetString("attackername", "");
+    public CBaseEntity? Attackerehandle => GetEHandle("attackerehandle");
+    public bool Headshot => GetBool("headshot", false);
+    public bool Attackerisbot => GetBool("attackerisbot", false);
+    public string Victimname => GetString("victimname", "");
+    public bool Victimisbot => GetBool("victimisbot", false);
+    public bool Abort => GetBool("abort", false);
+    public int Type => GetInt("type", 0);
+    public float VictimX => GetFloat("victim_x", 0f);
+    public float VictimY => GetFloat("victim_y", 0f);
+    public float VictimZ => GetFloat("victim_z", 0f);
+    public int Bounty => GetInt("bounty", 0);
+    public int DroppedGold => GetInt("dropped_gold", 0);
+    public CBasePlayerController? Assister1controller => GetPlayerController("assister1controller");
+    public CBasePlayerController? Assister2controller => GetPlayerController("assister2controller");
+    public CBasePlayerController? Assister3controller => GetPlayerController("assister3controller");
+    public CBasePlayerController? Assister4controller => GetPlayerController("assister4controller");
+    public CBasePlayerController? Assister5controller => GetPlayerController("assister5controller");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -847,12 +1034,14 @@ public sealed class PlayerDisconnectEvent : GameEvent
 {
     internal PlayerDisconnectEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public string Networkid => GetString("networkid", "");
     public int Xuid => GetInt("xuid", 0);
     public string TheName => GetString("name", "");
     public string Reason => GetString("reason", "");
     public int Pid => GetInt("pid", 0);
+    public int PlayerID => GetInt("PlayerID", 0);
+    public bool EverFullyConnected => GetBool("ever_fully_connected", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -860,7 +1049,7 @@ public sealed class PlayerFootstepEvent : GameEvent
 {
     internal PlayerFootstepEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
     public float X => GetFloat("x", 0f);
     public float Y => GetFloat("y", 0f);
     public float Z => GetFloat("z", 0f);
@@ -871,8 +1060,9 @@ public sealed class PlayerFullUpdateEvent : GameEvent
 {
     internal PlayerFullUpdateEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public float Damage => GetFloat("damage", 0f);
+    public int Count => GetInt("count", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -883,6 +1073,10 @@ public sealed class PlayerGivenBarrierEvent : GameEvent
     public int Userid => GetInt("userid", 0);
     public int EntindexGiver => GetInt("entindex_giver", 0);
     public float AmountGiven => GetFloat("amount_given", 0f);
+    public int EntindexProvider => GetInt("entindex_provider", 0);
+    public int EntindexTarget => GetInt("entindex_target", 0);
+    public int BarrierAmount => GetInt("barrier_amount", 0);
+    public int AbilityidSource => GetInt("abilityid_source", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -893,6 +1087,15 @@ public sealed class PlayerGivenShieldEvent : GameEvent
     public int Userid => GetInt("userid", 0);
     public int EntindexGiver => GetInt("entindex_giver", 0);
     public float AmountGiven => GetFloat("amount_given", 0f);
+    public int EntindexProvider => GetInt("entindex_provider", 0);
+    public int EntindexTarget => GetInt("entindex_target", 0);
+    public int BulletShieldAmount => GetInt("bullet_shield_amount", 0);
+    public int BulletShieldHealth => GetInt("bullet_shield_health", 0);
+    public int BulletShieldHealthMax => GetInt("bullet_shield_health_max", 0);
+    public int TechShieldAmount => GetInt("tech_shield_amount", 0);
+    public int TechShieldHealth => GetInt("tech_shield_health", 0);
+    public int TechShieldHealthMax => GetInt("tech_shield_health_max", 0);
+    public int AbilityidSource => GetInt("abilityid_source", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -903,6 +1106,10 @@ public sealed class PlayerHealPreventedEvent : GameEvent
     public int Userid => GetInt("userid", 0);
     public int Source => GetInt("source", 0);
     public int EntindexSource => GetInt("entindex_source", 0);
+    public int EntindexAttacker => GetInt("entindex_attacker", 0);
+    public int EntindexVictim => GetInt("entindex_victim", 0);
+    public int PreventedAmount => GetInt("prevented_amount", 0);
+    public int AbilityidSource => GetInt("abilityid_source", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -914,6 +1121,10 @@ public sealed class PlayerHealedEvent : GameEvent
     public int Source => GetInt("source", 0);
     public int EntindexSource => GetInt("entindex_source", 0);
     public int Amount => GetInt("amount", 0);
+    public int EntindexHealer => GetInt("entindex_healer", 0);
+    public int EntindexHealed => GetInt("entindex_healed", 0);
+    public int HealAmount => GetInt("heal_amount", 0);
+    public int AbilityidHealingSource => GetInt("abilityid_healing_source", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -921,7 +1132,7 @@ public sealed class PlayerHeroChangedEvent : GameEvent
 {
     internal PlayerHeroChangedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -939,10 +1150,20 @@ public sealed class PlayerHurtEvent : GameEvent
 
     public int Userid => GetInt("userid", 0);
     public int Dmgtake => GetInt("dmgtake", 0);
-    public int AttackerPawn => GetInt("attackerpawn", 0);
+    public CBasePlayerPawn? AttackerPawn => GetPlayerPawn("attacker");
     public int Health => GetInt("health", 0);
     public int Shield => GetInt("shield", 0);
     public int Attacker => GetInt("attacker", 0);
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
+    public CBasePlayerController? AttackerController => GetPlayerController("attacker");
+    public int Attackerentid => GetInt("attackerentid", 0);
+    public int Armor => GetInt("armor", 0);
+    public string Weapon => GetString("weapon", "");
+    public int DmgHealth => GetInt("dmg_health", 0);
+    public int DmgArmor => GetInt("dmg_armor", 0);
+    public int Hitgroup => GetInt("hitgroup", 0);
+    public int Type => GetInt("type", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -950,12 +1171,13 @@ public sealed class PlayerInfoEvent : GameEvent
 {
     internal PlayerInfoEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? Userid => GetPlayerController("userid");
     public string TheName => GetString("name", "");
     public string Networkid => GetString("networkid", "");
     public int Xuid => GetInt("xuid", 0);
     public bool Bot => GetBool("bot", false);
     public int PlatformId => GetInt("platform_id", 0);
+    public ulong Steamid => GetUint64("steamid", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -963,6 +1185,7 @@ public sealed class PlayerInfoIndividualUpdatedEvent : GameEvent
 {
     internal PlayerInfoIndividualUpdatedEvent(nint handle) : base(handle) { }
 
+    public int AccountId => GetInt("account_id", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -977,6 +1200,7 @@ public sealed class PlayerItemPriceChangedEvent : GameEvent
     public int LastPurchasePrice => GetInt("last_purchase_price", 0);
     public int BaseCost => GetInt("base_cost", 0);
     public int TotalSellValue => GetInt("total_sell_value", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -984,6 +1208,7 @@ public sealed class PlayerItemsChangedEvent : GameEvent
 {
     internal PlayerItemsChangedEvent(nint handle) : base(handle) { }
 
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -991,7 +1216,8 @@ public sealed class PlayerLevelChangedEvent : GameEvent
 {
     internal PlayerLevelChangedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public int NewPlayerLevel => GetInt("new_player_level", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1001,6 +1227,8 @@ public sealed class PlayerMaxhealthIncreasedEvent : GameEvent
 
     public int EntindexSource => GetInt("entindex_source", 0);
     public int Increase => GetInt("increase", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int MaxhealthIncrease => GetInt("maxhealth_increase", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1009,6 +1237,8 @@ public sealed class PlayerModifiersChangedEvent : GameEvent
     internal PlayerModifiersChangedEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int ModifierIndex => GetInt("modifier_index", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1017,6 +1247,7 @@ public sealed class PlayerOpenedHeroSelectEvent : GameEvent
     internal PlayerOpenedHeroSelectEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public int EntindexPlayer => GetInt("entindex_player", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1024,7 +1255,7 @@ public sealed class PlayerOpenedItemShopEvent : GameEvent
 {
     internal PlayerOpenedItemShopEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
     public int Entindex => GetInt("entindex", 0);
 }
 
@@ -1033,7 +1264,7 @@ public sealed class PlayerQuickbuyItemsChangedEvent : GameEvent
 {
     internal PlayerQuickbuyItemsChangedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1041,7 +1272,7 @@ public sealed class PlayerRespawnTimeChangedEvent : GameEvent
 {
     internal PlayerRespawnTimeChangedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
     public float RespawnTime => GetFloat("respawn_time", 0f);
 }
 
@@ -1050,7 +1281,8 @@ public sealed class PlayerRespawnedEvent : GameEvent
 {
     internal PlayerRespawnedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
+    public float FacingYaw => GetFloat("facing_yaw", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1061,6 +1293,11 @@ public sealed class PlayerRezIncomingEvent : GameEvent
     public int Userid => GetInt("userid", 0);
     public int RezTime => GetInt("rez_time", 0);
     public int Age => GetInt("age", 0);
+    public int EntindexPlayerRezzer => GetInt("entindex_player_rezzer", 0);
+    public int EntindexPlayerRezzee => GetInt("entindex_player_rezzee", 0);
+    public float VictimX => GetFloat("victim_x", 0f);
+    public float VictimY => GetFloat("victim_y", 0f);
+    public float VictimZ => GetFloat("victim_z", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1069,6 +1306,8 @@ public sealed class PlayerSpawnEvent : GameEvent
     internal PlayerSpawnEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1076,7 +1315,7 @@ public sealed class PlayerStatsChangedEvent : GameEvent
 {
     internal PlayerStatsChangedEvent(nint handle) : base(handle) { }
 
-    public int Userid => GetInt("userid", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
     public int Damage => GetInt("damage", 0);
     public int Damagetaken => GetInt("damagetaken", 0);
     public int Healing => GetInt("healing", 0);
@@ -1092,6 +1331,7 @@ public sealed class PlayerStatsUpdatedEvent : GameEvent
     internal PlayerStatsUpdatedEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public bool Forceupload => GetBool("forceupload", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1103,6 +1343,7 @@ public sealed class PlayerStolenAbilityChangedEvent : GameEvent
     public int StolenFromAbility => GetInt("stolenFromAbility", 0);
     public int StolenFromHero => GetInt("stolenFromHero", 0);
     public int AssignedAbilityIndex => GetInt("assignedAbilityIndex", 0);
+    public CBasePlayerPawn? Userid => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1116,6 +1357,10 @@ public sealed class PlayerTeamEvent : GameEvent
     public bool Disconnect => GetBool("disconnect", false);
     public bool Silent => GetBool("silent", false);
     public bool IsBot => GetBool("isbot", false);
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
+    public string TheName => GetString("name", "");
+    public bool Isbot => GetBool("isbot", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1126,6 +1371,10 @@ public sealed class PlayerUsedAbilityEvent : GameEvent
     public int Userid => GetInt("userid", 0);
     public int AbilityIndex => GetInt("ability_index", 0);
     public bool AbilityStolen => GetBool("ability_stolen", false);
+    public CBasePlayerPawn? Player => GetPlayerPawn("player");
+    public CBaseEntity? Caster => GetEHandle("caster");
+    public string Abilityname => GetString("abilityname", "");
+    public string Annotation => GetString("annotation", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1138,6 +1387,8 @@ public sealed class PlayerUsedItemEvent : GameEvent
     public int Y => GetInt("y", 0);
     public int Z => GetInt("z", 0);
     public int ItemIndex => GetInt("item_index", 0);
+    public CBasePlayerPawn? UseridCaster => GetPlayerPawn("userid_caster");
+    public int AbilityidUsed => GetInt("abilityid_used", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1145,6 +1396,8 @@ public sealed class PlayerWeaponSwitchedEvent : GameEvent
 {
     internal PlayerWeaponSwitchedEvent(nint handle) : base(handle) { }
 
+    public int EntindexPlayer => GetInt("entindex_player", 0);
+    public int Viewmodelindex => GetInt("viewmodelindex", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1161,12 +1414,19 @@ public sealed class RoundEndEvent : GameEvent
     internal RoundEndEvent(nint handle) : base(handle) { }
 
     public int Winner => GetInt("winner", 0);
+    public int Reason => GetInt("reason", 0);
+    public string Message => GetString("message", "");
+    public float Time => GetFloat("time", 0f);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class RoundStartEvent : GameEvent
 {
     internal RoundStartEvent(nint handle) : base(handle) { }
+
+    public int Timelimit => GetInt("timelimit", 0);
+    public int Fraglimit => GetInt("fraglimit", 0);
+    public string Objective => GetString("objective", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1190,12 +1450,16 @@ public sealed class ServerMessageEvent : GameEvent
 public sealed class ServerPreShutdownEvent : GameEvent
 {
     internal ServerPreShutdownEvent(nint handle) : base(handle) { }
+
+    public string Reason => GetString("reason", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class ServerShutdownEvent : GameEvent
 {
     internal ServerShutdownEvent(nint handle) : base(handle) { }
+
+    public string Reason => GetString("reason", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1211,6 +1475,9 @@ public sealed class ServerSpawnEvent : GameEvent
     public string Mapname => GetString("mapname", "");
     public int Maxplayers => GetInt("maxplayers", 0);
     public bool Dedicated => GetBool("dedicated", false);
+    public string Addonname => GetString("addonname", "");
+    public string Os => GetString("os", "");
+    public bool Password => GetBool("password", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1230,6 +1497,8 @@ public sealed class SpecModeUpdatedEvent : GameEvent
     internal SpecModeUpdatedEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1238,13 +1507,18 @@ public sealed class SpecTargetUpdatedEvent : GameEvent
     internal SpecTargetUpdatedEvent(nint handle) : base(handle) { }
 
     public int Userid => GetInt("userid", 0);
-    public int Target => GetInt("target", 0);
+    public CBaseEntity? Target => GetEHandle("target");
+    public CBasePlayerController? UseridController => GetPlayerController("userid");
+    public CBasePlayerPawn? UseridPawn => GetPlayerPawn("userid");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class TeamInfoEvent : GameEvent
 {
     internal TeamInfoEvent(nint handle) : base(handle) { }
+
+    public int Teamid => GetInt("teamid", 0);
+    public string Teamname => GetString("teamname", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1255,6 +1529,7 @@ public sealed class TeamScoreEvent : GameEvent
     public int Winner => GetInt("winner", 0);
     public int Teams => GetInt("teams", 0);
     public int Score => GetInt("score", 0);
+    public int Teamid => GetInt("teamid", 0);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
@@ -1264,12 +1539,15 @@ public sealed class TeamplayBroadcastAudioEvent : GameEvent
 
     public string MessageString => GetString("message_string", "");
     public int Team => GetInt("team", 0);
+    public string Sound => GetString("sound", "");
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
 public sealed class TeamplayRoundStartEvent : GameEvent
 {
     internal TeamplayRoundStartEvent(nint handle) : base(handle) { }
+
+    public bool FullReset => GetBool("full_reset", false);
 }
 
 [GeneratedCode("DranoLin.Generators", "1.0")]
