@@ -1,0 +1,97 @@
+using System.Reflection;
+using DranoLin.Game;
+using HostStub;
+using Xunit;
+using static DranoLin.Game.Schema;
+
+namespace Program.Tests;
+
+/// <summary>The schema views of the first commit reading and writing the stand-in host's memory.</summary>
+[Collection("Host")]
+public unsafe class SchemaTests
+{
+	/// <summary>Binds the stand-in's slot table once per process (until the host's start-up lands).</summary>
+	static SchemaTests()
+	{
+		var table = (DranoLin.Api.NativeCallbacks)typeof(Host).GetMethod("BuildTable", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, null)!;
+		DranoLin.Api.NativeInterop.Bind(&table);
+	}
+
+	public SchemaTests() => Host.TakeOutput();
+
+	static nint Offset(string field) => World.FieldOffset(field);
+
+	[Fact]
+	public void ValueFieldRoundTripsThroughTheObjectsMemory()
+	{
+		var block = World.ObjectBlock();
+		var node = SchemaObject.At<CCitadelZipLineNode>(block);
+
+		node.m_nRopesParity = 7;
+
+		Assert.Equal(7, SchemaObject.At<CCitadelZipLineNode>(block).m_nRopesParity);
+		Assert.Equal(7, *(short*)(block + Offset("m_nRopesParity")));
+	}
+
+	[Fact]
+	public void NetworkedWriteIsNotifiedWithItsField()
+	{
+		var node = SchemaObject.At<CCitadelZipLineNode>(World.ObjectBlock());
+
+		node.m_eCaptureState = 2;
+
+		Assert.Contains("net> changed m_eCaptureState", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void EmbeddedStructIsViewedInPlace()
+	{
+		var block = World.ObjectBlock();
+
+		SchemaObject.At<CBaseModelEntity>(block).m_Glow.m_iGlowTeam = 3;
+
+		Assert.Equal(3, *(int*)(block + Offset("m_Glow") + Offset("m_iGlowTeam")));
+		Assert.Equal(3, SchemaObject.At<CBaseModelEntity>(block).m_Glow.m_iGlowTeam);
+	}
+
+	[Fact]
+	public void HandleFieldNamesTheEntityUntilItIsRemoved()
+	{
+		var target = World.Create("info_target");
+		var pawn = SchemaObject.At<CCitadelPlayerPawn>(World.ObjectBlock());
+
+		pawn.m_hViewEntityForObserver = SchemaObject.ForEntityHandle<CBaseEntity>(target.Handle);
+		Assert.Equal(target.Handle, pawn.m_hViewEntityForObserver!.EntityHandle);
+
+		World.Remove(target);
+		Assert.Null(pawn.m_hViewEntityForObserver);
+		pawn.m_hViewEntityForObserver = null;
+		Assert.Equal(uint.MaxValue, *(uint*)(pawn.Handle + Offset("m_hViewEntityForObserver")));
+	}
+
+	[Fact]
+	public void HandleVectorListsItsEntities()
+	{
+		var a = World.Create("zip_line_node");
+		var b = World.Create("zip_line_node");
+		var block = World.ObjectBlock();
+		var handles = (uint*)World.ObjectBlock();
+		handles[0] = a.Handle;
+		handles[1] = b.Handle;
+		World.SetVector(block + Offset("m_vecConnections"), (nint)handles, 2);
+
+		var connections = SchemaObject.At<CCitadelZipLineNode>(block).m_vecConnections;
+
+		Assert.Equal([a.Handle, b.Handle], connections.Select(c => c!.EntityHandle));
+	}
+
+	[Fact]
+	public void SpawnShortcutCreatesTheEntityWithItsKeys()
+	{
+		var text = Spawn.point_worldtext(new Keys.CPointWorldText { message = "hello", enabled = true });
+
+		Assert.Equal("hello", text.m_messageText);
+		Assert.True(text.m_bEnabled);
+		Assert.IsType<CPointWorldText>(SchemaRegistry.Resolve(text.EntityHandle));
+	}
+}
