@@ -28,7 +28,7 @@ public sealed class CMsgAddSocket : IMessage<CMsgAddSocket>, IBufferMessage
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
-    public static MessageDescriptor Descriptor => BaseGcmessagesReflection.Descriptor.MessageTypes[37];
+    public static MessageDescriptor Descriptor => DranoLin.Api.BaseGcmessagesReflection.Descriptor.MessageTypes[37];
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]

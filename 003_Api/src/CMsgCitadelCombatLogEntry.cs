@@ -127,11 +127,11 @@ public sealed partial class CMsgCitadelCombatLogEntry : pb::IMessage<CMsgCitadel
   /// <summary>
   /// The default of an unset type field is the invalid member, not the first real log type.
   /// </summary>
-  private readonly static global::ECitadelCombatLogTypes TypeDefaultValue = global::ECitadelCombatLogTypes.KECitadelCombatLogInvalid;
+  private readonly static global::DranoLin.Api.ECitadelCombatLogTypes TypeDefaultValue = global::DranoLin.Api.ECitadelCombatLogTypes.KECitadelCombatLogInvalid;
 
-  private global::ECitadelCombatLogTypes type_;
+  private global::DranoLin.Api.ECitadelCombatLogTypes type_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::ECitadelCombatLogTypes Type {
+  public global::DranoLin.Api.ECitadelCombatLogTypes Type {
     // When the bit is clear the getter returns the declared default, even if the backing field
     // still holds an older value. Clear methods rely on this and drop only the bit.
     get { if ((_hasBits0 & 1) != 0) { return type_; } else { return TypeDefaultValue; } }
@@ -2267,7 +2267,7 @@ public sealed partial class CMsgCitadelCombatLogEntry : pb::IMessage<CMsgCitadel
         case 8: {
           // The raw number is cast without a range check, so values outside the declared members
           // are kept as plain numbers and written back unchanged.
-          Type = (global::ECitadelCombatLogTypes) input.ReadEnum();
+          Type = (global::DranoLin.Api.ECitadelCombatLogTypes) input.ReadEnum();
           break;
         }
         case 16: {

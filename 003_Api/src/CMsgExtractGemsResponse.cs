@@ -25,7 +25,7 @@ public sealed class CMsgExtractGemsResponse : IMessage<CMsgExtractGemsResponse>,
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
-    public static MessageDescriptor Descriptor => BaseGcmessagesReflection.Descriptor.MessageTypes[36];
+    public static MessageDescriptor Descriptor => DranoLin.Api.BaseGcmessagesReflection.Descriptor.MessageTypes[36];
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]

@@ -306,7 +306,7 @@ public static partial class SteammessagesSteamlearnSteamworkssdkReflection
                 ))];
         descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
             [global::SteammessagesUnifiedBaseSteamworkssdkReflection.Descriptor],
-            new pbr::GeneratedClrTypeInfo([typeof(global::ESteamLearnDataType), typeof(global::ESteammLearnRegisterDataSourceResult), typeof(global::ESteamLearnCacheDataResult), typeof(global::ESteamLearnSnapshotProjectResult), typeof(global::ESteamLearnGetAccessTokensResult), typeof(global::ESteamLearnInferenceResult), typeof(global::ESteamLearnInferenceMetadataResult), ], null, null,
+            new pbr::GeneratedClrTypeInfo([typeof(global::ESteamLearnDataType), typeof(global::ESteammLearnRegisterDataSourceResult), typeof(global::ESteamLearnCacheDataResult), typeof(global::ESteamLearnSnapshotProjectResult), typeof(global::ESteamLearnGetAccessTokensResult), typeof(global::ESteamLearnInferenceResult), typeof(global::ESteamLearnInferenceMetadataResult), ], null,
                 [new pbr::GeneratedClrTypeInfo(typeof(global::CMsgSteamLearnDataSourceDescObject), global::CMsgSteamLearnDataSourceDescObject.Parser, ["Elements",], null, null, null, null),
                     new pbr::GeneratedClrTypeInfo(typeof(global::CMsgSteamLearnDataSourceDescElement), global::CMsgSteamLearnDataSourceDescElement.Parser, ["Name", "DataType", "Object", "Count",], null, null, null, null),
                     new pbr::GeneratedClrTypeInfo(typeof(global::CMsgSteamLearnDataSource), global::CMsgSteamLearnDataSource.Parser, ["Id", "Name", "Version", "SourceDescription", "Structure", "StructureCrc", "CacheDurationSeconds",], null, null, null, null),

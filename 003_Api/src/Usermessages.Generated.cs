@@ -477,7 +477,7 @@ public static class UsermessagesReflection {
           "UFRJQ19QVUxTRV9TVFJPTkcQAg=="));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { global::NetworkbasetypesReflection.Descriptor, },
-        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::EBaseUserMessages), typeof(global::EBaseEntityMessages), typeof(global::eRollType), typeof(global::PARTICLE_MESSAGE), typeof(global::EHapticPulseType), }, null, new pbr::GeneratedClrTypeInfo[] {
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::EBaseUserMessages), typeof(global::EBaseEntityMessages), typeof(global::eRollType), typeof(global::PARTICLE_MESSAGE), typeof(global::DranoLin.Api.EHapticPulseType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::CUserMessageAchievementEvent), global::CUserMessageAchievementEvent.Parser, new[]{ "Achievement" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CUserMessageCloseCaptionPlaceholder), global::CUserMessageCloseCaptionPlaceholder.Parser, new[]{ "String", "Duration", "FromPlayer", "EntIndex" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::CUserMessageCurrentTimescale), global::CUserMessageCurrentTimescale.Parser, new[]{ "Current" }, null, null, null, null),

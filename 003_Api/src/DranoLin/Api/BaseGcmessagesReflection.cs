@@ -238,7 +238,7 @@ public static class BaseGcmessagesReflection {
           "R2FtZUluc3RhbGxTdGF0dXNfRmFpbGVkU3RlYW0QahItCilrX0VDdXN0b21H",
           "YW1lSW5zdGFsbFN0YXR1c19GYWlsZWRDYW5jZWxlZBBr"));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { global::DranoLin.Api.SteammessagesReflection.Descriptor, global::DranoLin.Api.GcsdkGcmessagesReflection.Descriptor, global::DranoLin.Api.SteammessagesSteamlearnSteamworkssdkReflection.Descriptor, },
+        new pbr::FileDescriptor[] { global::SteammessagesReflection.Descriptor, global::GcsdkGcmessagesReflection.Descriptor, global::SteammessagesSteamlearnSteamworkssdkReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DranoLin.Api.EGCBaseMsg), typeof(global::DranoLin.Api.ECustomGameInstallStatus), }, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CGCStorePurchaseInit_LineItem), global::DranoLin.Api.CGCStorePurchaseInit_LineItem.Parser, new[]{ "ItemDefId", "Quantity", "CostInLocalCurrency", "PurchaseType", "SourceReferenceId", "PriceIndex" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgGCStorePurchaseInit), global::DranoLin.Api.CMsgGCStorePurchaseInit.Parser, new[]{ "Country", "Language", "Currency", "LineItems" }, null, null, null, null),
@@ -276,8 +276,8 @@ public static class BaseGcmessagesReflection {
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgGCClientVersionUpdated), global::DranoLin.Api.CMsgGCClientVersionUpdated.Parser, new[]{ "ClientVersion" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgGCToGCWebAPIAccountChanged), global::DranoLin.Api.CMsgGCToGCWebAPIAccountChanged.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgExtractGems), global::DranoLin.Api.CMsgExtractGems.Parser, new[]{ "ToolItemId", "ItemItemId", "ItemSocketId" }, null, null, null, null),
-          new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgExtractGemsResponse), global::DranoLin.Api.CMsgExtractGemsResponse.Parser, new[]{ "ItemId", "Response" }, null, new[]{ typeof(global::DranoLin.Api.CMsgExtractGemsResponse.Types.EExtractGems) }, null, null),
-          new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgAddSocket), global::DranoLin.Api.CMsgAddSocket.Parser, new[]{ "ToolItemId", "ItemItemId", "Unusual" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgExtractGemsResponse), global::CMsgExtractGemsResponse.Parser, new[]{ "ItemId", "Response" }, null, new[]{ typeof(global::CMsgExtractGemsResponse.Types.EExtractGems) }, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgAddSocket), global::CMsgAddSocket.Parser, new[]{ "ToolItemId", "ItemItemId", "Unusual" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgAddSocketResponse), global::DranoLin.Api.CMsgAddSocketResponse.Parser, new[]{ "ItemId", "UpdatedSocketIndex", "Response" }, null, new[]{ typeof(global::DranoLin.Api.CMsgAddSocketResponse.Types.EAddSocket) }, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgAddItemToSocketData), global::DranoLin.Api.CMsgAddItemToSocketData.Parser, new[]{ "GemItemId", "SocketIndex" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgAddItemToSocket), global::DranoLin.Api.CMsgAddItemToSocket.Parser, new[]{ "ItemItemId", "GemsToSocket" }, null, null, null, null),

@@ -4,8 +4,6 @@ using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 
-namespace DranoLin.Api;
-
 #region Messages
 public sealed partial class CUserMsg_ParticleManager : IMessage<CUserMsg_ParticleManager>
 {
@@ -130,7 +128,7 @@ public sealed partial class CUserMsg_ParticleManager : IMessage<CUserMsg_Particl
             {
                 get
                 {
-                    return global::DranoLin.Api.CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleOffsetFieldNumber];
+                    return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleOffsetFieldNumber];
                 }
             }
 
@@ -725,7 +723,7 @@ public sealed partial class CUserMsg_ParticleManager : IMessage<CUserMsg_Particl
             {
                 get
                 {
-                    return global::DranoLin.Api.CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleEntFieldNumber];
+                    return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleEntFieldNumber];
                 }
             }
 

@@ -131,7 +131,7 @@ public static class TeReflection {
       // message fields here refer to types defined there. If it is missing or listed in the wrong
       // place, building the descriptor fails when a field's type cannot be resolved.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DranoLin.Api.NetworkbasetypesReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::NetworkbasetypesReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DranoLin.Api.ETEProtobufIds), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgTEArmorRicochet), global::DranoLin.Api.CMsgTEArmorRicochet.Parser, new[]{ "Pos", "Dir" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DranoLin.Api.CMsgTEBaseBeam), global::DranoLin.Api.CMsgTEBaseBeam.Parser, new[]{ "Modelindex", "Haloindex", "Startframe", "Framerate", "Life", "Width", "Endwidth", "Fadelength", "Amplitude", "Color", "Speed", "Flags" }, null, null, null, null),
