@@ -108,9 +108,11 @@ def main():
     os.makedirs(OUT, exist_ok=True)
     for old in glob.glob(os.path.join(OUT, '*.cs')):
         os.remove(old)
-    results, moved = [], {}
+    results, moved, values = [], {}, {}
     for path in sorted(glob.glob(os.path.join(tmp, '*.cs'))):
         ns, text = unwrap(open(path).read())
+        for name, members in re.findall(r'^public enum (\w+) \{\n(.*?)^\}', text, re.M | re.S):
+            values.update({(name, m): v for m, v in re.findall(r'\] (\w+) = (-?\d+),', members)})
         lines, items = csmerge.tree(text)
         pieces = csmerge.filtered(lines, items, '', have)
         for p in pieces:
@@ -121,7 +123,10 @@ def main():
         if not any(i[0] == 'type' for i in csmerge.tree(body)[1]):
             continue
         for name, to in moved.items():  # the first commit's type lives in another namespace
-            body = re.sub(r'global::(?:DranoLin\.Api\.)?' + name + r'\b', 'global::' + (to + '.' if to else '') + name, body)
+            full = 'global::' + (to + '.' if to else '') + name
+            body = re.sub(r'global::(?:DranoLin\.Api\.)?' + name + r'\.(\w+)\b',  # its members may be named otherwise
+                          lambda m: '(%s)%s' % (full, values[(name, m.group(1))]) if (name, m.group(1)) in values else m.group(0), body)
+            body = re.sub(r'global::(?:DranoLin\.Api\.)?' + name + r'\b', full, body)
         if ns:
             body = body.replace('#region', 'namespace %s {\n\n#region' % ns, 1)
             body = body.replace('\n#endregion Designer generated code', '\n}\n\n#endregion Designer generated code')

@@ -14493,7 +14493,7 @@ public sealed partial class CMsgApplyRemoteConVars : pb::IMessage<CMsgApplyRemot
 
       /// <summary>Field number for the "platform" field.</summary>
       public const int PlatformFieldNumber = 5;
-      private readonly static global::DranoLin.Api.EGCPlatform PlatformDefaultValue = global::DranoLin.Api.EGCPlatform.KEGcplatformNone;
+      private readonly static global::DranoLin.Api.EGCPlatform PlatformDefaultValue = (global::DranoLin.Api.EGCPlatform)0;
 
       private global::DranoLin.Api.EGCPlatform platform_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -6228,7 +6228,7 @@ public sealed partial class CCitadelClientMsg_HideoutMatchmakingState : pb::IMes
 
   /// <summary>Field number for the "match_mode" field.</summary>
   public const int MatchModeFieldNumber = 2;
-  private readonly static global::DranoLin.Api.ECitadelMatchMode MatchModeDefaultValue = global::DranoLin.Api.ECitadelMatchMode.KEcitadelMatchModeInvalid;
+  private readonly static global::DranoLin.Api.ECitadelMatchMode MatchModeDefaultValue = (global::DranoLin.Api.ECitadelMatchMode)0;
 
   private global::DranoLin.Api.ECitadelMatchMode matchMode_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -6255,7 +6255,7 @@ public sealed partial class CCitadelClientMsg_HideoutMatchmakingState : pb::IMes
 
   /// <summary>Field number for the "game_mode" field.</summary>
   public const int GameModeFieldNumber = 3;
-  private readonly static global::DranoLin.Api.ECitadelGameMode GameModeDefaultValue = global::DranoLin.Api.ECitadelGameMode.KEcitadelGameModeInvalid;
+  private readonly static global::DranoLin.Api.ECitadelGameMode GameModeDefaultValue = (global::DranoLin.Api.ECitadelGameMode)0;
 
   private global::DranoLin.Api.ECitadelGameMode gameMode_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -58,28 +58,6 @@ namespace DranoLin.Api {
     [pbr::OriginalName("k_ECitadelLeaderboardRegion_Oceania")] KEcitadelLeaderboardRegionOceania = 5,
   }
 
-  public enum ECitadelMatchMode {
-    [pbr::OriginalName("k_ECitadelMatchMode_Invalid")] KEcitadelMatchModeInvalid = 0,
-    [pbr::OriginalName("k_ECitadelMatchMode_Unranked")] KEcitadelMatchModeUnranked = 1,
-    [pbr::OriginalName("k_ECitadelMatchMode_PrivateLobby")] KEcitadelMatchModePrivateLobby = 2,
-    [pbr::OriginalName("k_ECitadelMatchMode_CoopBot")] KEcitadelMatchModeCoopBot = 3,
-    [pbr::OriginalName("k_ECitadelMatchMode_Ranked")] KEcitadelMatchModeRanked = 4,
-    [pbr::OriginalName("k_ECitadelMatchMode_ServerTest")] KEcitadelMatchModeServerTest = 5,
-    [pbr::OriginalName("k_ECitadelMatchMode_Tutorial")] KEcitadelMatchModeTutorial = 6,
-    [pbr::OriginalName("k_ECitadelMatchMode_HeroLabs")] KEcitadelMatchModeHeroLabs = 7,
-    [pbr::OriginalName("k_ECitadelMatchMode_NewPlayerPlacement")] KEcitadelMatchModeNewPlayerPlacement = 8,
-  }
-
-  public enum ECitadelGameMode {
-    [pbr::OriginalName("k_ECitadelGameMode_Invalid")] KEcitadelGameModeInvalid = 0,
-    [pbr::OriginalName("k_ECitadelGameMode_Normal")] KEcitadelGameModeNormal = 1,
-    [pbr::OriginalName("k_ECitadelGameMode_1v1Test")] KEcitadelGameMode1V1Test = 2,
-    [pbr::OriginalName("k_ECitadelGameMode_Sandbox")] KEcitadelGameModeSandbox = 3,
-    [pbr::OriginalName("k_ECitadelGameMode_StreetBrawl")] KEcitadelGameModeStreetBrawl = 4,
-    [pbr::OriginalName("k_ECitadelGameMode_ExploreNYC")] KEcitadelGameModeExploreNyc = 5,
-    [pbr::OriginalName("k_ECitadelGameMode_Internal")] KEcitadelGameModeInternal = 6,
-  }
-
   public enum ECitadelRankedType {
     [pbr::OriginalName("k_eCitadelRankedType_Invalid")] KECitadelRankedTypeInvalid = 0,
     [pbr::OriginalName("k_eCitadelRankedType_Normal")] KECitadelRankedTypeNormal = 1,
