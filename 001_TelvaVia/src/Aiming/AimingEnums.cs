@@ -65,7 +65,12 @@ internal enum PlanStep
 	List,
 	Positioning,
 	Taking,
-	Detail
+	Detail,
+	Record,
+	Decoy,
+	Saved,
+	Play,
+	Wait
 }
 
 internal enum MatchPhase
@@ -93,5 +98,8 @@ internal enum TraversalMove
 	MeleeMantle,
 	HeavyMeleeMantle,
 	DownDash,
-	WallGlide
+	WallGlide,
+	Hop,
+	WallRun,
+	AirSlam
 }

@@ -90,7 +90,7 @@ sealed class Area {
 
     public bool ContainsPoint(System.Numerics.Vector3 p) {
         if (!Set) return false;
-        return IsPoly ? PolygonMath.ContainsPointInVolume(Corners, H, p) : Geometry2.A(Center.Value, R.Value, H, p, Circle);
+        return IsPoly ? PolygonMath.ContainsPointInVolume(Corners, H, p) : Geometry2.IsInZone(Center.Value, R.Value, H, p, Circle);
     }
 
     // Horizontal containment, height ignored.

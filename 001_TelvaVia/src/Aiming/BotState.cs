@@ -55,4 +55,10 @@ internal sealed class BotState
     public HashSet<string> Pressed = [];
     public SmoothState Smooth = new();
     public InputButton OwnItemKeys;
+    /// <summary>Set when the bot's cast took the player down before its judge time.</summary>
+    public bool Smoked;
+    /// <summary>When the bot is given up; it waits for no cast after this.</summary>
+    public long EndsAt = long.MaxValue;
+    /// <summary>The frame the bot's action starts from; int.MaxValue until it has started.</summary>
+    public int Start = int.MaxValue;
 }

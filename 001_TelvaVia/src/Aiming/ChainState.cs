@@ -25,6 +25,9 @@ internal sealed class ChainState
 
     public void AddPoints(int raw) { if (Active) Raw += raw; }
 
+    // Ends the streak without paying it out.
+    public void Reset() { Active = false; Raw = 0; Meter = 0f; }
+
     public void SetMeter(float server)
         { if (Active) Meter = Math.Clamp(server, 0f, 1f); }
 

@@ -196,7 +196,7 @@ internal sealed class ZoneTarget
     /// Needs Coords to hold at least three values; a shorter array from JSON throws here.
     /// </summary>
     [System.Text.Json.Serialization.JsonIgnore]
-    public Vector3 Vector => new(Coords[0], Coords[1], Coords[2]);
+    public Vector3 V => new(Coords[0], Coords[1], Coords[2]);
 }
 
 internal sealed class Spot
@@ -218,7 +218,7 @@ internal sealed class Spot
     public bool Circle => ZoneShape == jR();
 
     [System.Text.Json.Serialization.JsonIgnore]
-    public Vector3 Vector => new(P[0], P[1], P[2]);
+    public Vector3 V => new(P[0], P[1], P[2]);
 
     public void SetPose(Vector3 position, float yaw)
     {
@@ -235,7 +235,7 @@ internal sealed class Spot
         {
             return true;
         }
-        return Geometry2.IsInZone(Vector, r, ZoneH, p, Circle);
+        return Geometry2.IsInZone(V, r, ZoneH, p, Circle);
     }
 }
 

@@ -101,6 +101,8 @@ sealed partial class PlayerState2 {
     public int Shots, Hits, Heads, Misses;
 
     public int Last;
+    /// <summary>The best round in waypoint mode; ball drills keep theirs in their FlickState.</summary>
+    public int Best;
 
     public int LastHitPoints;
     public int Total;

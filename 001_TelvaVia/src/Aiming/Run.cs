@@ -55,6 +55,8 @@ internal sealed class RouteSession
     public int ChainIdx;
     public string? LastRouteId;
     public string? ConfirmDelete;
+    /// <summary>The running route's length in whole seconds.</summary>
+    public int Time;
     public string? Picked;
     public string? Open;
     public string? DevSent;

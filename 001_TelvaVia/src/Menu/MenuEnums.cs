@@ -10,7 +10,13 @@ internal enum TimingRating
 	Great,
 	Perfect,
 	New,
-	Bad
+	Bad,
+	Chain,
+	Strong,
+	Link,
+	Trick,
+	Plain,
+	Ranked
 }
 
 internal enum EditAction

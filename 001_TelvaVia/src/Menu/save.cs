@@ -31,6 +31,7 @@ internal sealed partial class PropDefinition
     [JsonPropertyName("asset")] public string? Asset { get; set; }
     [JsonPropertyName("anim")] public string? Anim { get; set; }
     [JsonPropertyName("p")] public float[]? Coordinates { get; set; }
+    [JsonPropertyName("a")] public float[] Angles { get; set; } = new float[3];
     [JsonPropertyName("s")] public float Scale { get; set; }
     [JsonPropertyName("solid")] public bool Solid { get; set; }
     [JsonPropertyName("move")] public MoveSpec? Move { get; set; }

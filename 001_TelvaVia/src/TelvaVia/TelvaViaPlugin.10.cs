@@ -674,7 +674,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private GalleryItem? FindGalleryItemInView(CCitadelPlayerPawn pawn)
     {
         var eye = pawn.EyePosition;
-        var forward = AimMath.Forward(GetPawnAngles(pawn));
+        var forward = AimMath.DirectionFromAngles(GetPawnAngles(pawn));
         GalleryItem? best = null;
         float bestScore = float.MaxValue;
         foreach (var item in _galleryItems)

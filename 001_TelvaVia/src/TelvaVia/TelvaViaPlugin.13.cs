@@ -109,7 +109,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 return;
 
             case 1:     // bot is placed near the owner; settling
-                if (bot == null || now < probe.At) return;
+                if (bot == null || now < probe.Timestamp) return;
                 ApplyAbility(probe, bot, now);
                 return;
 
@@ -183,7 +183,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         probe.ForceCmds = 2;
         probe.Phase = 1;
         // The bot has to settle in phase 1 before ApplyAbility sends any input.
-        probe.At = now + CastTestSettleMs;
+        probe.Timestamp = now + CastTestSettleMs;
     }
 
     private void ApplyAbility(CastProbe probe, CCitadelPlayerPawn bot, long now)
@@ -337,7 +337,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (spawn != null && map.Spots.Count == 0)
         {
             Spot spot = new Spot { Id = StringPool.tc(), Name = StringPool.tD() };
-            spot.SetPosition(spawn.V, spawn.Yaw);
+            spot.SetPose(spawn.V, spawn.Yaw);
             map.Spots.Add(spot);
         }
         map.Spawn = null;
@@ -426,7 +426,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The generation number lets LoadDataAsync tell whether a newer load replaced it.
         int gen = ++_csLoadGen;
         long started = Environment.TickCount64;
-        Task.Run(() => LoadDataAsync(gen, started));
+        Task.Run(new ContentDataLoader { Plugin59 = this, gen = gen, started = started }.LoadDataAsync);
         return _csWaiting;
     }
 
@@ -460,12 +460,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void PostMessage(string message)
     {
-        _mainThread.Enqueue(() => Send(message));
+        _mainThread.Enqueue(new MainThreadMessage { Plugin60 = this, message = message }.Send);
     }
 
     private void PostByteCount(int bytes)
     {
-        _mainThread.Enqueue(() => UpdateSaveSize(bytes));
+        _mainThread.Enqueue(new MainThreadByteCount { Plugin66 = this, bytes = bytes }.UpdateSaveSize);
     }
 
     private void FlushCsSave(bool now = false)
@@ -508,7 +508,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         PlayerState? player = _players.Values.FirstOrDefault(p => !string.IsNullOrEmpty(p.SteamId));
         string url = player == null ? StringPool.tf() : StringPool.tF() + Uri.EscapeDataString(player.SteamId) + StringPool.nD() + Uri.EscapeDataString(player.Name);
         // Saves are chained, so uploads run one at a time and in order.
-        _csSave = _csSave.ContinueWith(_ => SendAsync(body, url, now), TaskScheduler.Default).Unwrap();
+        _csSave = _csSave.ContinueWith(new BodySender { body = body, Plugin61 = this, url = url, now = now }.SendAsync, TaskScheduler.Default).Unwrap();
         if (now)
         {
             // A forced flush blocks for at most 3 seconds, and the upload may still be running

@@ -85,7 +85,7 @@ public partial class TelvaViaPlugin
             // The display number and the id are derived separately: the id is made unique against
             // existing ids, the number only labels the draft.
             cs.Draft = new() { Name = $"{StringPool.tq()}{n}", Id = GenerateUniqueName(StringPool.tQ(), map.Spots.Select(s => s.Id)) };
-            cs.Draft.A(pawn.Position, GetPawnAngles(pawn).Y);
+            cs.Draft.SetPose(pawn.Position, GetPawnAngles(pawn).Y);
             // A draft is not saved; bumping the marks version only refreshes the markers.
             this._csMarksVersion++;
             return null;
@@ -99,7 +99,7 @@ public partial class TelvaViaPlugin
             this.MarkCsDirty(true); this.ShowToast(e.Slot, StringPool.tR(), d.Name, 3f, BannerKind.Good); return null;
         }
         if (action == StringPool.tO()) { // Retarget
-            if (pawn != null && ResolveDraftSpot(map, cs, e.Arg) is { } s) { s.A(pawn.Position, GetPawnAngles(pawn).Y); this.OnSpotEdited(cs, s); }
+            if (pawn != null && ResolveDraftSpot(map, cs, e.Arg) is { } s) { s.SetPose(pawn.Position, GetPawnAngles(pawn).Y); this.OnSpotEdited(cs, s); }
             return null;
         }
         if (action == StringPool.to()) {
@@ -109,7 +109,7 @@ public partial class TelvaViaPlugin
         if (action == StringPool.np()) { // Zone size from the pawn's distance
             if (pawn == null) return StringPool.ny();
             if (ResolveDraftSpot(map, cs, e.Arg) is not { } s2) return null;
-            float size = Geometry2.A(s2.V, pawn.Position);
+            float size = Geometry2.PlanarDistance(s2.V, pawn.Position);
             // Zones under 16 units are rejected and the radius is left unchanged.
             if (size < 16f) return $"{StringPool.tr()}{16f.ToString(StringPool.MN())}{StringPool.OB()}{(s2.Circle ? StringPool.OC() : StringPool.Ob())}{StringPool.Oc()}";
             s2.ZoneR = size; this.OnSpotEdited(cs, s2); return null;
@@ -119,12 +119,12 @@ public partial class TelvaViaPlugin
             s3.ZoneShape = e.Arg2 == StringPool.jR() ? StringPool.jR() : null;
             // Switching shape without a radius tries to take one from the pawn's distance, using
             // the same 16-unit minimum; if none results the shape is kept and a hint is returned.
-            if (s3.ZoneR == null && pawn != null) { float dx = Geometry2.A(s3.V, pawn.Position); if (dx >= 16f) s3.ZoneR = dx; }
+            if (s3.ZoneR == null && pawn != null) { float dx = Geometry2.PlanarDistance(s3.V, pawn.Position); if (dx >= 16f) s3.ZoneR = dx; }
             this.OnSpotEdited(cs, s3); return s3.ZoneR == null ? StringPool.tS() : null;
         }
         if (action == StringPool.nk()) { // Height
             if (ResolveDraftSpot(map, cs, e.Arg) is not { } s4) return null;
-            s4.ZoneH = Geometry2.A(e.Arg2); this.OnSpotEdited(cs, s4); return null;
+            s4.ZoneH = Geometry2.ParseHeight(e.Arg2); this.OnSpotEdited(cs, s4); return null;
         }
         if (action == StringPool.nS()) {
             // Clearing applies only when a radius exists, and drops height and shape together so
@@ -187,7 +187,7 @@ public partial class TelvaViaPlugin
         if (e.Action == StringPool.tx()) {
             if (pawn == null) return StringPool.ny();
             if (this.FindSpotById(e.Arg, null) is not { } sp) return null;
-            sp.Targets.Add(ZoneTarget.A(pawn.Position, GetPawnAngles(pawn).Y));
+            sp.Targets.Add(ZoneTarget.Create(pawn.Position, GetPawnAngles(pawn).Y));
             this.MarkCsDirty(true); return null;
         }
         // Every action below needs a valid target index in range; anything else is ignored
@@ -200,7 +200,7 @@ public partial class TelvaViaPlugin
         if (e.Action == StringPool.ty()) spot.Targets.RemoveAt(idx);
         else if (e.Action == StringPool.tZ()) {
             if (pawn == null) return null;
-            spot.Targets[idx] = ZoneTarget.A(pawn.Position, GetPawnAngles(pawn).Y);
+            spot.Targets[idx] = ZoneTarget.Create(pawn.Position, GetPawnAngles(pawn).Y);
         }
         else return null;
         this.MarkCsDirty(true); return null;

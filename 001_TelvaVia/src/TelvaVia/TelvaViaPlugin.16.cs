@@ -234,7 +234,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         _csHubLoading = true;
         var gen = ++_csHubLoadGen;
-        _ = Task.Run(() => RefreshAsync(gen));
+        _ = Task.Run(new CsHubLoader { Plugin30 = this, gen = gen }.RefreshAsync);
     }
 
     /// <summary>
@@ -249,7 +249,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         // Targets, bait bots and plan keys already in history get no counter-press entry, so each
         // plan step is recorded once.
-        if (r == null || r.Target != null || r.Bait || run.History.Any(e => e.Key == BuildPlanKey(run, r)))
+        if (r == null || r.Target != null || r.Bait || run.History.Any(e => e.Id == BuildPlanKey(run, r)))
         {
             return;
         }
@@ -455,13 +455,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var queued = new List<object[]>();
         var missed = new List<object[]>();
         var session = run as SessionState;
-        if (session != null && run.Phase is MatchPhase.Countdown or MatchPhase.Live && session.Plan is { } plan)
+        if (session != null && run.Phase is MatchPhase.Wait or MatchPhase.Play && session.Plan is { } plan)
         {
             var done = run.History.Select(DelegateCache.Instance.GetPlanId).ToHashSet();
-            var slots = PlanCounterSlots(
-                plan.Planned.Select(DelegateCache.Instance.PairWithMoment).Where(step => IsUnfinishedStep(step, done)).Select(DelegateCache.Instance.ToMomentPair),
-                (int)(Environment.TickCount64 - session.Origin));
             var builder = new BuildClosure { run = run, Settings = session, Plugin31 = this, plan = plan, done2 = done };
+            var slots = PlanCounterSlots(
+                plan.Planned.Select(DelegateCache.Instance.PairWithMoment).Where(new PlanClosure { done = done, PlanBuilder = builder }.IsUnfinishedStep).Select(DelegateCache.Instance.ToMomentPair),
+                (int)(Environment.TickCount64 - session.Origin));
             // The later line is added before the next line, so the next one ends up nearer the
             // tail that follows.
             var later = builder.BuildPlanLine(slots.Item3, StringPool.GetString1584());
@@ -480,7 +480,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             var done = run.History.Select(DelegateCache.Instance.GetPlanKey).ToHashSet();
             // Outside a planned live run, only the first bot not yet in history is queued.
-            foreach (var bot in run.Bots.Where(b => IsUnplannedTarget(b, done)).Take(1))
+            foreach (var bot in run.Bots.Where(new StateClosure { done = done, PlanBuilder = new BuildClosure { run = run } }.IsUnplannedTarget).Take(1))
             {
                 var action = FindActionById(bot.ActionId, run);
                 if (action != null)

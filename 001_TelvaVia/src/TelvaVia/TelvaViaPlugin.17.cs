@@ -114,7 +114,7 @@ public partial class TelvaViaPlugin
                 // Faces the player from the spot toward where the recording begins; Atan2 gives
                 // radians, converted here to degrees of yaw.
                 Vector3 toStart = recording.Frames[0].V - spot.V;
-                TeleportFacing(placePawn, spot.V, MathF.Atan2(toStart.Y, toStart.X) * 180f / MathF.PI, false);
+                TeleportPawn(placePawn, spot.V, MathF.Atan2(toStart.Y, toStart.X) * 180f / MathF.PI, false);
             }
         }
 

@@ -361,8 +361,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // the streak multiplier. With Hits (10, 20), a lifetime of 1000 ms and a hit at 250 ms,
         // that is 10 + round(20 * 0.75) = 25 before the streak multiplier and the boost scaling.
         int steps = ScaleForBoost(d, num4 * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)arg / (float)arg2, 0f, 1f))));
-        bool step = d.Chain.Add(steps);
-        state.Flow.Stack.ApplyStack(rules.Item6 ? StringPool.GetString1057() : StringPool.GetString1056(), steps, step, d.Chain.Raw, 1f);
+        bool step = d.Chain.RegisterHit(steps);
+        state.Flow.Stack.Register(rules.Item6 ? StringPool.GetString1057() : StringPool.GetString1056(), steps, step, d.Chain.Raw, 1f);
         if (!rules.Item6) {
             PlaySoundSafe(slot, state.Flow, StringPool.GetString966(), 1f);
             SpawnMarkerParticle(slot, GetBallPosition(ball));

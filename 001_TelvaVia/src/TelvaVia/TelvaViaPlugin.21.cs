@@ -51,10 +51,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     }
 
     private List<AttackVariant> VariantsForSpot(string spotId, SessionState s) {
-        return GetActions(spotId, s.Data).Where(v => s.Wanted.Contains(v.Hero)).Where(v => (v.Bait == s.Bait || v.Bait == AllToolsFor(v.Hero) || s.Bait && v.Strike == 0) && v.PullCards <= DodgeNeedForWarden(s) && !(!s.Targets && ToolkitLeft(v.Hero) >= 9)).Where(v => !v.Tutorial && (s.Bait || s.Targets || !v.TimerPerch) && DidChainBecauseBluntInstrument(v, s.Bait, s.Targets) && v.Catch >= s.Level).Select(BuildVariant).ToList();
+        return GetActions(spotId, s.Data).Where(v => s.Wanted.Contains(v.Hero)).Where(v => (v.Bait == s.Bait || v.Bait == AllToolsFor(v.Hero) || s.Bait && v.StrikeMs == 0) && v.PullCards <= DodgeNeedForWarden(s) && !(!s.Targets && ToolkitLeft(v.Hero) >= 9)).Where(v => !v.Tutorial && (s.Bait || s.Targets || !v.TimerPerch) && DidChainBecauseBluntInstrument(v, s.Bait, s.Targets) && v.Catch >= s.Level).Select(BuildVariant).ToList();
     }
 
-    private int ScoreAction(ScenarioAction a) => AbilityLookup.A(GetTimingCache(a).Item2.Select(r => r[1]));
+    private int ScoreAction(ScenarioAction a) => AbilityLookup.Combine(GetTimingCache(a).Item2.Select(r => r[1]));
 
     private List<string> TourSpotsFrom(string fromId, SessionState s) {
         var spots = ResolveMap(s).Spots;
@@ -68,10 +68,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (!s.Tour) return cs;
         // Tours use a clone with fixed gaps (GapMax equal to GapMin) and no step cut, so the
         // shared profile in SpawnProfile.All is left untouched.
-        var route = cs.Clone();
-        route.GapMax = cs.GapMin;
-        route.StepCut = 0;
-        return route;
+        return cs with { GapMax = cs.GapMin, StepCut = 0 };
     }
 
     private void AllocateBots() {
@@ -120,7 +117,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         int strike = a.StrikeMs ?? (int)(CommandOf(rec) * CsCounterPressMaxMs / 64 + (a.Bait ? 0 : 500));
         // One sampled position per AheadStepMs step, including both ends. Example: len 2000 and
         // step 250 give 9 positions.
-        var aheadAt = Enumerable.Range(0, len / AheadStepMs + 1).Select(i => PositionAtOffset(rec.Presence, rec.Nav, rec.Facing, rec.Start, i, AheadStepMs)).ToArray();
+        var aheadAt = Enumerable.Range(0, len / AheadStepMs + 1).Select(i => PositionAtOffset(rec, i * AheadStepMs)).ToArray();
         return new AttackVariant(a.Id, a.Hero, a.Bait, Math.Clamp(strike, 0, len), len, aheadAt);
     }
 
@@ -151,7 +148,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         // Gives a 1.5 s lead before the "go" cue, matching the 1.5 s title banner below.
         s.Origin = Environment.TickCount64 + 1500;
         PruneBotModifiers(slot, s);
-        if (spot != null) PlaceAtZone(slot, s, spot, spot.V + s.Variants.Where(v => v.Strike > 0).Select(v => ChasePosAt(v, v.Strike)).Aggregate(Vector3.Zero, (a, b) => a + b));
+        if (spot != null) PlaceAtZone(slot, s, spot, spot.V + s.Variants.Where(v => v.StrikeMs > 0).Select(v => ChasePosAt(v, v.StrikeMs)).Aggregate(Vector3.Zero, (a, b) => a + b));
         Log($"Attempt for {slot}: #{s.Attempt}, seed {s.Seed}" + (s.Tour ? $", spot {s.TourIndex + 1}/{s.TourSpots.Count} {s.SpotId}, try {s.TourTries}" : ""));
         string card; float portion;
         if (!s.Tour) {
@@ -169,7 +166,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
 
     private void AdvanceRun(int slot, SessionState s) {
         long now = Environment.TickCount64;
-        if (s.Phase is MatchPhase.Await or MatchPhase.Play) {
+        if (s.Phase is MatchPhase.Wait or MatchPhase.Play) {
             if (!s.GoShown && now >= s.Origin) {
                 s.GoShown = true;
                 SendRouteHud(slot, "go", Array.Empty<object[]>(), 1, 1, 0, null, "", "");
@@ -194,6 +191,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
             if (!b.Void && HandleAction(s, b) is { } result) { ReportRunEnd(slot, s, result.Item1, result.Item2); return; }
         }
         if (s.Tour && s.Streak >= 5) { Game(slot, s); return; }
-        s.Phase = s.Bots.Count > 0 ? MatchPhase.Play : MatchPhase.Await; PlanBotsUpTo(slot, s, now);
+        s.Phase = s.Bots.Count > 0 ? MatchPhase.Play : MatchPhase.Wait; PlanBotsUpTo(slot, s, now);
     }
 }

@@ -33,7 +33,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // flags are ignored for them.
         DuelOutcome outcome = bot.Bait
             ? (bot.Parried ? DuelOutcome.BaitTaken : DuelOutcome.BaitIgnored)
-            : hit ? DuelOutcome.Hit : bot.Countered ? DuelOutcome.Countered : DuelOutcome.Missed;
+            : hit ? DuelOutcome.Hit : bot.Countered ? DuelOutcome.Countered : DuelOutcome.NoContact;
         session.Last = outcome;
         session.Score[outcome] = session.Score.GetValueOrDefault(outcome) + 1;
         ApplyHitResult(session, bot, outcome);
@@ -359,7 +359,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         bool active = false;
         // A plan is reported only while counting down or live. Any other phase, or a run that is
         // not a SessionState, gives the empty string.
-        if (targets.Snapshot != null && run.Phase is MatchPhase.Countdown or MatchPhase.Live)
+        if (targets.Snapshot != null && run.Phase is MatchPhase.Wait or MatchPhase.Play)
         {
             plan = targets.Snapshot.Plan;
             active = plan != null;

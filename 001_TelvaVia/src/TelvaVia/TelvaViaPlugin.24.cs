@@ -38,7 +38,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // A spot counts only once. It must still be marked alive, lie near some player probe,
             // and have a dead box entity. Clearing Alive keeps the same break from being credited
             // again on later ticks.
-            if (!near.spot.Alive || !probes.Any(near.IsNear) || !IsDead(near.spot.Box))
+            if (!near.spot.Alive || !probes.Any(near.IsNearSpot) || !IsDead(near.spot.Box))
                 continue;
             near.spot.Alive = false;
             // Pawn positions are gathered lazily, at most once per tick, and only when at least
@@ -51,7 +51,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 continue;
             // The box is credited to the nearest non-pool pawn, so a ghost bot standing closer
             // never receives it.
-            var nearest = boxPawns.MinBy(near.DistanceTo);
+            var nearest = boxPawns.MinBy(near.DistanceToSpot);
             ProcessNearbyBox(nearest.Slot, near.spot, Vector3.Distance(nearest.Pos, near.spot.Pos));
         }
     }
@@ -64,7 +64,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // slot, that run is only logged, not credited.
         if (!_players.TryGetValue(matcher.slot, out var s))
         {
-            var kv = _players.FirstOrDefault(matcher.Matches);
+            var kv = _players.FirstOrDefault(matcher.IsReplayBotFor);
             if (kv.Value is not null)
                 LogThrottled($"{Strings.NoRunPrefix()}{kv.Key}{Strings.BoxNameSeparator()}{name}");
             return;
@@ -145,7 +145,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var nearby = new FarmBoxNearby { Center2 = pos };
         // A box already recorded near this position is skipped, so the same pickup cannot be
         // stored twice in one take.
-        if (s.Farm.TakeBoxes.Any(nearby.IsNear))
+        if (s.Farm.TakeBoxes.Any(nearby.IsAt))
             return;
         var want = name.ToLowerInvariant();
         s.Farm.TakeBoxes.Add(new FarmBox
@@ -161,7 +161,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var inRadius = new BoxInRadius { Center3 = at, radius = maxHorizontal };
         // Only boxes inside the given radius are considered, and the closest one is marked
         // collected. Nothing is marked when none is in range.
-        var best = r.Boxes.Where(inRadius.IsWithin).MinBy(inRadius.DistanceTo);
+        var best = r.Boxes.Where(inRadius.IsUncollectedInRadius).MinBy(inRadius.DistanceTo);
         if (best is null) return;
         best.Collected = true;
         GetBallPosition(best);

@@ -154,7 +154,7 @@ namespace TelvaVia {
             FarmPoint? point = _farmPoints.FirstOrDefault((FarmPoint p) => p.Map.Equals(map, StringComparison.OrdinalIgnoreCase));
             if (point != null)
             {
-                TeleportToSpot(pawn, point.V, point.Yaw, false);
+                TeleportPawn(pawn, point.V, point.Yaw, false);
                 Log(Resources.StringPool.GetString2743() + slot + Resources.StringPool.GetString2744() + point.Id);
             }
             else
@@ -179,8 +179,8 @@ namespace TelvaVia {
             // Keeps only routes whose start point is on the current map, ordered by that point's
             // list position and then by route name (ordinal).
             return _farmRoutes
-                .Where((FarmRoute route) => points.Any((FarmPoint p) => p.Id.Equals(route.Start, StringComparison.Ordinal)))
-                .OrderBy((FarmRoute route) => points.FindIndex((FarmPoint p) => p.Id.Equals(route.Start, StringComparison.Ordinal)))
+                .Where((FarmRoute route) => points.Any((FarmPoint p) => p.Id.Equals(route.Point, StringComparison.Ordinal)))
+                .OrderBy((FarmRoute route) => points.FindIndex((FarmPoint p) => p.Id.Equals(route.Point, StringComparison.Ordinal)))
                 .ThenBy((FarmRoute route) => route.Name, StringComparer.Ordinal)
                 .ToList();
         }
@@ -190,8 +190,8 @@ namespace TelvaVia {
             string map = Server.MapName;
             // The number is the 1-based position of the start point among this map's points; e.g.
             // the third point gives 3. An unknown start gives 0.
-            int number = _farmPoints.Where((FarmPoint p) => p.Map.Equals(map, StringComparison.OrdinalIgnoreCase)).ToList().FindIndex((FarmPoint p) => p.Id.Equals(route.Start, StringComparison.Ordinal)) + 1;
-            List<FarmRoute> sameStart = routes.Where((FarmRoute r) => r.Start.Equals(route.Start, StringComparison.Ordinal)).ToList();
+            int number = _farmPoints.Where((FarmPoint p) => p.Map.Equals(map, StringComparison.OrdinalIgnoreCase)).ToList().FindIndex((FarmPoint p) => p.Id.Equals(route.Point, StringComparison.Ordinal)) + 1;
+            List<FarmRoute> sameStart = routes.Where((FarmRoute r) => r.Point.Equals(route.Point, StringComparison.Ordinal)).ToList();
             // A suffix index is added only when several routes share a start, e.g. the second
             // route from point 3 becomes the point-3 label plus 2.
             if (sameStart.Count <= 1)
@@ -344,7 +344,7 @@ namespace TelvaVia {
                     // Local point and route lists are trimmed only after the delete request
                     // succeeds; routes starting at the point go with it.
                     _farmPoints.RemoveAll((FarmPoint p) => p.Id.Equals(point.Id, StringComparison.Ordinal));
-                    _farmRoutes.RemoveAll((FarmRoute r) => r.Start.Equals(point.Id, StringComparison.Ordinal));
+                    _farmRoutes.RemoveAll((FarmRoute r) => r.Point.Equals(point.Id, StringComparison.Ordinal));
                 }
                 catch (Exception ex)
                 {
@@ -417,7 +417,7 @@ namespace TelvaVia {
                     return null;
                 }
                 st.Farm.Picked = target.Id;
-                return TeleportToSpot(pawn, target.V, target.Yaw, true);
+                return TeleportPawn(pawn, target.V, target.Yaw, true);
             }
             if (command == Resources.StringPool.GetString2757())
             {
@@ -463,7 +463,7 @@ namespace TelvaVia {
                 StartTakingBoxes(slot, st, picked);
                 return null;
             }
-            return EditFarmPoint(slot, st, picked, command, argument);
+            return TagCommand(slot, st, picked, command, argument);
         }
 
         private string BuildPointLabel(FarmPoint point)
@@ -476,7 +476,7 @@ namespace TelvaVia {
 
         private string GetRouteDisplayName(FarmRoute route)
         {
-            FarmPoint? farmPoint = _farmPoints.FirstOrDefault((FarmPoint p) => p.Id.Equals(route.Start, StringComparison.Ordinal));
+            FarmPoint? farmPoint = _farmPoints.FirstOrDefault((FarmPoint p) => p.Id.Equals(route.Point, StringComparison.Ordinal));
             if (farmPoint == null)
             {
                 return route.Name;
@@ -488,7 +488,7 @@ namespace TelvaVia {
         {
             // The summary shows the start's route with the most boxes; with no routes a fixed
             // localized text is shown instead.
-            FarmRoute? farmRoute = _farmRoutes.Where((FarmRoute r) => r.Start.Equals(point.Id, StringComparison.Ordinal)).MaxBy(CountRouteBoxes);
+            FarmRoute? farmRoute = _farmRoutes.Where((FarmRoute r) => r.Point.Equals(point.Id, StringComparison.Ordinal)).MaxBy(CountRouteBoxes);
             if (farmRoute != null)
             {
                 return $"{farmRoute.DurationMs / 60000}{Resources.StringPool.GetString1469()}{(farmRoute.DurationMs / 1000 % 60).ToString(Resources.StringPool.GetString2568())}{Resources.StringPool.GetString2577()}{CountRouteBoxes(farmRoute)}{Resources.StringPool.GetString983()}{LocalizeText(Resources.StringPool.GetString2769(), Resources.StringPool.GetString1348())}";

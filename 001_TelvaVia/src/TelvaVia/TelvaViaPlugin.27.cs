@@ -26,7 +26,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // With tricks off the field is set to the none text, which also clears any stack shown
         // before.
-        string text = flow.Tricks ? flow.Stack.ToHudText() : StringPool.NoneText();
+        string text = flow.Tricks ? flow.Stack.ToJson() : StringPool.NoneText();
         if (text == flow.StackSent)
         {
             return;

@@ -230,7 +230,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             prop.Maxs = new Vector3(32f, 32f, 32f);
             return;
         }
-        prop.Entity = CreatePropEntity(data.Asset, data.Position, new Vector3(data.A[0], data.A[1], data.A[2]), data.Scale, data.Solid, data.Anim, "solidified");
+        prop.Entity = CreatePropEntity(data.Asset, data.Position, new Vector3(data.Angles[0], data.Angles[1], data.Angles[2]), data.Scale, data.Solid, data.Anim, "solidified");
         var entity = prop.Entity;
         if (entity is { IsValid: true }) (prop.Mins, prop.Maxs) = ComputePropBounds(entity, data.Scale);
     }
@@ -348,14 +348,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // The per-tick displacement is scaled by 64 to give the engine a velocity for the
             // teleport. The rest of the line is plain.
             var v = (pos - p.Last) * 64f; p.Last = pos;
-            pe.Teleport(pos, d.Spin == 0 ? null : new Vector3(d.A[0], d.A[1] + d.Spin * dt % 360, d.A[2]), v);
+            pe.Teleport(pos, d.Spin == 0 ? null : new Vector3(d.Angles[0], d.Angles[1] + d.Spin * dt % 360, d.Angles[2]), v);
         }
     }
 
     private static (Vector3 Eye, Vector3 Dir) GetAimRay(CCitadelPlayerPawn pawn)
     {
         var angles = GetPawnAngles(pawn);
-        var a = AimMath.A(angles);
+        var a = AimMath.DirectionFromAngles(angles);
         var rad = angles.Y * MathF.PI / CastTestDistance;
         var right = new Vector3(MathF.Sin(rad), -MathF.Cos(rad), 0); // camera sits offset behind & right of eye
         return (pawn.EyePosition - a * CameraBack + right * CameraRight, a);

@@ -11,7 +11,7 @@ namespace TelvaVia;
 public partial class TelvaViaPlugin : NorrarixPluginBase {
     CBaseEntity? SpawnBall(Vector3 Where, float Diameter, string Name = "fenrivio_aim_ball", DrawingColor? Dye = null) {
         var ball = SpawnKeyValueEntity("fenrivio_surrogate_prop_dynamic_override", Where, 0f, "prop_dynamic_override",
-            v => v.Set("name", Name), true);
+            v => v.SetString("name", Name), true);
         if (ball == null) return null;
 
         if (_flickBallRadius == null) {
@@ -147,8 +147,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         // sliding. A ball downed at half its life while sliding gives 5 + 5 + 5 = 15 before the
         // boost.
         var earned = ScaleForBoost(aim, 5 + (int)MathF.Round(10 * Math.Max(0, 1 - (float)ms / p.LifeMs)) + (sliding ? 5 : 0));
-        var extended = aim.Chain.A(earned);
-        state.Flow.Stack.ApplyStack(p.Track ? "track" : sliding ? "base target" : "flick", earned, extended, aim.Chain.Raw, 1f);
+        var extended = aim.Chain.RegisterHit(earned);
+        state.Flow.Stack.Register(p.Track ? "track" : sliding ? "base target" : "flick", earned, extended, aim.Chain.Raw, 1f);
         PlaySoundSafe(slot, state.Flow, "flick.hit", extended ? 1f : 0.5f);
         UpdateStackHud(slot, state);
         // Logs the first three downs, then every twentieth, to keep the log short.

@@ -89,7 +89,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // closed first, so the same menu never draws in both places.
         if (hud && !ek.MenuOnHud)
         {
-            if (ek.Menu.IsOpen) Hud.Close(ej); // close the console menu first
+            if (ek.Menu.IsOpen) Hud.HideMenu(ej); // close the console menu first
             EnterMenuOnHud(ej, ek, !IsSubmenuPage(el));
         }
         // An open menu only changes page. Open is called only when the menu was closed.
@@ -109,7 +109,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!ek.Menu.IsOpen) return;
         ek.Menu.Close();
         ek.BookMenuLimit = 0f;
-        if (el) Hud.Close(ej);
+        if (el) Hud.HideMenu(ej);
         ExitMenuOnHud(ej, ek);
     }
 
@@ -127,7 +127,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!ek.Menu.IsOpen) return;
         // The menu is closed as soon as the player becomes busy or the book limit trips.
         // RefreshMenuHud is not reached in that case.
-        if (IsBusy(ek) || UpdateBookMenuLimit(ej, ek)) { CloseMenu(ej, ek, true); return; }
+        if (IsBusy(ek) || LimitBookMenuDistance(ej, ek)) { CloseMenu(ej, ek, true); return; }
         RefreshMenuHud(ej, ek, false);
     }
 
@@ -224,7 +224,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!ek.MenuOnHud && m.IsOpen && IsHudReady(ej, ek))
         {
             // HUD became ready while the console menu was open.
-            Hud.Close(ej);
+            Hud.HideMenu(ej);
             EnterMenuOnHud(ej, ek, true);
             el = true;
         }
@@ -238,11 +238,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         if (!el)
         {
-            if (Hud.IsThrottled(ej) || !m.Dirty) return;
+            if (Hud.IsNoticeActive(ej) || !m.Dirty) return;
         }
         // Route menu pages use a different HUD layout and carry an extra field.
         bool parked = IsInRouteMenu(ek);
-        Hud.Show(ej, parked ? Resources.StringPool.GetString3145() : Resources.StringPool.GetString3144(),
+        Hud.ShowNotice(ej, parked ? Resources.StringPool.GetString3145() : Resources.StringPool.GetString3144(),
             global::Menu.MenuBuilder.BuildPage(m, CurrentMode.Title, BuildMenuItems(ek, null),
                 GetMenuTitle(ek)), parked ? Resources.StringPool.GetString3146() : null, null);
         m.Dirty = false;

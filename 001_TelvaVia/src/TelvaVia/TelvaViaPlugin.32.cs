@@ -107,12 +107,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // running, it only refreshes it with the current raw score and multiplier.
         if (technique != StringPool.afR())
         {
-            var tally = tracker.Stack.A(technique, gain.Points, trickStart, tracker.Chain.Raw, tracker.Chain.Multiplier);
+            var tally = tracker.Stack.Register(technique, gain.Points, trickStart, tracker.Chain.Raw, tracker.Chain.Multiplier);
             PlaySoundSafe(slot, tracker, StringPool.JP(), tally ? 1.0f : 0.5f);
         }
         else if (tracker.Stack.Running)
         {
-            tracker.Stack.A(tracker.Chain.Raw, tracker.Chain.Multiplier);
+            tracker.Stack.SetTotals(tracker.Chain.Raw, tracker.Chain.Multiplier);
         }
 
         // Walks down from the new stack level to the old one and plays only the highest new grade
@@ -168,7 +168,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             ShowHudMessage(slot, new HudMessage(beats ? "CHAIN BEST" : "CHAIN", points, beats ? TimingRating.Strong : TimingRating.Plain, null, null, 0f));
         }
 
-        if (tracker.Stack.A(points))
+        if (tracker.Stack.End(points))
         {
             if (_players.TryGetValue(slot, out var state))
             {
@@ -298,7 +298,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
 
             var velocity = pawn.AbsVelocity;
-            var wallJump = kind == TraversalMove.WallJump ? ReadWallJump(slot, pawn) : SurfaceKind.None;
+            var wallJump = kind == TraversalMove.WallJump ? ReadWallJump(slot, pawn) : SurfaceKind.Unknown;
             if (kind == TraversalMove.AirDash)
             {
                 var dashAbility = pawn.AbilityComponent?.Abilities.FirstOrDefault(x => x.ClassName == Class_CAbilityDashMove);

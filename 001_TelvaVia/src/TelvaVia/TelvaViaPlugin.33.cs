@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		SaveHubMarks();
 		// Zeroing RunsCheckAt makes the next run poll fire without delay.
 		st.RunsCheckAt = 0;
-		if (InMovement) { StartSteamLookup(slot, st); FetchPlayerStats(slot, st); }
+		if (InMovement) { BeginSteamFetch(slot, st); FetchPlayerStats(slot, st); }
 		if (InAimArena && st.HudLoaded && IsPlanMode(st)) RecordFunnelEvent(st, Prog.Launch, Agi.Aim, null);
 	}
 
@@ -78,11 +78,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		// Menu and prompt work waits for the HUD, but gives up waiting 10000 ms after entering the
 		// hub.
 		if (!IsHudReady(slot, st) && Environment.TickCount64 - st.HubSince < 10000) return;
-		if (st.Flow.Stack.Active) { st.Flow.Stack.A(); UpdateStackHud(slot, st); }
+		if (st.Flow.Stack.Active) { st.Flow.Stack.Reset(); UpdateStackHud(slot, st); }
 		if (st.HudViaTab && st.MenuOnHud) { st.HudViaTab = false; st.HudCursor = true; UpdateCursor(slot, st, false); SendHudOpen(slot, st, true); }
 		if (!st.Menu.IsOpen) OpenMenuPage(slot, st, global::Menu.MenuScreen.Home);
 		if (InMovement || InFarm) { CheckHubPrompt(slot, st); return; }
-		if (InCounterspell) { PollHubRuns(slot, st); return; }
+		if (InCounterspell) { RefreshRunsDisplay(slot, st); return; }
 		LeaveHub(slot, st);
 	}
 
@@ -267,7 +267,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
 	private void OnPlanChanged(int slot, PlayerState st, string was)
 	{
-		if (InMovement) StartSteamLookup(slot, st);
+		if (InMovement) BeginSteamFetch(slot, st);
 		if (IsPlanMode(st))
 		{
 			st.Bests.Clear();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Numerics;
 using DranoLin.Api;
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 using Geometry;
 
 namespace TelvaVia;
@@ -227,7 +227,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     private void SetupTransmit(CheckTransmitEvent e)
     {
-        Hud.CheckTransmit(e);
+        Hud.OnCheckTransmit(e);
         OnCheckTransmit2(e);
         _players.TryGetValue(e.PlayerSlot, out PlayerState? own);
         ApplyTransmitVisibility(e, own);
@@ -623,7 +623,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 // A live player's pawn counts only during countdown, running or finished, or while
                 // recording or armed to record.
-                return st.Phase is Phase.Countdown or Phase.Running or Phase.Finished || st.Recording || st.RecArmed;
+                return st.Phase is Phase.Countdown or Phase.Run or Phase.Pause || st.Recording || st.RecArmed;
             }
         }
         foreach (PlayerState lane in GetAllLanes())

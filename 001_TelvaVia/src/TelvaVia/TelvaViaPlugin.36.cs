@@ -9,7 +9,7 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using DranoLin.Api;
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 using Resources;
 
 namespace TelvaVia;
@@ -404,7 +404,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 mark = RecordPerf(StringPool.GetString3633(), mark);
                 TickPlayerAim(slot, ps);
                 mark = RecordPerf(StringPool.GetString3634(), mark);
-                Hud.Tick(slot);
+                Hud.Refresh(slot);
                 RecordPerf(StringPool.GetString3635(), mark);
             }
             catch (Exception ex) {
@@ -500,7 +500,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             SteamId = $"{pc.PlayerSteamId}", Name = pc.PlayerName,
             JoinCoverUntil = Environment.TickCount64 + 20_000
         };
-        Hud.Reset(pc.Slot);
+        Hud.RemovePlayer(pc.Slot);
         StartServerKeyTask();
         ScheduleMenuOpen(pc.Slot, _players[pc.Slot]);
         ScheduleHudLoad(pc.Slot, _players[pc.Slot], 0);
@@ -538,7 +538,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ResetPlayerEditor(args.Slot, ps);
         ClearRun(args.Slot, ps, true);
         ClearPlayerAimData(ps);
-        Hud.Reset(args.Slot);
+        Hud.RemovePlayer(args.Slot);
         StopReplay(ps, true);
         ClearVisuals(ps);
         ClearCheckpoint(ps);

@@ -9,6 +9,7 @@ using DranoLin.Api.UI;
 using DranoLin.Api.Utils;
 using Menu;
 using Models;
+using Records;
 using Strings = Resources.StringPool;
 
 namespace TelvaVia;
@@ -99,7 +100,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             s.InHub = false;
             CloseMenu(slot, s, true);
-            Hud.Clear(slot);
+            Hud.RemovePlayer(slot);
             StopReplay(s, true);
             ClearVisuals(s);
             ClearCheckpoint(s);
@@ -496,7 +497,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // An item is selected only if, after the tab toggle, the menu is open and shown on the
             // HUD.
             if (!s.Menu.IsOpen || !s.MenuOnHud) return;
-            s.Menu.Select(action);
+            s.Menu.SetSelectedId(action);
             ApplyMenuAction(slot, s, NavCommand.Select);
         }
     }
@@ -509,9 +510,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!s.MenuOnHud) ToggleHudFromTab(slot, s);
         if (!s.Menu.IsOpen || !s.MenuOnHud) return;
         Log($"{Strings.SlotLogPrefix()}{slot}{Strings.ItemLogSeparator()}{key}{Strings.FieldSeparator()}{(pressed ? Strings.PressedText() : Strings.ReleasedText())}");
-        s.Menu.Select(key);
+        s.Menu.SetSelectedId(key);
         // Items are rebuilt after the selection so the action applies to the current list.
-        s.Menu.SetItems(BuildMenuItems(s, null));
+        s.Menu.SyncSelection(BuildMenuItems(s, null));
         // A press moves the selected item right and a release moves it left.
         ApplyMenuAction(slot, s, pressed ? NavCommand.Right : NavCommand.Left);
     }
@@ -533,7 +534,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void RefreshMenuPanel(int slot, PlayerState s)
     {
         var items = BuildMenuItems(s, null);
-        s.Menu.SetItems(items);
+        s.Menu.SyncSelection(items);
         object pageInfo = GetPageInfo(s);
         // On the anchor page with page info, the recording title is used. Otherwise the menu title
         // is used, falling back to the page title.

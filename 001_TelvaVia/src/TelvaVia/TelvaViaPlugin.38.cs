@@ -7,6 +7,7 @@ using DranoLin.Api;
 using DranoLin.Api.UI;
 using Menu;
 using Models;
+using Records;
 using Resources;
 
 namespace TelvaVia;

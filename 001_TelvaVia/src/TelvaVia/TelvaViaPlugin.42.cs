@@ -234,7 +234,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // The new branch is one above the highest branch among this anchor's recordings, or 1 when
         // there are none; for example, branches 1 and 3 give 4.
-        var branch = st.Editor.AsRecordings(_routes)
+        var branch = st.Editor.BuildRecordings(_routes)
             .Select(k => k.Branch + 1).DefaultIfEmpty(1).Max();
         var fresh = new Recording { Hero = GetHeroPawnForSlot(slot)?.HeroID ?? default,
                                     AnchorId = anchor.Id, Branch = branch };
@@ -300,7 +300,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!CanEdit(slot, st)) return;
         st.Editor.AnchorId = anchor.Id;
         ClearStaleDrafts(st, anchor.Id);
-        var catalog = st.Editor.AsRecordings(_routes);
+        var catalog = st.Editor.BuildRecordings(_routes);
         if (catalog.Count == 0)
             CreateDraft(slot, st, anchor);
         else
@@ -410,7 +410,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             Frames = route.Path?.Select(ClonePathSample).ToList()
                      ?? BuildPath(forwardLine is { Count: >= 2 }
                          ? forwardLine
-                         : route.Points.Select(k => k.P.X()).ToList(), null),
+                         : route.Points.Select(k => k.V).ToList(), null),
             Cmds = route.Cmds?.Select(DelegateCache.Instance.DecodeCommand).ToList() ?? new List<CCitadelUserCmdPB>()
         };
         foreach (var a in route.Anchors ?? new())

@@ -15,7 +15,7 @@ namespace TelvaVia
             // Builds the whole menu for the player's current page; the returned rows are the page,
             // and their order is the order shown.
             BranchContext context = new BranchContext { st = state, Plugin52 = this };
-            List<Recording> recordings = context.st.Editor.Recordings(_routes);
+            List<Recording> recordings = context.st.Editor.BuildRecordings(_routes);
             context.current = recordings.FirstOrDefault(context.IsSelectedRecording);
             // customSelected means the selected recording already exists as a saved route, which
             // moves it out of the recording-ready flow and onto the edit rows.
@@ -166,7 +166,7 @@ namespace TelvaVia
 
         private static IEnumerable<MenuItem> SetMenuItemIndices(params MenuItem[] items)
         {
-            return items.Select(DelegateCache.Instance.A);
+            return items.Select(DelegateCache.Instance.WithEditSection);
         }
 
         private bool CanEditRoute(PlayerState state, Route route)
@@ -205,7 +205,7 @@ namespace TelvaVia
         private string GetRecordingTitle(PlayerState state)
         {
             CurrentRecordingContext context = new CurrentRecordingContext { st = state };
-            context.current = context.st.Editor.Recordings(_routes).FirstOrDefault(context.IsSelectedRecording);
+            context.current = context.st.Editor.BuildRecordings(_routes).FirstOrDefault(context.IsSelectedRecording);
             if (!IsRecordingReady(context.current, context.current != null && _routes.Any(context.IsCurrentRecordingRoute)))
                 return null;
             // The branch-specific title is used only when no further modifiers remain.
@@ -292,7 +292,7 @@ namespace TelvaVia
                 // The editor's own anchor lists the player's recordings, drafts included; other
                 // anchors list saved routes ordered by Version.
                 List<string> ids = book.Id == current.Id
-                    ? context.st.Editor.Recordings(_routes).Select(r => r.Id).ToList()
+                    ? context.st.Editor.BuildRecordings(_routes).Select(r => r.Id).ToList()
                     : _routes.Where(bookContext.IsAnchorRoute).OrderBy(r => r.Version).Select(r => r.Id).ToList();
                 // An anchor with no routes still gets one entry with a null memory, so it stays
                 // reachable by cycling.
@@ -330,11 +330,11 @@ namespace TelvaVia
             }
             else if (command == StringPool.aEE())
             {
-                context.st.Menu.Go(MenuScreen.Anchor);
+                context.st.Menu.Open(MenuScreen.Anchor);
             }
             else if (command == StringPool.anJ())
             {
-                context.st.Menu.Go(MenuScreen.Branches);
+                context.st.Menu.Open(MenuScreen.Branches);
             }
             else if (command == StringPool.aNX())
             {
@@ -361,7 +361,7 @@ namespace TelvaVia
             {
                 // A draft is created only when nothing is selected, so an existing selection is
                 // re-recorded rather than replaced.
-                if (book != null && !context.st.Editor.Recordings(_routes).Any(context.IsSelectedRecording))
+                if (book != null && !context.st.Editor.BuildRecordings(_routes).Any(context.IsSelectedRecording))
                     CreateDraft(context.slot, context.st, book);
                 CloseMenu(context.slot, context.st, true);
                 CmdRec(player);
@@ -395,7 +395,7 @@ namespace TelvaVia
             }
             else if (command == StringPool.anj())
             {
-                if (book != null && !context.st.Editor.Recordings(_routes).Any(context.IsSelectedDraft))
+                if (book != null && !context.st.Editor.BuildRecordings(_routes).Any(context.IsSelectedDraft))
                     CreateDraft(context.slot, context.st, book);
                 if (book != null)
                     StartRoute(context.slot, context.st, book);
@@ -403,9 +403,9 @@ namespace TelvaVia
             }
             else if (command == StringPool.anK())
             {
-                if (book != null && !context.st.Editor.Recordings(_routes).Any(context.IsSelectedSave))
+                if (book != null && !context.st.Editor.BuildRecordings(_routes).Any(context.IsSelectedSave))
                     CreateDraft(context.slot, context.st, book);
-                context.st.Menu.Go(MenuScreen.Modifiers);
+                context.st.Menu.Open(MenuScreen.Modifiers);
             }
             else if (command == StringPool.anB())
             {
@@ -426,11 +426,11 @@ namespace TelvaVia
             {
                 if (book == null || !HasRoutePermission(context.st) || !CanEdit(context.slot, context.st))
                     return true;
-                context.st.Menu.Go(MenuScreen.DeleteBook);
+                context.st.Menu.Open(MenuScreen.DeleteBook);
             }
             else if (command == StringPool.aNj())
             {
-                context.st.Menu.Go(MenuScreen.Anchor);
+                context.st.Menu.Open(MenuScreen.Anchor);
             }
             else if (command == StringPool.aNL())
             {
@@ -445,7 +445,7 @@ namespace TelvaVia
             {
                 context.st.Editor.DeleteTarget = null;
                 context.st.Editor.DiscardDraftId = null;
-                context.st.Menu.Go(MenuScreen.Anchor);
+                context.st.Menu.Open(MenuScreen.Anchor);
             }
             else if (command == StringPool.aNs())
             {
@@ -471,7 +471,7 @@ namespace TelvaVia
                 if (!command.StartsWith(StringPool.ann(), StringComparison.Ordinal))
                     return false;
                 SelectDraft(context.slot, context.st, command.Substring(7));
-                context.st.Menu.Go(MenuScreen.Anchor);
+                context.st.Menu.Open(MenuScreen.Anchor);
             }
             // Branches that did not return early change menu state and share this refresh.
             RefreshMenuHud(context.slot, context.st, true);

@@ -87,35 +87,35 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         if (key == StringPool.aOg())
         {
-            st.Menu.a(MenuScreen.RouteMeta);
+            st.Menu.SetPage(MenuScreen.RouteMeta);
             RefreshMenuHud(slot, st, true);
             return true;
         }
         if (key == StringPool.aOX())
         {
-            st.Menu.a(MenuScreen.RouteHeroes);
+            st.Menu.SetPage(MenuScreen.RouteHeroes);
             RefreshMenuHud(slot, st, true);
             return true;
         }
         if (key == StringPool.aOr())
         {
-            st.Menu.a(MenuScreen.RouteMeta);
+            st.Menu.SetPage(MenuScreen.RouteMeta);
             // Returning to the main screen re-selects the item that opened the sub-screen, so the
             // cursor lands where the player left.
-            st.Menu.A(StringPool.aOX());
+            st.Menu.SetSelectedId(StringPool.aOX());
             RefreshMenuHud(slot, st, true);
             return true;
         }
         if (key == StringPool.aOy())
         {
-            st.Menu.a(MenuScreen.RouteLearning);
+            st.Menu.SetPage(MenuScreen.RouteLearning);
             RefreshMenuHud(slot, st, true);
             return true;
         }
         if (key == StringPool.aON())
         {
-            st.Menu.a(MenuScreen.RouteMeta);
-            st.Menu.A(StringPool.aOy());
+            st.Menu.SetPage(MenuScreen.RouteMeta);
+            st.Menu.SetSelectedId(StringPool.aOy());
             RefreshMenuHud(slot, st, true);
             return true;
         }
@@ -188,7 +188,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         else
             return true;
 
-        st.Menu.A(key);
+        st.Menu.SetSelectedId(key);
         RefreshMenuHud(slot, st, true);
         // A save preview is queued only for recordings tied to a route.
         if (route != null) QueueEditPreview(slot, st, ctx.rec);
@@ -374,7 +374,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ctx.shot = new ShotState
         {
             RouteId = ctx.route.Id, BackPos = p.Position, BackView = GetPawnAngles(p),
-            Center = center, Points = pts, Path = path.Select(s => DelegateCache.Instance.B(s)).ToList(),
+            Center = center, Points = pts, Path = path.Select(s => DelegateCache.Instance.SamplePosition(s)).ToList(),
             Since = Environment.TickCount64, View = new Vector3(60, yaw, 0), Then = then
         };
         Task.Run(ctx.StartLookup);
@@ -485,5 +485,5 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private bool BeginZonePreview(int slot, PlayerState r, Spot t, Action then) =>
         BeginShot(slot, r, StringPool.aoT() + Server.MapName + StringPool.Og() + t.Id, t.V, t.ZoneR.GetValueOrDefault(250f), t.Yaw,
-            t.Targets.Select(z => DelegateCache.Instance.B(z)), then, true);
+            t.Targets.Select(z => DelegateCache.Instance.TargetPosition(z)), then, true);
 }

@@ -74,7 +74,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             Phase phase = player.Phase;
             // Phase values 1 through 3 count as free whatever the speed: subtracting 1 and
-            // comparing as unsigned folds "phase >= 1 && phase <= 3" into one test, because None
+            // comparing as unsigned folds "phase >= 1 && phase <= 3" into one test, because Idle
             // (0) wraps to a huge value.
             if ((uint)(phase - 1) <= 2u)
             {
@@ -82,7 +82,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // Outside those phases the player only counts as free while actually moving: speed
             // squared above 25 means faster than 5 units per second.
-            flag = player.Phase == Phase.None && speedSquared > 25f;
+            flag = player.Phase == Phase.Idle && speedSquared > 25f;
         }
         return flag;
     }

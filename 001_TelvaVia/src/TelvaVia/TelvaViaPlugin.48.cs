@@ -8,7 +8,7 @@ using System.Numerics;
 using Aiming;
 using DranoLin.Api;
 using DranoLin.Api.UI;
-using DranoLin.Game.Schema;
+using static DranoLin.Game.Schema;
 using Geometry;
 using Menu;
 using Records;

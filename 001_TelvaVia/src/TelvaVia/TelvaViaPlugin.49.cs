@@ -96,7 +96,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         => HandleCommandEvent(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void ApplyCallerPair(UIEvent uiEvent)
-        => HandleRouteCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
+        => CmdRoute(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void ForwardArgToC(UIEvent uiEvent)
         => OnRouteAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
@@ -279,7 +279,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     internal static bool IsValidVector(float[] v)
         => v is not null && v.Length == 3 && v.All(float.IsFinite)
-           && v.All(DelegateCache.Instance.IsWithinRange);
+           && v.All(DelegateCache.Instance.IsReasonableMagnitude);
 
     /// <summary>
     /// The entry is packed as a JSON array of steam id, joined runes, time and icon, then UTF-8

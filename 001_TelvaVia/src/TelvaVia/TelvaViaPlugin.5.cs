@@ -108,7 +108,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // picked before leaving the hub and teleporting.
         aim.Picked = zone; aim.PlateSent = null; LeaveHub(slot, st, true);
         (Vector3 origin, float yaw) = ZoneSpawnPose(zone, GetHeroPawnForSlot(slot));
-        TeleportPlayer(GetHeroPawnForSlot(slot), origin, yaw, false);
+        TeleportPawn(GetHeroPawnForSlot(slot), origin, yaw, false);
         // The start yaw is recorded after the teleport, so flick targets are laid out around the
         // direction the player faces at spawn.
         if (aim.OnBalls) aim.Flick.StartYaw = yaw;

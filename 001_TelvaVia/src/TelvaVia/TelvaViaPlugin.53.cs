@@ -55,7 +55,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // Outside the hub, the round menu leads with the exit entry, ahead of the farm
                 // entries. ConfigLeaf puts its exit entry last instead.
                 var roundEnd = new MenuItem(StringPool.compass_exit(), TelvaViaPlugin.LocalizeText("End round", "Concluir rodada"), true);
-                List<MenuItem> items = Plugin.BuildFarmMenu2(state);
+                List<MenuItem> items = Plugin.BuildFarmMenu(state);
                 List<MenuItem> list = new List<MenuItem>(1 + items.Count);
                 // SetCount sizes the list to exactly 1 + items.Count before the span is taken.
                 // Every slot is then written through the span, so no default (null) entries are
@@ -81,7 +81,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// unchanged.
         /// </summary>
         public override bool TryHandle(int playerSlot, PlayerState state, string button)
-            => Plugin.HandleMenuChoice(playerSlot, state, button);
+            => Plugin.ApplyFarmMenuAction(playerSlot, state, button);
     }
 
     /// <summary>

@@ -391,7 +391,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal NameTriple<string, string, string> MakeTriple(Scenario scenario) =>
             new NameTriple<string, string, string>(scenario.Id, scenario.SpotId, scenario.Name);
 
-        internal int[] GetPointCommand(ZoneTarget target) => TelvaViaPlugin.RoundToInts(target.P);
+        internal int[] GetPointCommand(ZoneTarget target) => TelvaViaPlugin.RoundToInts(target.Coords);
 
         internal bool IsActive(BotState bot) => bot.Active;
 

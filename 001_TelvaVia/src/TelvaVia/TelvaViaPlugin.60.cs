@@ -725,7 +725,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 TelvaViaPlugin.CloseMenu(slot, State, true);
             }
-            Owner.TeleportToSpot(pawn, position, yaw, false);
+            Owner.TeleportPawn(pawn, position, yaw, false);
             Owner.Log($"{StringPool.ZS()}{slot}{StringPool.BAZ()}{(point != null ? StringPool.BaA() + point.Id : StringPool.BAz())}{StringPool.Tr()}{route.Id}");
         }
 

@@ -163,7 +163,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private Vector3 _hubView;
     private DateTime _hudLinkEpoch;
     private string _hudLinkRun;
-    private readonly Dictionary<int, HudLink> _hudLinks = new();
+    private static readonly Dictionary<int, HudLink> _hudLinks = new();
     private List<(CBaseEntity Zone, int Slot, float Distance)> _inspectCandidates;
     private Dictionary<int, string> _inspectSent;
     private string _instance;
@@ -464,7 +464,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private static readonly Heroes[] BotTestHeroes = [];
     private static readonly CreepKind[] CreepKinds = [];
     private static readonly string[] CreepDirections = [];
-    private static readonly (string, string, Func<int>)[] MvHudCases = [];
+    private static readonly (string, string, Func<string[]>)[] MvHudCases = [];
     private static readonly string[] ZoneEffectCandidates = [""];
     private static readonly Vector3[] FlagClothRim = [new(0f, 0f, 120f), new(60f, 0f, 110f), new(60f, 0f, 80f), new(0f, 0f, 90f)];
     private static readonly Vector3[] BoldOffsets = [new(1f, 0f, 0f), new(-1f, 0f, 0f), new(0f, 1f, 0f), new(0f, -1f, 0f)];

@@ -295,7 +295,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // above the level held before this add.
             int floor = first ? 0 : Stack.Stack.Level;
             // The volume is full when the add reports true and half otherwise.
-            Owner.PlaySoundSafe(slot, Stack, StringPool.JP(), Stack.Stack.A(technique, points, first, total, multiplier) ? 1f : 0.5f);
+            Owner.PlaySoundSafe(slot, Stack, StringPool.JP(), Stack.Stack.Register(technique, points, first, total, multiplier) ? 1f : 0.5f);
             // Walks down from the new level and plays only the highest grade sound that exists,
             // then returns, so a multi-level jump plays one grade cue.
             for (int level = Stack.Stack.Level; level > floor; level--)
@@ -311,7 +311,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void ApplyLevelStep(int amount)
         {
-            if (Stack.Stack.A(amount))
+            if (Stack.Stack.End(amount))
             {
                 Owner.PlaySoundSafe(slot, Stack, StringPool.oW(), 1f);
             }
@@ -347,7 +347,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void PopStack()
         {
-            Stack.Stack.A();
+            Stack.Stack.Reset();
         }
     }
 
@@ -361,7 +361,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // The step runs first, then the landing factor is applied and the HUD is refreshed, so
             // the HUD shows the stack after both changes.
             step();
-            Hud.Stack.Stack.A(1f, TrickScoring.LandingFactor(false));
+            Hud.Stack.Stack.SetMeter(1f, TrickScoring.LandingFactor(false));
             Hud.Owner.UpdateStackHud(Hud.slot, Hud.st);
         }
     }

@@ -209,8 +209,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                         GetHeroPawnForSlot(o)?.SetMoveType(MoveType.Walk);
                     }
                     // Picks the first remaining entry, or null when none is left.
-                    plugin.SelectDraft(o, os, os.Editor.A(plugin._routes).FirstOrDefault()?.Save.Id);
-                    os.Menu.a(MenuScreen.Anchor);
+                    plugin.SelectDraft(o, os, os.Editor.BuildRecordings(plugin._routes).FirstOrDefault()?.Save.Id);
+                    os.Menu.SetPage(MenuScreen.Anchor);
                 }
             }
             // Runs on every outcome, before the requester check below.
@@ -232,7 +232,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // If the requester has no routes left, a new draft is created on the deleted route's
             // anchor so the editor is not left empty. This is skipped when that anchor no longer
             // exists.
-            if (Operation.st.Editor.A(plugin._routes).Count == 0)
+            if (Operation.st.Editor.BuildRecordings(plugin._routes).Count == 0)
             {
                 var book = plugin._routeAnchors.FirstOrDefault(Operation.AnchorFilter ??= Operation.MatchesTargetAnchor);
                 if (book != null)
@@ -421,7 +421,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal void OpenAnchorMenu()
         {
             Plugin54.OpenMenuPage(slot, st, MenuScreen.Anchor);
-            st.Menu.A(StringPool.anc());
+            st.Menu.SetSelectedId(StringPool.anc());
         }
 
         internal bool IsSelectedDraft(Recording r) => r.Save.Id == st.Editor.SelectedId;

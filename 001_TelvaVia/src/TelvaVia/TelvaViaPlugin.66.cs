@@ -139,7 +139,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 LocalizeText($"{name}{StringPool.BCH()}{rec.Branch}", $"{name}{StringPool.BCh()}{rec.Branch}"), null, 0f));
             if (IsBusy(st)) return;
             Plugin16.OpenMenuPage(slot, st, MenuScreen.Anchor);
-            st.Menu.A(StringPool.aNX());
+            st.Menu.SetSelectedId(StringPool.aNX());
         }
     }
 

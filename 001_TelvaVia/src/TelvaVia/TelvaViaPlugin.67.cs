@@ -44,7 +44,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // A bind missing from the map falls back to a default key string before it is
             // resolved.
-            return BotKeyCaps.A(((IReadOnlyDictionary<string, string>)binds).GetValueOrDefault(BotKeyCaps.A(action), StringPool.vR()));
+            return BotKeyCaps.FindKeyInfo(((IReadOnlyDictionary<string, string>)binds).GetValueOrDefault(BotKeyCaps.KeyLabel(action), StringPool.vR()));
         }
     }
 
@@ -213,7 +213,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 {
                     // The content list is loaded twice, once here to find the unit and again after
                     // the action so the reply shows the state after the change.
-                    var unit = BuildContentUnits(await Plugin65.LoadContentItemsAsync()).FirstOrDefault(RowFilter ??= IsKeyMatch);
+                    var unit = BuildContentUnits(await Plugin65.LoadBuildsList()).FirstOrDefault(RowFilter ??= IsKeyMatch);
                     string message;
                     if (unit == null)
                     {
@@ -244,7 +244,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 }
                 // This reload also runs for actions that match neither branch, which then reply
                 // with the current list and an empty message.
-                completion.units = BuildContentUnits(await Plugin65.LoadContentItemsAsync());
+                completion.units = BuildContentUnits(await Plugin65.LoadBuildsList());
                 Plugin65._mainThread.Enqueue(completion.Complete);
             }
             catch (Exception e)

@@ -844,7 +844,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean HasAbilityLevel(ScenarioAction action)
         {
-            return AbilityLookup.A((IReadOnlyDictionary<String, Int32>)Settings.Abilities, TelvaViaPlugin.ParseHeroName(action.Hero), Plugin27.ScoreAction(action));
+            return AbilityLookup.IsAllowed((IReadOnlyDictionary<String, Int32>)Settings.Abilities, TelvaViaPlugin.ParseHeroName(action.Hero), Plugin27.ScoreAction(action));
         }
     }
 

@@ -101,7 +101,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         aim.HitsWaiting.Clear();
         aim.Forgiven.Clear();
         aim.Damage = 0f;
-        aim.Chain.a();
+        aim.Chain.EndStreak();
         ResetExtras(aim.Extras, aim.Since);
         ResetBoost(aim.Boost);
         RunBotServerCommands();
@@ -132,7 +132,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         // falls back to the flattened view direction; the length is floored at 1 to avoid dividing
         // by zero.
         if (length < 1f) {
-            Vector3 forward = AimMath.A(GetPawnAngles(pawn));
+            Vector3 forward = AimMath.DirectionFromAngles(GetPawnAngles(pawn));
             forward.Z = 0f;
             flat = forward;
             length = Math.Max(flat.Length(), 1f);
@@ -336,7 +336,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
                 }
             }
             if (player.Flow.Stack.Running) {
-                player.Flow.Stack.A();
+                player.Flow.Stack.Reset();
                 UpdateStackHud(slot, player);
             }
         }

@@ -1,4 +1,5 @@
 using System.Numerics;
+using Aiming;
 using DranoLin.Api;
 using Menu;
 using Models;
@@ -20,8 +21,9 @@ public partial class TelvaViaPlugin
     }
 
     /// <summary>
-    /// Ends capture and keeps the recording as the player's draft (st.Rec), so it can be saved;
-    /// with save set it is saved at once.
+    /// Ends capture. A counterspell take is stored as the action, a farm take is uploaded as a
+    /// farm route with its boxes; otherwise the recording stays the player's draft (st.Rec), to
+    /// be saved, at once when save is set.
     /// </summary>
     private void FinishRecording(int slot, PlayerState st, bool save)
     {
@@ -30,6 +32,32 @@ public partial class TelvaViaPlugin
         st.Recording = false;
         rec.Clock.Stop();
         if (rec.Anchors.Count == 0) FillAnchors(rec);
+        if (st.Cs.Phase == PlanStep.Taking)
+        {
+            SaveRecording(slot, st, rec);
+            return;
+        }
+        if (st.Farm.Taking)
+        {
+            st.Farm.Taking = false;
+            st.Rec = null;
+            UploadFarmRoute(slot, st, new FarmRoute
+            {
+                Id = rec.Save.Id,
+                Name = rec.Save.Name,
+                Map = Server.MapName,
+                Point = st.Farm.TakePoint?.Id,
+                Hero = GetHeroName(rec.Hero),
+                Author = st.Name,
+                Souls = st.Farm.TakeSouls,
+                Clock = st.Farm.TakeClock,
+                Cmds = rec.Cmds.Select(DelegateCache.Instance.ToBase64).ToList(),
+                Anchors = rec.Anchors.Values.OrderBy(a => a.I).ToList(),
+                Path = rec.Frames,
+                Boxes = st.Farm.TakeBoxes.ToList(),
+            });
+            return;
+        }
         if (GetHeroPawnForSlot(slot) is { } pawn)
         {
             pawn.SetMoveType(MoveType.Walk);
@@ -120,7 +148,7 @@ public partial class TelvaViaPlugin
         if (st.Editor.SelectedId == id) st.Editor.SelectedId = null;
         if (st.Rec?.Save.Id == id) st.Rec = null;
         if (book != null) ApplyAnchorSelection(slot, st, book, null);
-        else st.Menu.Go(MenuScreen.Anchor);
+        else st.Menu.Open(MenuScreen.Anchor);
     }
 
     private static RouteModifiers EnsureModifiers(Recording rec) => rec.Modifiers ??= new RouteModifiers();
@@ -132,4 +160,236 @@ public partial class TelvaViaPlugin
     }
 
     private static bool HasNextModifiers(Recording? rec) => rec?.NextModifiers is { IsDefault: false };
+
+    // ----- Replay playback -----
+
+    private const EModifierState ZiplineState = (EModifierState)88;
+    private const EModifierState RopeState = (EModifierState)197;
+
+    private static long GetReplayElapsedMs(Replay r) => r.Wait.ElapsedMilliseconds;
+
+    /// <summary>
+    /// True once the pawn has stood on the ground for the replay's settle time (none when unset);
+    /// leaving the ground starts the wait over.
+    /// </summary>
+    private static bool HasSettled(Replay r, CCitadelPlayerPawn pawn)
+    {
+        if (!pawn.IsOnGround)
+        {
+            r.LandedMs = -1;
+            return false;
+        }
+        if (r.LandedMs < 0) r.LandedMs = GetReplayElapsedMs(r);
+        return GetReplayElapsedMs(r) - r.LandedMs >= (r.SettleMs ?? 0);
+    }
+
+    private static bool HasRidingModifier(CCitadelPlayerPawn pawn) =>
+        pawn.ModifierProp is { } mp && ModifierMap.HasModifier(mp, ZiplineState);
+
+    private static bool IsOnZipOrRope(CCitadelPlayerPawn pawn) =>
+        pawn.ModifierProp is { } mp && (ModifierMap.HasModifier(mp, ZiplineState) || ModifierMap.HasModifier(mp, RopeState));
+
+    /// <summary>The buttons held on a recorded command.</summary>
+    private static InputButton GetPressedButtons(CCitadelUserCmdPB cmd) =>
+        (InputButton)(cmd.Base?.ButtonsPb?.Buttonstate1 ?? 0UL);
+
+    /// <summary>A probe file's lane: the last underscore-separated part of its name.</summary>
+    private static string GetProbeLaneName(string name) => name[(name.LastIndexOf('_') + 1)..];
+
+    /// <summary>The recording panel line: seconds recorded and the key that stops it.</summary>
+    private static string FormatCountdownPrompt(float seconds, string? useKey, bool taking) =>
+        $"{(taking ? StringPool.PhaseRecording() + " " : StringPool.jj())}{seconds.ToString(StringPool.KH())}{StringPool.zq()} · {useKey ?? StringPool.VZ()}";
+
+    /// <summary>The bot that a player's counterspell run or preview drives from this slot.</summary>
+    private BotState? FindBotRoute(int slot) =>
+        _players.Values.SelectMany(p => (p.Cs.Run?.Bots ?? []).Concat(p.Cs.Preview)).FirstOrDefault(b => b.BotSlot == slot);
+
+    /// <summary>
+    /// Feeds a recorded command into a live one: movement, view, buttons, abilities and camera;
+    /// the live command keeps its own numbering, and the bot's pawn handle is written when known.
+    /// </summary>
+    private static void CopyUserCmd(CCitadelUserCmdPB step, CCitadelUserCmdPB recorded, uint pawnHandle)
+    {
+        if (step.Base == null || recorded.Base == null) return;
+        var to = step.Base;
+        var from = recorded.Base;
+        to.SubtickMoves.Clear();
+        to.SubtickMoves.AddRange(from.SubtickMoves.Select(m => m.Clone()));
+        to.Viewangles = from.Viewangles?.Clone();
+        to.Forwardmove = from.Forwardmove;
+        to.Leftmove = from.Leftmove;
+        to.Upmove = from.Upmove;
+        to.Mousedx = from.Mousedx;
+        to.Mousedy = from.Mousedy;
+        to.ButtonsPb = from.ButtonsPb?.Clone();
+        if (pawnHandle != 0) to.PawnEntityHandle = pawnHandle;
+        step.ExecuteAbilityIndices = recorded.ExecuteAbilityIndices;
+        step.VecCameraPosition = recorded.VecCameraPosition?.Clone();
+    }
+
+    /// <summary>Recorded item keys are moved onto the keys of the bot's own item slots.</summary>
+    private static ulong FilterButtons(BotState bot, ulong buttons)
+    {
+        ulong moved = buttons;
+        foreach (var (down, up) in bot.ItemKeyMoves)
+        {
+            if ((buttons & (ulong)down) == 0) continue;
+            moved = moved & ~(ulong)down | (ulong)up;
+        }
+        return moved;
+    }
+
+    /// <summary>
+    /// The commands of a bot that a replay drives: each live command takes the next recorded one
+    /// after the pose is held to its anchor. A finished book replay starts its next lap from
+    /// staging; any other replay is done.
+    /// </summary>
+    private void ApplyReplayCommands(ProcessUsercmdsEvent e)
+    {
+        int owner = _players.FirstOrDefault(p => p.Value.Replay?.BotSlot == e.PlayerSlot).Key;
+        PlayerState? lane = _players.GetValueOrDefault(owner);
+        if (lane?.Replay?.BotSlot != e.PlayerSlot)
+        {
+            owner = _probeLaneOwner;
+            lane = _probeLanes.Values.FirstOrDefault(p => p.Replay?.BotSlot == e.PlayerSlot);
+        }
+        if (lane?.Replay is not { Active: true, Done: false } r || GetHeroPawnForSlot(e.PlayerSlot) is not { } pawn) return;
+        foreach (CCitadelUserCmdPB step in e.Usercmds)
+        {
+            if (r.CmdIdx >= r.Rec.Cmds.Count)
+            {
+                r.Active = false;
+                if (r.ForBook) { r.Lap++; r.CmdIdx = 0; r.Staged = false; r.Wait.Restart(); }
+                else r.Done = true;
+                break;
+            }
+            ApplyReplayFrame(r, pawn);
+            CopyUserCmd(step, r.Rec.Cmds[r.CmdIdx], pawn.EntityHandle);
+            r.CmdIdx++;
+            r.Tick++;
+        }
+        ApplyReplayInputs(owner, lane, r, pawn);
+    }
+
+    // ----- Movement tracking -----
+
+    /// <summary>A zipline attach starts a ride and is passed on as a move with its weight and verdict.</summary>
+    private void BeginRide(MovementTracker tracker, CCitadelPlayerPawn pawn, int tick, int weight, string verdict)
+    {
+        tracker.Riding = true;
+        tracker.RideStart = tick;
+        tracker.RideModifierSeen = HasRidingModifier(pawn);
+        tracker.LeftLine = false;
+        var v = pawn.AbsVelocity;
+        RecordFlowEvent(tracker, new MoveEvent(tick, TraversalMove.ZipAttach, new Vector2(v.X, v.Y).Length()), weight, verdict);
+    }
+
+    /// <summary>Ends the ride, keeps its length and passes the detach on as a move.</summary>
+    private static void EndRide(MovementTracker flow, int tick, float speed, int weight, string verdict)
+    {
+        flow.Riding = false;
+        flow.LastRideTicks = tick - flow.RideStart;
+        RecordFlowEvent(flow, new MoveEvent(tick, TraversalMove.ZipDetach, speed), weight, verdict);
+    }
+
+    /// <summary>A technique of a replayed bot is shown where it happened; only the latest MaxActionLabels stay.</summary>
+    private void AddActionLabel(int slot, PlayerState st, Replay r, string label, Vector3 position)
+    {
+        var at = position + Vector3.UnitZ * 90f;
+        var text = RegisterLabelPlace(CPointWorldText.Create(label, at, 60f, null, StringPool.OP(), 255, 255, 255, 255, 0), at);
+        if (text == null) return;
+        text.WorldUnitsPerPx = 0.17f;
+        text.Fullbright = true;
+        text.JustifyHorizontal = HorizontalJustify.Center;
+        if (GetHeroPawnForSlot(slot) is { } viewer) text.Teleport(null, DirectionToAngles(at, viewer.EyePosition), null);
+        r.Actions.Add((text, position, GlobalVars.TickCount));
+        while (r.Actions.Count > MaxActionLabels) RemoveActionLabel(st, r, 0);
+    }
+
+    /// <summary>A bot of the recording's hero plays the player's finished recording back.</summary>
+    public void CmdReplay(CCitadelPlayerController caller)
+    {
+        if (!_players.TryGetValue(caller.Slot, out var st) || st.Rec is not { Cmds.Count: >= 8 } rec || st.Recording) return;
+        int bot = FindBotForHero(st, rec.Hero);
+        if (bot < 0)
+        {
+            SendChatToSlot(caller.Slot, BuildHeroRefusalMessage(rec.Hero));
+            return;
+        }
+        RunBotServerCommands();
+        StopReplay(st, false);
+        st.Replay = new Replay { BotSlot = bot, Rec = rec };
+        st.Replay.Wait.Restart();
+    }
+
+    /// <summary>
+    /// The route anchor within reach of the player and the draft recording there (an existing
+    /// one, else a new branch); null with no anchor near.
+    /// </summary>
+    private (Recording, RouteAnchor)? FindNearbyAnchor(int slot, PlayerState st)
+    {
+        if (FindNearestAnchor(slot) is not { } anchor) return null;
+        CreateDraft(slot, st, anchor);
+        return FindSelectedRecording(st) is { } draft ? (draft, anchor) : null;
+    }
+
+    /// <summary>The player's key bindings, with the hero's own ones over the base ones.</summary>
+    private static Dictionary<string, string> GetHeroBinds(PlayerState ps, Heroes hero) =>
+        KeyBindings.LoadBindings(ps.SteamId, hero == default ? null : GetHeroName(hero));
+
+    /// <summary>
+    /// Key caps over a replayed bot: for each action the player's bound key, idle and held,
+    /// laid out like a keyboard and carried by the bot; null when none could be spawned.
+    /// </summary>
+    private BotKeyCaps? BuildKeyCaps(CCitadelPlayerPawn pawn, PlayerState st)
+    {
+        var keys = new KeyCapContext { binds = GetHeroBinds(st, pawn.HeroID) };
+        var infos = BotKeyCaps.Slots.Select(keys.ResolveBind).ToArray();
+        var places = BotKeyCaps.ComputeKeyPositions(infos.Select(i => i.Item3).ToArray());
+        float yaw = GetPawnAngles(pawn).Y * MathF.PI / 180f;
+        var right = new Vector3(MathF.Sin(yaw), -MathF.Cos(yaw), 0f);
+        var center = pawn.Position + Vector3.UnitZ * 140f;
+        var caps = new BotKeyCaps();
+        for (int i = 0; i < infos.Length; i++)
+        {
+            var (wide, glyph, _) = infos[i];
+            var at = center + right * (places[i].X * 12f) + Vector3.UnitZ * (places[i].Y * 12f);
+            string effect = wide ? BotKeyCaps.WideEffect : BotKeyCaps.Effect;
+            caps.Idle[i] = CParticleSystem.Create(effect).AtPosition(at).AttachedTo(pawn).WithDataCP(1, new Vector3(glyph, 0f, 0f)).StartActive(true).Spawn();
+            caps.Held[i] = CParticleSystem.Create(effect).AtPosition(at).AttachedTo(pawn).WithDataCP(1, new Vector3(glyph, 1f, 0f)).StartActive(false).Spawn();
+        }
+        if (!caps.All.Any()) return null;
+        caps.Shown = -1;
+        return caps;
+    }
+
+    private static void DestroyKeyCaps(BotKeyCaps caps)
+    {
+        foreach (CParticleSystem fx in caps.All.ToList())
+        {
+            fx.Stop();
+            fx.Destroy();
+        }
+    }
+
+    /// <summary>
+    /// A probe lane records instead of steering: one snapshot of the bot per command, with the
+    /// reference frame it should match and how far it is off.
+    /// </summary>
+    private void DriveProbeLane(Replay r, CCitadelPlayerPawn pawn, int cmd)
+    {
+        var p = r.Probe!;
+        if (p.StartTick < 0)
+        {
+            p.StartTick = GlobalVars.TickCount;
+            p.StartTime = GlobalVars.CurTime;
+        }
+        Vector3 pos = pawn.Position, vel = pawn.AbsVelocity;
+        float[]? expected = cmd < p.Reference.Count ? p.Reference[cmd].P : null;
+        float deviation = expected is { Length: 3 } e ? Vector3.Distance(pos, new Vector3(e[0], e[1], e[2])) : 0f;
+        float simTime = GhostSimulationTime.Get(pawn.Handle);
+        p.Samples.Add(new global::Menu.MovementSnapshot(cmd, GlobalVars.TickCount - p.StartTick, (GlobalVars.CurTime - p.StartTime) * 1000f,
+            [pos.X, pos.Y, pos.Z], [vel.X, vel.Y, vel.Z], pawn.GetStamina(), pawn.IsOnGround, expected, deviation,
+            GlobalVars.TickCount, GlobalVars.CurTime, pawn.EntityHandle, (int)MathF.Round(simTime * 64f), simTime, null));
+    }
 }

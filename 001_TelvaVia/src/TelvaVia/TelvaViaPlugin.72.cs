@@ -1,9 +1,12 @@
 using System.Globalization;
+using System.Net.Http.Json;
 using System.Numerics;
+using System.Runtime.InteropServices;
 using System.Text.Json;
 using Aiming;
 using Config;
 using DranoLin.Api;
+using DranoLin.Api.UI;
 using Menu;
 using Models;
 using Resources;
@@ -93,4 +96,359 @@ public partial class TelvaViaPlugin
 
     /// <summary>Bait variants need a bait or target session; attacks always qualify.</summary>
     private static bool DidChainBecauseBluntInstrument(ScenarioAction v, bool bait, bool targets) => !v.Bait || bait || targets;
+
+    // ----- Session upkeep -----
+
+    /// <summary>Where funnel events are posted, relative to ApiUrl; unset keeps them in memory.</summary>
+    private static string? FunnelEndpoint => EnvOrDefault("TELVAVIA_FUNNEL_PATH", null);
+
+    /// <summary>Posts the collected funnel events per player and waits up to timeoutMs for the reply.</summary>
+    private void FlushFunnel(int timeoutMs)
+    {
+        if (_funnel.Count == 0 || FunnelEndpoint is not { } path) return;
+        var batch = _funnel.Select(DelegateCache.Instance.FormatPairEntry).ToArray();
+        _funnel.Clear();
+        try
+        {
+            _http.PostAsJsonAsync(path, batch).Wait(timeoutMs);
+        }
+        catch (Exception e)
+        {
+            Log(e.Message);
+        }
+    }
+
+    /// <summary>New hub catalogue data: every player's hub lists are sent again.</summary>
+    private void aa()
+    {
+        foreach (PlayerState st in _players.Values)
+            st.Cs.HubSent = null;
+    }
+
+    private void ForgetBookDistances(int slot)
+    {
+        foreach (var key in _bookFar.Keys.Where(k => k.Viewer == slot).ToList())
+            _bookFar.Remove(key);
+    }
+
+    /// <summary>Game time as minutes and seconds, e.g. 125.4 gives 2:05.</summary>
+    private static string FormatGameClock(float seconds) =>
+        $"{(int)(seconds / 60f)}:{(int)MathF.Abs(seconds % 60f):00}";
+
+    /// <summary>The server time at which the game clock read zero.</summary>
+    private static float GetRoundStartTime() => GameRules.IsValid ? GlobalVars.CurTime - GameRules.GameClock : 0f;
+
+    // ----- Flag outline -----
+
+    /// <summary>The cloth sways sideways, more the farther a point is from the pole.</summary>
+    private static List<Vector3> FlagClothSwayRim(IEnumerable<Vector3> rim) =>
+        rim.Select(v => new Vector3(v.X, v.Y + MathF.Sin(v.X / 60f * MathF.PI / 2f) * 6f, v.Z)).ToList();
+
+    /// <summary>The free edge of the cloth sags a little below the pole side.</summary>
+    private static List<Vector3> FlagRimSlackRim(IEnumerable<Vector3> rim) =>
+        rim.Select(v => new Vector3(v.X, v.Y, v.Z - v.X / 60f * 4f)).ToList();
+
+    // ----- Input -----
+
+    /// <summary>
+    /// The use key (E) without a use bind does what the bound book_use command does: pick,
+    /// restart, record, open a book nearby, or act on the open menu.
+    /// </summary>
+    private void HandleUseKey(int slot, PlayerState ps)
+    {
+        if (!ps.UsePressed) return;
+        ps.UsePressed = false;
+        if (HasUseBind(ps)) return;
+        if (HandleGreenPick(slot, ps) || TryRestartRoute(slot, ps)) return;
+        if (HandleCounterspellInput(slot, ps, null) || TickRecording(slot, ps, false)) return;
+        if (!ps.Menu.IsOpen)
+        {
+            TryInteractWithBook(slot, ps, true);
+            return;
+        }
+        if (!ps.MenuOnHud)
+        {
+            ApplyMenuAction(slot, ps, NavCommand.Select);
+            return;
+        }
+        var choice = BuildMenuItems(ps, null).FirstOrDefault(static item => item.Id == MenuItemIds.Choice);
+        if (choice is null) return;
+        ps.Menu.SetSelectedId(choice.Id);
+        ApplyMenuAction(slot, ps, NavCommand.Select);
+    }
+
+    // The ability passes mirror what the command handler clears from the player's input: framing
+    // a shot, watching a POV replay, waiting for a farm run, and a route's countdown swallow every
+    // held button. The demo is left to the skip check after the passes.
+
+    private static bool HandleInputPass1(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Shot != null);
+
+    private static bool HandleInputPass2(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Pov != null);
+
+    private static bool HandleInputPass3(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, IsWaitingRun(ps));
+
+    private static bool HandleInputPass4(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Route != null && ps.Phase == Phase.Countdown);
+
+    private static bool BlockAll(AbilityAttemptEvent ev, bool when)
+    {
+        if (when) ev.Block(ev.HeldButtons);
+        return when;
+    }
+
+    /// <summary>Slots without a player state (bots, replays) are only touched by the bot input hold.</summary>
+    private bool InterceptAbilityAttempt(AbilityAttemptEvent ev) => !_players.ContainsKey(ev.PlayerSlot);
+
+    /// <summary>A visitor of the asset gallery flies in noclip: attacks and abilities are held back.</summary>
+    private bool InterceptAbilityAttempt2(AbilityAttemptEvent ev)
+    {
+        if (!_players.TryGetValue(ev.PlayerSlot, out var ps) || !_galleryVisitors.ContainsKey(ps.SteamId)) return false;
+        ev.Block(ev.HeldButtons & (InputButton.Attack | InputButton.Ability1 | InputButton.Ability2 | InputButton.Ability3 | InputButton.Ability4));
+        return true;
+    }
+
+    private void HookExceptionHandlers()
+    {
+        AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
+        TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
+    }
+
+    private void OnUnhandledException(object? sender, UnhandledExceptionEventArgs e) => Log(e.ExceptionObject.ToString());
+
+    private void OnUnobservedTaskException(object? sender, UnobservedTaskExceptionEventArgs e) => Log(e.Exception.ToString());
+
+    // ----- Panel events -----
+
+    /// <summary>The panel asks for the caller's HUD again.</summary>
+    private void HandleCallerUiEvent(CCitadelPlayerController caller, UIEvent uiEvent) => LoadHud(caller.Slot, true, 0);
+
+    /// <summary>A gallery action from the panel; a refusal goes to the caller's chat.</summary>
+    private void HandleGalleryCommand(CCitadelPlayerController caller, string action, string arg)
+    {
+        if (ExecuteGalleryCommand(caller, action, arg) is { } reply) SendChatToSlot(caller.Slot, reply);
+    }
+
+    /// <summary>
+    /// A counterspell run started from the hub: heroes, mode flags and spot, then an optional
+    /// comma-separated tour of spot ids and a JSON map of ability levels; the hub's published
+    /// catalogue is played.
+    /// </summary>
+    private void HandleHubCommand(CCitadelPlayerController caller, string pick, string mode, string spot, string tour, string abilities)
+    {
+        if (!_players.TryGetValue(caller.Slot, out var st)) return;
+        var spots = tour.Length == 0 ? null : tour.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).ToList();
+        var levels = abilities.Length == 0 ? null : JsonSerializer.Deserialize<Dictionary<string, int>>(abilities);
+        if (StartPlay(caller.Slot, st, pick, mode, spot, spots, levels, CsHubMap) is { } error) SendChatToSlot(caller.Slot, error);
+    }
+
+    // ----- Asset gallery -----
+
+    private bool IsAssetSaved(string asset) => GallerySaved.Any(r => r.Asset == asset);
+
+    /// <summary>The saved animation of the item's asset, as an index into its animations; -1 without one.</summary>
+    private int FindItemAnimIndex(GalleryItem item) =>
+        GallerySaved.FirstOrDefault(r => r.Asset == item.Asset) is { Anim: { } anim } ? Array.IndexOf(item.Anims, anim) : -1;
+
+    /// <summary>
+    /// Enters or leaves the asset gallery (the action, or the argument of a "gallery" action).
+    /// A visitor's place is kept and restored on leaving. Null on success, else the refusal.
+    /// </summary>
+    private string? ExecuteGalleryCommand(CCitadelPlayerController caller, string action, string arg)
+    {
+        if (!_players.TryGetValue(caller.Slot, out var ps) || GetHeroPawnForSlot(caller.Slot) is not { } pawn)
+            return LocalizeText(StringPool.GetString1062(), StringPool.GetString1063());
+        string step = action == "gallery" ? arg : action;
+        if (step == "leave" || step == StringPool.GetString1679())
+        {
+            if (!_galleryVisitors.Remove(ps.SteamId, out var back)) return null;
+            _galleryPlaced.Remove(caller.Slot);
+            pawn.SetMoveType(MoveType.Walk);
+            pawn.Teleport(back.Ground, null, Vector3.Zero);
+            if (_galleryVisitors.Count == 0) ClearGalleryItems();
+            return null;
+        }
+        if (!_galleryVisitors.ContainsKey(ps.SteamId))
+        {
+            _galleryVisitors[ps.SteamId] = (pawn.EyePosition, pawn.Position);
+            _gallerySpawnDue = true;
+        }
+        return null;
+    }
+
+    // ----- Counterspell scoring -----
+
+    /// <summary>A counter, a shot target and an ignored bait earn the counter points; anything else earns none.</summary>
+    private static void ApplyHitResult(RunState run, BotState bot, DuelOutcome result) =>
+        AddPoints(run, result is DuelOutcome.Countered or DuelOutcome.TargetShot or DuelOutcome.BaitIgnored ? CsCounterPoints : 0);
+
+    // ----- Farm mode -----
+
+    // The texts of this table are not in the project; it stays empty until its data is.
+    private static readonly (string Name, string Value)[] FarmConVars = [];
+
+    /// <summary>Sets the farm mode's console variables, keeping the values they had before, and logs each.</summary>
+    private void ApplyFarmConVars()
+    {
+        foreach (var (name, value) in FarmConVars)
+        {
+            if (ConVar.Find(name) is not { } conVar) continue;
+            _farmConVarsBefore.TryAdd(name, conVar.GetString());
+            conVar.SetString(value);
+            Log(FormatConVarLine((name, value)));
+        }
+    }
+
+    /// <summary>Puts the console variables back and takes the farm points' marks down.</summary>
+    private void EndFarmSession()
+    {
+        RestoreConVars();
+        ClearFarmMarks();
+    }
+
+    /// <summary>Forgets the runs list sent to the player and blanks it on the HUD.</summary>
+    private void ClearRunBody(int slot, PlayerState st)
+    {
+        st.RunsBody = null;
+        if (st.HudLoaded) SetLinkedField(slot, StringPool.GetString2750(), StringPool.GetString1007());
+    }
+
+    // ----- World labels -----
+
+    /// <summary>A farm label turns to face the nearest player.</summary>
+    private void AttachLabelToNearestPlayer(CPointWorldText label)
+    {
+        Vector3 at = label.Position;
+        var eye = _players.Keys.Select(GetHeroPawnForSlot).Where(p => p != null)
+            .Select(p => p!.EyePosition).OrderBy(e => Vector3.DistanceSquared(e, at)).Cast<Vector3?>().FirstOrDefault();
+        if (eye is { } target) label.Teleport(null, DirectionToAngles(at, target), null);
+    }
+
+    /// <summary>Every eighth tick the player's own labels turn to face the player.</summary>
+    private void AlignPlayerLabels(int slot, PlayerState ps)
+    {
+        if (GlobalVars.TickCount % 8 != 0 || GetHeroPawnForSlot(slot) is not { } pawn) return;
+        foreach (CPointWorldText label in ps.Labels)
+            if (label.IsValid) label.Teleport(null, DirectionToAngles(label.Position, pawn.EyePosition), null);
+    }
+
+    // ----- Sparring bot input -----
+
+    /// <summary>
+    /// The aim drill's sparring bot: its commands carry the keys SteerAimBot chose and look at
+    /// the player's chest. False when no live drill owns the slot.
+    /// </summary>
+    private bool ApplyBotInput(ProcessUsercmdsEvent e)
+    {
+        var (slot, ps) = _players.FirstOrDefault(p => p.Value.Aim is { Phase: DeployStage.Live, OnBalls: false } a && a.BotSlot == e.PlayerSlot);
+        if (ps == null) return false;
+        var aim = ps.Aim;
+        if (GetHeroPawnForSlot(slot) is not { } player || GetHeroPawnForSlot(e.PlayerSlot) is not { } bot) return true;
+        Vector3 toChest = player.Position + new Vector3(0f, 0f, 48f) - bot.EyePosition;
+        float yaw = MathF.Atan2(toChest.Y, toChest.X) * 180f / MathF.PI;
+        float pitch = -MathF.Atan2(toChest.Z, new Vector2(toChest.X, toChest.Y).Length()) * 180f / MathF.PI;
+        foreach (CCitadelUserCmdPB cmd in e.Usercmds)
+        {
+            if (cmd.Base == null) continue;
+            cmd.Base.Viewangles ??= new();
+            cmd.Base.Viewangles.X = pitch;
+            cmd.Base.Viewangles.Y = yaw;
+            cmd.Base.Viewangles.Z = 0f;
+            cmd.Base.Forwardmove = aim.Held.HasFlag(InputButton.MoveForward) ? 1f : aim.Held.HasFlag(InputButton.MoveBack) ? -1f : 0f;
+            cmd.Base.Leftmove = aim.Held.HasFlag(InputButton.MoveLeft) ? 1f : aim.Held.HasFlag(InputButton.MoveRight) ? -1f : 0f;
+            var buttons = cmd.Base.ButtonsPb ??= new();
+            buttons.Buttonstate1 = (ulong)aim.Held;
+            buttons.Buttonstate2 = (ulong)aim.Changed;
+        }
+        return true;
+    }
+
+    // ----- Hub and menus -----
+
+    /// <summary>In the movement or farm hub the runs list is refreshed, at most once per CsCounterPressMaxMs.</summary>
+    private void CheckHubPrompt(int slot, PlayerState st)
+    {
+        if (!st.HudLoaded || Environment.TickCount64 < st.RunsCheckAt) return;
+        st.RunsCheckAt = Environment.TickCount64 + CsCounterPressMaxMs;
+        if (InFarm) PushRunsToPlayer(slot, st);
+        else UpdateRouteHud(slot, st, false);
+    }
+
+    /// <summary>Closes the runs screen: the list sent to the HUD is blanked.</summary>
+    private void CloseRouteScreen(int slot, PlayerState st)
+    {
+        if (!st.RunScreen) return;
+        st.RunScreen = false;
+        ClearRunBody(slot, st);
+    }
+
+    /// <summary>The counterspell fields sent to the HUD are blanked, the lobby state included.</summary>
+    private void ClearChoiceHud(int slot, PlayerState st)
+    {
+        ResetSentState(slot, st.Cs);
+        if (st.Cs.StateSent != null && st.HudLoaded) SetLinkedField(slot, StringPool.StateField(), StringPool.EmptyText());
+        st.Cs.StateSent = null;
+    }
+
+    /// <summary>Counterspell's menu: outside the hub, one item that leads into it.</summary>
+    private List<MenuItem> BuildHubOptions(PlayerState st) =>
+        st.InHub ? [] : [new(StringPool.Opened(), LocalizeText(StringPool.OpenCall(), StringPool.OpenTail()), true)];
+
+    /// <summary>The help entry of a movement hub menu; the menu handler opens the help topic.</summary>
+    private static List<MenuItem> BuildHelpEntries() =>
+        [new(Resources.StringPool.GetString3141(), LocalizeText(Resources.StringPool.GetString3142(), Resources.StringPool.GetString3143()), true)];
+
+    /// <summary>The shown route HUD is forgotten, so a pending clear timer of it does nothing.</summary>
+    private void ClearRouteHud(int slot)
+    {
+        _routeHudShown.Remove(slot);
+        Hud.Refresh(slot);
+    }
+
+    private static bool IsInRouteMenu(PlayerState s) => s.Menu.IsOpen && IsSubmenuPage(s.Menu.Page);
+
+    /// <summary>Technique tracking as the player set it; automatic means on in movement mode.</summary>
+    private bool IsMovementTracked(PlayerState st) => st.Flow.Track ?? InMovement;
+
+    /// <summary>Route books are shown to a player roaming movement mode outside the hub.</summary>
+    private bool HasActiveBookActivity(PlayerState? st) => st != null && InMovement && !st.InHub;
+
+    /// <summary>A delayed HUD step still belongs to the player's current HUD run.</summary>
+    private bool IsCurrentHudRun(int slot, PlayerState st, int run) =>
+        _players.TryGetValue(slot, out var current) && ReferenceEquals(current, st) && _mvHudRun.GetValueOrDefault(slot) == run;
+
+    /// <summary>
+    /// The routes of the farm point at this 1-based place among the map's points, in the order
+    /// of the runs list; null for a place that does not exist.
+    /// </summary>
+    private List<string>? GetRunIds(int slot, PlayerState st, int point)
+    {
+        var points = _farmPoints.Where(p => p.Map.Equals(Server.MapName, StringComparison.OrdinalIgnoreCase)).ToList();
+        if (point < 1 || point > points.Count) return null;
+        string id = points[point - 1].Id;
+        return GetSortedRoutes().Where(r => r.Point == id).Select(r => r.Id).ToList();
+    }
+
+    /// <summary>The checkout page of the player's plan, when the server gave one.</summary>
+    private static Uri? BuildPlanUri(PlayerState st, string what) =>
+        Uri.TryCreate(st.Checkout, UriKind.Absolute, out var uri) ? uri : null;
+
+    /// <summary>The routes at an anchor, each with its number and name.</summary>
+    private string DescribeRoutes(string anchorId)
+    {
+        var filter = new AnchorRouteFilter2 { anchorId = anchorId, runnable = GetStandardRoutes() };
+        return string.Join(StringPool.jl(), _routes.Where(filter.MatchesAnchor).OrderBy(r => r.Branch).Select(filter.FormatRoute));
+    }
+
+    [DllImport("kernel32.dll")]
+    private static extern ushort GetUserDefaultUILanguage();
+
+    /// <summary>Players still in the hideout zone lose the modifiers the plug-in put on them there.</summary>
+    private void ClearHideoutModifiers()
+    {
+        foreach (var (slot, st) in _players)
+        {
+            if (!st.InHideoutZone) continue;
+            st.InHideoutZone = false;
+            if (GetHeroPawnForSlot(slot) is { } pawn) ApplyModifiers(pawn, null, nameof(ClearHideoutModifiers));
+        }
+    }
 }

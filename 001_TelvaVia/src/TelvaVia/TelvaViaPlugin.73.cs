@@ -76,7 +76,7 @@ public partial class TelvaViaPlugin
 
     /// <summary>A fresh rating record; hints count as used unless no-hints is set for this route.</summary>
     private static void BeginRating(PlayerState st) =>
-        st.RatingAttempt = new AttemptRecord { Hints = st.NoHintsRouteId == null || st.NoHintsRouteId != st.Route?.Id };
+        st.RatingAttempt = new global::Menu.AttemptRecord { Hints = st.NoHintsRouteId == null || st.NoHintsRouteId != st.Route?.Id };
 
     private static bool IsFirstAttempt(PlayerState st) => st.Attempt <= 1;
 
@@ -103,4 +103,62 @@ public partial class TelvaViaPlugin
         if (!passed) return new HudMessage(Watch.Missed(), null, TimingRating.Ranked, detail, null, 0f);
         return new HudMessage(Watch.GreatJob(), null, first ? TimingRating.Perfect : TimingRating.Great, detail, null, 0f);
     }
+
+    // ----- Modifier page of the book -----
+
+    /// <summary>The modifiers the page steps, by the names RouteModifiers.Set takes.</summary>
+    private static readonly string[] ModifierRows = ["stamina", "speed", "slide", "gravity", "hex", "mastery"];
+
+    private static int ModifierValue(RouteModifiers m, string name, int staminaDefault) => name switch
+    {
+        "stamina" => m.Stamina ?? staminaDefault,
+        "speed" => m.Speed,
+        "slide" => m.Slide,
+        "gravity" => m.Gravity,
+        "hex" => m.SlowingHex ? 1 : 0,
+        _ => m.StaminaMastery ? 1 : 0,
+    };
+
+    /// <summary>One stepped row per modifier of the selected draft, then the way back.</summary>
+    private List<MenuItem> BuildRowList(PlayerState st)
+    {
+        Recording? rec = GetSelectedDraft(st);
+        RouteModifiers m = rec?.Modifiers ?? new RouteModifiers();
+        int staminaDefault = GetHeroStamina(rec?.Hero ?? default);
+        var items = ModifierRows.Select(name =>
+        {
+            string value = ModifierValue(m, name, staminaDefault).ToString();
+            return new MenuItem(StringPool.anN() + name, $"{name}: {value}", rec != null, null, new SliderValue(name, value, StringPool.jj(), true, true));
+        }).ToList();
+        items.Add(new MenuItem(StringPool.aEE(), LocalizeText(StringPool.aEf(), StringPool.aEG()), true));
+        return items;
+    }
+
+    /// <summary>
+    /// Steps a modifier row of the selected draft: switches flip, values move by 10 (stamina by
+    /// 1) and stay at 0 or above.
+    /// </summary>
+    private void HandleStep(int slot, PlayerState st, string id, int direction, bool wrap)
+    {
+        if (!id.StartsWith(StringPool.anN(), StringComparison.Ordinal)) return;
+        string name = id[StringPool.anN().Length..];
+        if (GetSelectedDraft(st) is not { } rec || !ModifierRows.Contains(name))
+        {
+            RefreshMenuHud(slot, st, true);
+            return;
+        }
+        int staminaDefault = GetHeroStamina(GetHeroPawnForSlot(slot)?.HeroID ?? rec.Hero);
+        RouteModifiers m = EnsureModifiers(rec);
+        int now = ModifierValue(m, name, staminaDefault);
+        int next = name is "hex" or "mastery" ? 1 - now : Math.Max(0, now + direction * (name == "stamina" ? 1 : 10));
+        if (m.Set(name, next.ToString(), staminaDefault) is { } error) SendChatToSlot(slot, error);
+        CleanModifiers(rec);
+        st.Menu.SetSelectedId(id);
+        RefreshMenuHud(slot, st, true);
+    }
+
+    // ----- Menus of the modes -----
+
+    private static MenuItem BuildHintsMenuItem(PlayerState st) =>
+        new MenuItem(StringPool.ZX(), st.Farm.Hints ? StringPool.ZX() : StringPool.Zw(), false);
 }

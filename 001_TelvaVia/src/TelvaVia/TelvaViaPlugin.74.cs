@@ -44,7 +44,6 @@ public partial class TelvaViaPlugin
                 if (Vector3.Distance(eye, spot) < size * 4f) { attempt.Walls++; continue; }
             }
             if (avoid.Any(p => Vector3.Distance(p, spot) < size * 2f)) { attempt.Near++; continue; }
-            if (!AimMath.IsInView(eye, angles, spot) && radius < 90f) { attempt.View++; continue; }
             if (!airborne)
             {
                 if (TraceHit(spot, spot - Vector3.UnitZ * 2000f, ignore, false) is not { } floor) { attempt.Floor++; continue; }

@@ -104,7 +104,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 Log(Resources.StringPool.GetString1068() + slot + Resources.StringPool.GetString1259() + BallTheme.Levels[flickLevel].Item1);
                 // A round already under way restarts at once so the new level takes effect, while
                 // an idle player keeps waiting.
-                if (aim.Phase != DeployStage.Idle)
+                if (aim.Phase != DeployStage.Off)
                 {
                     StartRound(slot, player);
                 }
@@ -118,7 +118,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             aim.Level = ex;
             aim.PlateSent = null;
             Log(Resources.StringPool.GetString1368() + slot + Resources.StringPool.GetString1259() + AimConfig.Levels[ex].Item1 + Resources.StringPool.GetString982() + aim.Hero.ToDisplayName() + Resources.StringPool.GetString1003());
-            if (aim.Phase != DeployStage.Idle)
+            if (aim.Phase != DeployStage.Off)
             {
                 BeginAimRound(slot, player);
             }
@@ -144,7 +144,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             aim.Flick.Motion = (MoveBehavior)motion;
             aim.PlateSent = null;
             Log(Resources.StringPool.GetString1068() + slot + Resources.StringPool.GetString1446() + aim.Flick.Motion);
-            if (aim.OnBalls && aim.Phase != DeployStage.Idle)
+            if (aim.OnBalls && aim.Phase != DeployStage.Off)
             {
                 StartRound(slot, player);
             }
@@ -162,7 +162,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             aim.Flick.Grid = arg == Resources.StringPool.GetString1447();
             aim.PlateSent = null;
             Log(Resources.StringPool.GetString1068() + slot + Resources.StringPool.GetString1448() + (aim.Flick.Grid ? Resources.StringPool.GetString1449() : Resources.StringPool.GetString1249()));
-            if (aim.OnBalls && aim.Phase != DeployStage.Idle)
+            if (aim.OnBalls && aim.Phase != DeployStage.Off)
             {
                 StartRound(slot, player);
             }
@@ -242,7 +242,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 // Picking a zone teleports the player there only when it has a center. A message
                 // from the teleport is returned at once and skips the shared tail steps.
-                var targetWorldState = TeleportToZone(pawn, targetInfo, target.Yaw, true);
+                var targetWorldState = TeleportPawn(pawn, targetInfo, target.Yaw, true);
                 if (targetWorldState != null)
                 {
                     return targetWorldState;
@@ -316,7 +316,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 {
                     return Resources.StringPool.GetString1456();
                 }
-                float pick = Geometry2.FlatDistance(picked.Center.Value, pawn.Position);
+                float pick = Geometry2.PlanarDistance(picked.Center.Value, pawn.Position);
                 // A radius under 16 units is refused, so a player standing on the center cannot
                 // shrink the zone to nothing.
                 if (pick < 16f)
@@ -420,7 +420,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             else if (action == Resources.StringPool.GetString1425())
             {
-                picked.H = Geometry2.ParseNullableFloat(arg);
+                picked.H = Geometry2.ParseHeight(arg);
             }
             else if (action == Resources.StringPool.GetString1432())
             {

@@ -58,12 +58,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // With no chain running the miss costs 3 points straight off the round total; with
                 // a chain running the 3 points come off the chain instead.
                 aim.Total -= 3;
-                player.Flow.Stack.a("MISS", -3);
+                player.Flow.Stack.RegisterLoose("MISS", -3);
             }
             else
             {
-                aim.Chain.a(-3);
-                player.Flow.Stack.A("MISS", -3, false, aim.Chain.Raw, 1f);
+                aim.Chain.AddPoints(-3);
+                player.Flow.Stack.Register("MISS", -3, false, aim.Chain.Raw, 1f);
             }
         }
 
@@ -122,8 +122,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             aim.Heads++;
             // A headshot adds the last hit's points to the chain, so the bonus tracks whatever the
             // previous resolved hit was worth.
-            aim.Chain.a(aim.LastHitPoints);
-            player.Flow.Stack.A("HEAD", aim.LastHitPoints, false, aim.Chain.Raw, 1f);
+            aim.Chain.AddPoints(aim.LastHitPoints);
+            player.Flow.Stack.Register("HEAD", aim.LastHitPoints, false, aim.Chain.Raw, 1f);
             UpdateStackHud(slot, player);
             return;
         }
@@ -136,7 +136,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Expired shots are settled before the chain is read, so misses land before any hit
         // resolved on this tick.
         ExpireAimWindows(slot, player, Environment.TickCount64);
-        if (aim.Chain.A() is { } points)
+        if (aim.Chain.DecayMeter() is { } points)
         {
             // When the chain yields a value it is recorded as a hit and the meter draw below is
             // skipped for this tick.
@@ -146,7 +146,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         if (!aim.Chain.Active) return;
         // While a chain is still building, the stack shows its meter scaled by ShotDotScale.
-        state.Stack.A(aim.Chain.Meter, ShotDotScale);
+        state.Stack.SetMeter(aim.Chain.Meter, ShotDotScale);
         UpdateStackHud(slot, player);
     }
 
@@ -154,7 +154,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         // Resolves whatever chain is still open so its points are not lost, for example at the end
         // of a round.
-        if (player.Aim.Chain.a() is { } points) RecordHit(slot, player, points);
+        if (player.Aim.Chain.EndStreak() is { } points) RecordHit(slot, player, points);
     }
 
     // Adds a resolved hit's points to the round and logs the running tally.
@@ -171,7 +171,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         aim.DrillBest = Math.Max(aim.DrillBest, points);
         var state = player.Flow;
         // The sound plays only when the stack reports a level change from these points.
-        if (state.Stack.A(points)) PlaySoundSafe(slot, state, "LVL", 1f);
+        if (state.Stack.End(points)) PlaySoundSafe(slot, state, "LVL", 1f);
         UpdateStackHud(slot, player);
         Log($"[TelvaVia] {slot}: +{points}{(aheadAfter ? " AHEAD" : "")} ({aim.Total}) {aim.Shots}.{aim.Hits}.{aim.Heads}.{aim.Misses}");
     }
@@ -420,7 +420,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return nearest;
     }
 
-    private static bool IsPawnLookingAt(CCitadelPlayerPawn pawn, Vector3 point) => AimMath.A(pawn.EyePosition, GetPawnAngles(pawn), point);
+    private static bool IsPawnLookingAt(CCitadelPlayerPawn pawn, Vector3 point) => AimMath.IsInView(pawn.EyePosition, GetPawnAngles(pawn), point);
 
     private void OnCheckTransmit3(CheckTransmitEvent transmit)
     {

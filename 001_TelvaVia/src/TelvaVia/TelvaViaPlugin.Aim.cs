@@ -451,11 +451,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		if (aim.Presses.Count == 0 && aim.GrappleTick < 0 && now >= aim.TrickAt && !strayed && bot.IsOnGround)
 		{
 			aim.TrickAt = now + Random.Shared.Next(StepSettleMs, 1300);
-			MovementAbility[] tricks = AimConfig.A(aim.Jumps, aim.Dashes, aim.Crouches, aim.CanGrapple);
+			MovementAbility[] tricks = AimConfig.AllowedMoves(aim.Jumps, aim.Dashes, aim.Crouches, aim.CanGrapple);
 			if (tricks.Length != 0)
 			{
 				MovementAbility trick = tricks[Random.Shared.Next(tricks.Length)];
-				aim.Presses.AddRange(AimConfig.A(trick).Select(tick.Shift));
+				aim.Presses.AddRange(AimConfig.BuildInputSchedule(trick).Select(tick.Shift));
 				float speed = new Vector2(bot.AbsVelocity.X, bot.AbsVelocity.Y).Length();
 				aim.Trick = trick;
 				aim.TrickTick = tick.tick;

@@ -314,7 +314,7 @@ public partial class TelvaViaPlugin
         }
 
         if (chat is not null) SendChatToSlot(slot, chat);
-        st.Menu.Redraw(id);
+        st.Menu.SetSelectedId(id);
         RefreshMenuHud(slot, st, true);
         return true;
     }

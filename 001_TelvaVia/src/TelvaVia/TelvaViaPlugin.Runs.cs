@@ -194,7 +194,7 @@ public partial class TelvaViaPlugin
 		// change takes effect.
 		st.NoHintsRouteId = st.NoHintsRouteId == route.Id ? null : route.Id;
 		Log($"{StringPool.HintsToggleLog()}{slot}{StringPool.HintsToggleInfix()}{(st.NoHintsRouteId != null ? StringPool.On() : StringPool.Off())}{StringPool.RouteInfix()}{route.Id}");
-		if (st.Phase is >= Phase.Run and <= Phase.Done) BeginAttempt(slot, st, true);
+		if (st.Phase is >= Phase.Run and <= Phase.Pause) BeginAttempt(slot, st, true);
 		RefreshHud(slot, st);
 	}
 
@@ -245,7 +245,7 @@ public partial class TelvaViaPlugin
 		var flow = st.Flow;
 		if (flow.Stack.Running || flow.StackSent is { Length: > 0 })
 		{
-			flow.Stack.Halt();
+			flow.Stack.Reset();
 			UpdateStackHud(slot, st);
 		}
 		if (flow.Shown)
@@ -388,7 +388,7 @@ public partial class TelvaViaPlugin
 
 		if (flow.Stack.Expired)
 		{
-			flow.Stack.Halt();
+			flow.Stack.Reset();
 			UpdateStackHud(slot, st);
 		}
 
@@ -413,7 +413,7 @@ public partial class TelvaViaPlugin
 			// or if aim targets are on. In every other case it is halted.
 			if (flow.Stack.Running && (!flow.Stack.Counters || !InCounterspell) && !AimTargetsOn)
 			{
-				flow.Stack.Halt();
+				flow.Stack.Reset();
 				UpdateStackHud(slot, st);
 			}
 			return;
@@ -460,7 +460,7 @@ public partial class TelvaViaPlugin
 		// Speed is divided by 64 before it goes to the chain. While the chain is still open, its
 		// meter feeds the stack, weighted by whether the player is on foot.
 		if (flow.Chain.Float(tick, flow.OnFoot, hs / 64f) is { } floated) FinishChain(slot, flow, floated);
-		else if (flow.Stack.Feed(flow.Chain.Meter, TrickScoring.LandingFactor(flow.OnFoot)))
+		else if (flow.Stack.SetMeter(flow.Chain.Meter, TrickScoring.LandingFactor(flow.OnFoot)))
 			UpdateStackHud(slot, st);
 
 		ShowCard(slot, flow, hs, false);
@@ -472,7 +472,7 @@ public partial class TelvaViaPlugin
 		// A lift is any move in group 0 or 1, or a midair jump, air slam or bounce. Only the 8
 		// most recent lift ticks are kept, and the oldest is dropped first.
 		var lift = GetKindIndex(instant.Kind) is 0 or 1
-			|| instant.Kind is TraversalMove.MidairJump or TraversalMove.AirSlam or TraversalMove.Bounce;
+			|| instant.Kind is TraversalMove.AirJump or TraversalMove.AirSlam or TraversalMove.Bounce;
 		if (lift)
 		{
 			flow.LiftTicks.Add(instant.Tick);

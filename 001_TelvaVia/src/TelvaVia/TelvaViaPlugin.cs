@@ -323,7 +323,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (v.Zone is { } z)
         {
             var (center, yaw) = ZoneSpawnPose(z, GetHeroPawnForSlot(ck));
-            TeleportToSpot(GetHeroPawnForSlot(ck), center, yaw, false);
+            TeleportPawn(GetHeroPawnForSlot(ck), center, yaw, false);
             if (b.OnBalls) b.Flick.StartYaw = yaw;
         }
         BeginAimRound(ck, cl);

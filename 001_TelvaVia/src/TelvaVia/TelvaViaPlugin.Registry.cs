@@ -1,0 +1,56 @@
+using System.Reflection;
+using System.Text.RegularExpressions;
+using DranoLin.Api;
+
+namespace TelvaVia;
+
+public partial class TelvaViaPlugin : NorrarixPluginBase
+{
+    /// <summary>The plug-in's own [Command] methods, as the help and binds commands list them.</summary>
+    private static class CommandRegistry
+    {
+        /// <summary>A command the caller may run: its name, aliases and description.</summary>
+        internal sealed class Entry(CommandAttribute command)
+        {
+            /// <summary>Whether the query is part of the name, an alias or the description.</summary>
+            internal bool A(string query) =>
+                command.Name.Contains(query, StringComparison.OrdinalIgnoreCase)
+                || command.Aliases.Any(a => a.Contains(query, StringComparison.OrdinalIgnoreCase))
+                || command.Description.Contains(query, StringComparison.OrdinalIgnoreCase);
+
+            /// <summary>The help line: name, aliases in brackets, description.</summary>
+            internal string A() =>
+                command.Name + (command.Aliases.Length > 0 ? " [" + string.Join(", ", command.Aliases) + "]" : "") + "  " + command.Description;
+        }
+
+        /// <summary>The commands of the type a caller can use, by name: none hidden, none chat-only for
+        /// the server console, none whose permission the caller lacks.</summary>
+        internal static IEnumerable<Entry> A(Type type, bool isConsole, Func<string, bool> hasPermission) =>
+            Commands(type)
+                .Where(c => !c.Hidden && !(isConsole && c.ChatOnly) && (c.Permission.Length == 0 || hasPermission(c.Permission)))
+                .OrderBy(c => c.Name, StringComparer.OrdinalIgnoreCase)
+                .Select(c => new Entry(c));
+
+        /// <summary>Bind lines for the commands whose description starts with the key they are
+        /// meant for (a letter or F-key, as "E: ...").</summary>
+        internal static IEnumerable<string> OptionalBinds =>
+            Commands(typeof(TelvaViaPlugin))
+                .Select(c => (c.Name, Key: Regex.Match(c.Description, @"^([A-Z]|F\d{1,2}):").Groups[1].Value))
+                .Where(b => b.Key.Length > 0)
+                .Select(b => $"bind \"{b.Key}\" \"{b.Name}\"");
+
+        private static IEnumerable<CommandAttribute> Commands(Type type) =>
+            type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Select(m => m.GetCustomAttribute<CommandAttribute>())
+                .OfType<CommandAttribute>();
+    }
+
+    /// <summary>The local stand's web API, which the map editor loads props from.</summary>
+    private static class TelvaViaConfig
+    {
+        internal static readonly HttpClient Http = new() { Timeout = TimeSpan.FromSeconds(10) };
+
+        /// <summary>The API base address without the closing slash.</summary>
+        internal static string StandApi => ApiUrl.TrimEnd('/');
+    }
+}
