@@ -294,7 +294,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             _ => StringPool.GetString1301()
         };
         var id = BuildPlanKey(run, r);
-        var existing = run.History.FindIndex(e => e.Key == id);
+        var existing = run.History.FindIndex(e => e.Id == id);
         // Same key and same status means a repeat report and is ignored; a different status
         // replaces the entry in place.
         if (existing >= 0 && run.History[existing].Status == action)

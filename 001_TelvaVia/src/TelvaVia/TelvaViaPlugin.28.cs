@@ -470,7 +470,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     Scale = me.Scale,
                     Solid = me.Solid && !IsParticlePath(me.Asset),
                     Position = ApplyAimSnap(TraceAim(pawn), mins, maxs, me.Step),
-                    A = new[] { 0f, me.Yaw, 0f },
+                    Angles = new[] { 0f, me.Yaw, 0f },
                 };
                 // The undo snapshot must be taken before the prop is added so undo removes it.
                 this.PushUndoState();

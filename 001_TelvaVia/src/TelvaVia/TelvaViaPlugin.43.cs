@@ -292,7 +292,7 @@ namespace TelvaVia
                 // The editor's own anchor lists the player's recordings, drafts included; other
                 // anchors list saved routes ordered by Version.
                 List<string> ids = book.Id == current.Id
-                    ? context.st.Editor.BuildRecordings(_routes).Select(r => r.Id).ToList()
+                    ? context.st.Editor.BuildRecordings(_routes).Select(r => r.Save.Id).ToList()
                     : _routes.Where(bookContext.IsAnchorRoute).OrderBy(r => r.Version).Select(r => r.Id).ToList();
                 // An anchor with no routes still gets one entry with a null memory, so it stays
                 // reachable by cycling.

@@ -393,7 +393,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private const string Class_CAbilityDashMove = "CCitadel_Ability_Dash";
     private const string Class_CAbilityJumpMove = "CCitadel_Ability_Jump";
     private static readonly Vector3 DefaultGallerySpot = Vector3.Zero;
-    private static readonly Vector3 OpenBookScale = Vector3.One;
+    private const float OpenBookScale = 1f;
 
     #endregion
 
@@ -428,8 +428,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private static readonly InputButton[] AbilityKey = [InputButton.Ability1, InputButton.Ability2, InputButton.Ability3, InputButton.Ability4];
     private static readonly InputButton[] ItemKey = [InputButton.One, InputButton.Two, InputButton.Three, InputButton.Four];
     // Ring size of the aim hub per level (levels 0 to 2).
-    private static readonly int[] AimHubCircle = [140, 120, 100];
-    private static readonly int[] MapSteps = [1, 2, 4, 8, 16, 32, 64];
+    private static readonly int[] AimHubCircle = [220, 180, 140];
+    // Index 3 is the editor's default step of 16.
+    private static readonly int[] MapSteps = [2, 4, 8, 16, 32, 64, 128];
     private static readonly float[] PovSpeeds = [0.25f, 0.5f, 1f, 2f, 4f];
     private static readonly int[] StrayBookChecksSec = [5, 15, 30, 60];
     private static readonly string[] Currencies = [Agi.CurA, Agi.CurB];

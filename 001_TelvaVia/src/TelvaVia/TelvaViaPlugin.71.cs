@@ -75,7 +75,8 @@ public partial class TelvaViaPlugin
             st.Labels.Remove(label);
         }
         st.RecCountdown = null;
-        st.RecCountdownText = null;
+        st.RecCountdownText = StringPool.GetString1007();
+        st.RecPanel = null;
     }
 
     private static void ClearViewPick(int slot, PlayerState st)

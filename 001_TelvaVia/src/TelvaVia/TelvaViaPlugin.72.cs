@@ -181,13 +181,13 @@ public partial class TelvaViaPlugin
     // a shot, watching a POV replay, waiting for a farm run, and a route's countdown swallow every
     // held button. The demo is left to the skip check after the passes.
 
-    private static bool HandleInputPass1(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Shot != null);
+    private bool HandleInputPass1(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Shot != null);
 
-    private static bool HandleInputPass2(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Pov != null);
+    private bool HandleInputPass2(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Pov != null);
 
-    private static bool HandleInputPass3(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, IsWaitingRun(ps));
+    private bool HandleInputPass3(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, IsWaitingRun(ps));
 
-    private static bool HandleInputPass4(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Route != null && ps.Phase == Phase.Countdown);
+    private bool HandleInputPass4(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Route != null && ps.Phase == Phase.Countdown);
 
     private static bool BlockAll(AbilityAttemptEvent ev, bool when)
     {

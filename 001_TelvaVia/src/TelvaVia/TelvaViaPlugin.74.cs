@@ -166,4 +166,53 @@ public partial class TelvaViaPlugin
             if (mark.IsValid) mark.Remove();
         marks.Clear();
     }
+
+    // ----- Shots -----
+
+    /// <summary>Bullets fired and bullet impacts feed the aim drills.</summary>
+    private void HookShotMessages()
+    {
+        NetMessages.HookOutgoing<CMsgFireBullets>(OnShotFired);
+        NetMessages.HookOutgoing<CMsgBulletImpact>(OnShotImpact);
+    }
+
+    /// <summary>The message fields are copied and the shot is counted on the main thread; the message passes unchanged.</summary>
+    private HookResult OnShotFired(OutgoingMessageContext<CMsgFireBullets> context)
+    {
+        CMsgFireBullets msg = context.Message;
+        int shooter = msg.ShooterEntity & 0x7FFF;
+        var eye = new Vector3(msg.Origin?.X ?? 0f, msg.Origin?.Y ?? 0f, msg.Origin?.Z ?? 0f);
+        var dir = AimMath.DirectionFromAngles(new Vector3(msg.Angles?.X ?? 0f, msg.Angles?.Y ?? 0f, msg.Angles?.Z ?? 0f));
+        _mainThread.Enqueue(() => RecordShot(shooter, eye, dir));
+        return HookResult.Continue;
+    }
+
+    private HookResult OnShotImpact(OutgoingMessageContext<CMsgBulletImpact> context)
+    {
+        CMsgBulletImpact msg = context.Message;
+        int shooter = (int)(msg.ShooterEhandle & 0x7FFF), struck = (int)(msg.ImpactedEhandle & 0x7FFF);
+        var start = new Vector3(msg.TraceStart?.X ?? 0f, msg.TraceStart?.Y ?? 0f, msg.TraceStart?.Z ?? 0f);
+        var end = new Vector3(msg.ImpactOrigin?.X ?? 0f, msg.ImpactOrigin?.Y ?? 0f, msg.ImpactOrigin?.Z ?? 0f);
+        _mainThread.Enqueue(() => ResolveShots(shooter, start, end, struck));
+        return HookResult.Continue;
+    }
+
+    /// <summary>
+    /// A shot of a player in a live drill: counted, settled against a hit already waiting (or
+    /// left waiting for one), and checked against the extra target.
+    /// </summary>
+    private void RecordShot(int shooter, Vector3 eye, Vector3 dir)
+    {
+        long now = Environment.TickCount64;
+        foreach (var (slot, st) in _players)
+        {
+            PlayerState2 aim = st.Aim;
+            if (aim.Phase != DeployStage.Live) continue;
+            if (!MatchesEntityIndex(shooter, GetHeroPawnForSlot(slot)) && !MatchesEntityIndex(shooter, Players.FromSlot(slot))) continue;
+            aim.Shots++;
+            if (!aim.HitsWaiting.TryDequeue(out _)) aim.ShotsWaiting.Enqueue(now);
+            TryAimedShot(aim, eye, dir, now);
+            return;
+        }
+    }
 }

@@ -261,16 +261,21 @@ public partial class TelvaViaPlugin
         BeginAttempt(slot, st, true);
     }
 
-    /// <summary>The record of the board's route is fetched and shown on the board.</summary>
+    /// <summary>
+    /// The board shows the player's best time on its route once the route's result is confirmed
+    /// by the web API; a failed lookup shows its error.
+    /// </summary>
     private async Task StartLoad(int slot, PlayerState st, RoutePanel board)
     {
         var loaded = await LoadRouteAsync(board.RouteId);
-        var holder = new BoardMessageHolder
+        var holder = new BoardMessageHolder { Db2 = new BoardLoader { Owner = this, slot = slot, st = st, board = board } };
+        _mainThread.Enqueue(() =>
         {
-            Db2 = new BoardLoader { Owner = this, slot = slot, st = st, board = board },
-            message = loaded is { Ok: true } ? FormatGameClock(loaded.At / 1000f) : loaded?.Error ?? StringPool.jj(),
-        };
-        _mainThread.Enqueue(holder.Apply);
+            holder.message = loaded is { Ok: true }
+                ? st.Bests.TryGetValue(board.RouteId, out int best) ? FormatDuration(TimeSpan.FromMilliseconds(best)) : StringPool.jj()
+                : loaded?.Error ?? StringPool.jj();
+            holder.Apply();
+        });
     }
 
     /// <summary>The time of the route's latest result is kept on the shot, so a newer run can be told apart.</summary>

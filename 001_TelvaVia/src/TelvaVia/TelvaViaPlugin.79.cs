@@ -203,6 +203,12 @@ public partial class TelvaViaPlugin
         }
     }
 
+    private void UnhookShotMessages()
+    {
+        NetMessages.UnhookOutgoing<CMsgFireBullets>(OnShotFired);
+        NetMessages.UnhookOutgoing<CMsgBulletImpact>(OnShotImpact);
+    }
+
     private void UnhookExceptionHandlers()
     {
         AppDomain.CurrentDomain.UnhandledException -= OnUnhandledException;

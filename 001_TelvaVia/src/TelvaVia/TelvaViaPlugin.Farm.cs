@@ -221,7 +221,7 @@ public partial class TelvaViaPlugin
         var point = GetFarmPointFor(st);
         if (point is null) return [];
 
-        var routes = _farmRoutes.Where(r => r.PointId == point.Id).ToList();
+        var routes = _farmRoutes.Where(r => r.Point == point.Id).ToList();
         // Route item ids are a prefix followed by the route id. ApplyFarmMenuAction matches them
         // back the same way.
         var options = routes.Select(static (route, _) => new MenuItem(StringPool.aao() + route.Id, GetRouteDisplayName(route), false, null, null, null, false, null, false)).ToList();
@@ -246,7 +246,7 @@ public partial class TelvaViaPlugin
     private string? BuildFarmStatus(PlayerState st)
     {
         var point = GetFarmPointFor(st);
-        return point is null ? null : $"{StringPool.aan()}{point.Minute}{StringPool.aak()}{(point.Tags.Count > 0 ? StringPool.jl() + string.Join(StringPool.jl(), point.Tags.Select(static tag => tag.ToUpperInvariant())) : StringPool.jj())}{StringPool.aaO()}{_farmRoutes.Count(r => r.PointId == point.Id)}";
+        return point is null ? null : $"{StringPool.aan()}{point.Minute}{StringPool.aak()}{(point.Tags.Count > 0 ? StringPool.jl() + string.Join(StringPool.jl(), point.Tags.Select(static tag => tag.ToUpperInvariant())) : StringPool.jj())}{StringPool.aaO()}{_farmRoutes.Count(r => r.Point == point.Id)}";
     }
 
     private object? GetFarmSummary(PlayerState st)
@@ -350,7 +350,7 @@ public partial class TelvaViaPlugin
                 mark1 = counters,
                 marks2 = _farmPoints.Where(p => p.Map == map).Select(p => new object[] { p.Id, p.Minute, p.Tags, p.V.X, p.V.Y, p.V.Z }),
                 marks3 = _farmRoutes.Where(r => r.Map == map).Select(
-                    static r => new object[] { r.Id, r.PointId, r.Name }) }, CompactJson);
+                    static r => new object[] { r.Id, r.Point, r.Name }) }, CompactJson);
 
         // The JSON is compared with the last payload sent, so an unchanged state is not resent.
         if (data == st.Farm.DevSent) return;
