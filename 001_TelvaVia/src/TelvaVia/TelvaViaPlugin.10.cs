@@ -667,7 +667,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void ClearGalleryItems()
     {
         _galleryItems.Clear();
-        BuildContentUnits(_gallery);
+        ClearZoneMarks(_gallery);
     }
 
     /// <summary>The gallery item closest to the pawn's line of sight, if any is in view.</summary>

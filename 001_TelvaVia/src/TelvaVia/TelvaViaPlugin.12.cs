@@ -52,24 +52,25 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     private void SweepClipWalls(Vector3 from, Vector3 to, CollisionFilter m)
     {
+        var state = new ClipState { First2 = m, Owner = this };
         // Bounds are inclusive, so a face exactly on to is still sampled.
         for (var y = from.Y; y <= to.Y; y += 64f)
             for (var z = from.Z; z <= to.Z; z += 64f)
             {
-                SampleClipPath(new Vector3(from.X, y, z), new Vector3(to.X, y, z), false, m);
-                SampleClipPath(new Vector3(to.X, y, z), new Vector3(from.X, y, z), false, m);
+                SampleClipPath(new Vector3(from.X, y, z), new Vector3(to.X, y, z), false, ref state);
+                SampleClipPath(new Vector3(to.X, y, z), new Vector3(from.X, y, z), false, ref state);
             }
         for (var x = from.X; x <= to.X; x += 64f)
             for (var z = from.Z; z <= to.Z; z += 64f)
             {
-                SampleClipPath(new Vector3(x, from.Y, z), new Vector3(x, to.Y, z), false, m);
-                SampleClipPath(new Vector3(x, to.Y, z), new Vector3(x, from.Y, z), false, m);
+                SampleClipPath(new Vector3(x, from.Y, z), new Vector3(x, to.Y, z), false, ref state);
+                SampleClipPath(new Vector3(x, to.Y, z), new Vector3(x, from.Y, z), false, ref state);
             }
         for (var x = from.X; x <= to.X; x += 64f)
             for (var y = from.Y; y <= to.Y; y += 64f)
             {
-                SampleClipPath(new Vector3(x, y, from.Z), new Vector3(x, y, to.Z), true, m);
-                SampleClipPath(new Vector3(x, y, to.Z), new Vector3(x, y, from.Z), true, m);
+                SampleClipPath(new Vector3(x, y, from.Z), new Vector3(x, y, to.Z), true, ref state);
+                SampleClipPath(new Vector3(x, y, to.Z), new Vector3(x, y, from.Z), true, ref state);
             }
     }
 

@@ -322,7 +322,7 @@ public partial class TelvaViaPlugin
         if (cs.Phase is PlanStep.Taking) this.EndRecording(slot, st);
         if (cs.Phase is PlanStep.Record or PlanStep.Decoy) GetHeroPawnForSlot(slot)?.SetMoveType(MoveType.Walk);
         this.ClearPreview(st);
-        cs.Phase = PlanStep.List; cs.OpenId = cs.RerecordId = null; cs.Draft = null; BuildContentUnits(cs.Markers); cs.MarkersKey = StringPool.jj();
+        cs.Phase = PlanStep.List; cs.OpenId = cs.RerecordId = null; cs.Draft = null; ClearZoneMarks(cs.Markers); cs.MarkersKey = StringPool.jj();
         cs.RunSent = null;
         // Clearing the sent caches forces a full resend the next time the panel syncs.
         cs.StateSent = cs.ListSent = cs.ActionsSent = cs.ScenariosSent = cs.SpotsSent = cs.PlaySent = null;

@@ -108,7 +108,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (key == cs.MarkersKey) return;
         // The old markers are handed to BuildContentUnits before the key decides what, if
         // anything, is drawn next.
-        cs.MarkersKey = key; BuildContentUnits(cs.Markers);
+        cs.MarkersKey = key; ClearZoneMarks(cs.Markers);
         if (key == StringPool.EmptyText()) return;
         if (cast != null) { DrawSpotZone(cs, cast, far: false); return; }
         if (runPrep != null) { DrawSpotZone(cs, runPrep, far: true); return; }

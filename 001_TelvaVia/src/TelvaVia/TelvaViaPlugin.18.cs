@@ -69,13 +69,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     /// <summary>The recording's ability key presses, in command order. A press within 32 cmds of the
     /// previous press of the same key is dropped.</summary>
-    internal static List<InputHold> ExtractAbilityCasts(Recording recording)
+    internal static List<AbilityCast> ExtractAbilityCasts(Recording recording)
     {
         return ScanButtonCasts(recording, AbilityKey, 0);
     }
-    static List<InputHold> ScanButtonCasts(Recording recording, InputButton[] keys, int abilityOffset)
+    static List<AbilityCast> ScanButtonCasts(Recording recording, InputButton[] keys, int abilityOffset)
     {
-        var casts = new List<InputHold>();
+        var casts = new List<AbilityCast>();
         // Starts far in the past so the first press of each key always clears the 32-cmd gap.
         var lastPress = Enumerable.Repeat(-1073741824, keys.Length).ToArray();
         InputButton allKeys = keys.Aggregate((InputButton)0L, (acc, key) => acc | key);
@@ -104,7 +104,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     // hold is at least 1.
                     while (index + hold < count && (GetPressedButtons(recording.Cmds[index + hold]) & keys[key]) != 0)
                         hold++;
-                    casts.Add(new InputHold(index, key + abilityOffset, hold));
+                    casts.Add(new AbilityCast(index, key + abilityOffset, hold));
                 }
             }
         }
@@ -305,7 +305,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     /// <summary>First recorded command from the press on whose anchor shows this ability cast, searched up
     /// to 320 cmds past the hold and before the limit. -1 when there is none.</summary>
-    internal static int FindAnchorCommand(Recording recording, InputHold cast, int limit = 2147483647)
+    internal static int FindAnchorCommand(Recording recording, AbilityCast cast, int limit = 2147483647)
     {
         int castBit = 1 << cast.Ability;
         // The search stops at whichever comes first: the next press of the same ability, 320 cmds

@@ -194,7 +194,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     }
 
     // Blend weights around held inputs: fading out over 24 cmds after, ramping in over 16 cmds before.
-    internal static float[] BuildBlendWeights(int n, List<InputHold> events)
+    internal static float[] BuildBlendWeights(int n, List<AbilityCast> events)
     {
         bool[] ev = new bool[n];
         foreach (var e in events)

@@ -330,7 +330,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void ScheduleRestart(int slot, PlayerState player, FarmRoute route)
     {
-        int version = player.ActivityVersion;
+        long version = player.ActivityVersion;
         base.Timer.Once(3000.Milliseconds(), delegate
         {
             // The restart is skipped if a run already exists or any new activity bumped the
@@ -517,7 +517,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var key = ((int)MathF.Round(pos.X), (int)MathF.Round(pos.Y), (int)MathF.Round(pos.Z));
             if (!_boxSpots.TryGetValue(key, out BoxSpot spot))
             {
-                _boxSpots[key] = spot = new BoxSpot { Pos = pos };
+                _boxSpots[key] = spot = new BoxSpot { Pos = pos, Box = entity };
             }
 
             // An existing spot is refreshed to point at the current live entity.

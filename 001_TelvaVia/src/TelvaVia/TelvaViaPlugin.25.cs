@@ -272,7 +272,7 @@ namespace TelvaVia {
                 ScheduleActivityCheck(slot, st, 3f);
                 return;
             }
-            int version = st.ActivityVersion;
+            long version = st.ActivityVersion;
             // The list reference and ActivityVersion are captured, so the delayed advance is
             // skipped if any teardown bumped the version in the 3 s wait.
             List<FarmRoute> chain = st.Farm.Chain;

@@ -562,7 +562,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
         }
         _lineProbe.Clear();
-        BuildContentUnits(_lineProbeEnts);
+        ClearZoneMarks(_lineProbeEnts);
     }
 
     [Command("lineprobe", Description = "Исследование: линии-эффекты между двумя точками перед героем; lineprobe clear")]

@@ -420,7 +420,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         ed.MarksKey = key;
         // Clears the old markers before a possible rebuild. An empty key leaves none behind.
-        BuildContentUnits(ed.Marks);
+        ClearZoneMarks(ed.Marks);
         if (key == StringPool.GetString1007())
             return;
 
@@ -451,7 +451,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (tinted is not null && tinted.IsValid)
             tinted.RenderColor = Color.White;
         ed.Tinted = null;
-        BuildContentUnits(ed.Marks);
+        ClearZoneMarks(ed.Marks);
         ed.MarksKey = StringPool.GetString1007();
         ed.SelectedId = null;
         ed.Picking = false;

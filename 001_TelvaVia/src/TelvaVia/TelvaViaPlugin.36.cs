@@ -116,7 +116,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         NetMessages.HookIncoming<CCitadelClientMsg_HideoutInteract>(HandleMoveMessage);
         Log($"{StringPool.GetString3566()}{key}");
         global::Menu.ModifierMap.LoadInBackground(PostToMainThread);
-        Log(global::Menu.ModifierMap.Unverified ? $"{StringPool.GetString3568()}{global::Menu.ModifierMap.GameBuild}{StringPool.GetString3569()}{6842}{StringPool.GetString3570()}" : $"{StringPool.GetString3567()}{global::Menu.ModifierMap.GameBuild}");
+        Log(global::Menu.ModifierMap.Unverified ? $"{StringPool.GetString3568()}{(global::Menu.ModifierMap.GameBuild)}{StringPool.GetString3569()}{6842}{StringPool.GetString3570()}" : $"{StringPool.GetString3567()}{(global::Menu.ModifierMap.GameBuild)}");
         RegisterMoveHook();
         SubscribeGameEvents();
         HookShotMessages();
@@ -542,7 +542,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         StopReplay(ps, true);
         ClearVisuals(ps);
         ClearCheckpoint(ps);
-        BuildContentUnits(ps.Cs.Markers);
+        ClearZoneMarks(ps.Cs.Markers);
         foreach (global::Aiming.BotState gone in (ps.Cs.Run?.Bots ?? []).Concat(ps.Cs.Preview)) RemoveTargetEntity(gone);
     }
 

@@ -77,7 +77,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ClearGalleryItems();
         ClearProps();
         ClearRespawnGlows();
-        BuildContentUnits(_flagProbe);
+        ClearZoneMarks(_flagProbe);
         CBeam.RemoveAll(_flagProbeBeams);
         ClearLineProbe();
         ClearStrokeProbe();
@@ -104,7 +104,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             StopReplay(s, true);
             ClearVisuals(s);
             ClearCheckpoint(s);
-            BuildContentUnits(s.Cs.Markers);
+            ClearZoneMarks(s.Cs.Markers);
             // A missing Run contributes no bots, but the preview targets are still removed.
             foreach (var cb in (s.Cs.Run?.Bots ?? []).Concat(s.Cs.Preview))
                 RemoveTargetEntity(cb);

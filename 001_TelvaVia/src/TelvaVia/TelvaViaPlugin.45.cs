@@ -72,7 +72,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             LogThrottled(StringPool.aov() + x.Message);
             // If stroke creation fails, beams are drawn along the whole path instead, so the route
             // still shows.
-            BuildRouteBeams(st, shot.Path.Select(v => new PathSample { V = v }).ToList(), 4f, shot.Width, TrajectoryColor, 150, null, false);
+            BuildRouteBeams(st, shot.Path.Select(v => new PathSample { P = [v.X, v.Y, v.Z] }).ToList(), 4f, shot.Width, TrajectoryColor, 150, null, false);
         }
     }
 

@@ -488,7 +488,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             item.Dispose();
         }
         _strokeProbe.Clear();
-        BuildContentUnits(_strokeProbeProps);
+        ClearZoneMarks(_strokeProbeProps);
     }
 
     [Command("strokeprobe", new string[] { }, Description = "Непрерывная обводка флага; strokeprobe clear — убрать; strokeprobe reload — загрузить эффект с картой")]

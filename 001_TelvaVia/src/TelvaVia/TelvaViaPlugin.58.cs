@@ -573,7 +573,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
 
         internal string FormatCasts(BotState bot) =>
-            $"{bot.BotSlot}{Strings.BAQ()}{TelvaViaPlugin.CollectSequenceNames(bot.Casts)}";
+            $"{bot.BotSlot}{Strings.BAQ()}{TelvaViaPlugin.BuildContentUnits(bot.Casts)}";
 
         internal bool IsNotOver(BotState bot) => !bot.Over;
 

@@ -20,7 +20,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		PlayerState2 aim = ps.Aim;
 		// Clearing and rebuilding the marks each call; all entities made below go into ZoneMarks
 		// so the next call can remove them.
-		BuildContentUnits(aim.ZoneMarks);
+		ClearZoneMarks(aim.ZoneMarks);
 		if (!AimTargetsOn || ps.InHub) return;
 
 		// Editing view needs the DEV panel open with no round and no shot running.

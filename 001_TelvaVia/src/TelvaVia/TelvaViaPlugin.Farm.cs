@@ -224,7 +224,7 @@ public partial class TelvaViaPlugin
         var routes = _farmRoutes.Where(r => r.Point == point.Id).ToList();
         // Route item ids are a prefix followed by the route id. ApplyFarmMenuAction matches them
         // back the same way.
-        var options = routes.Select(static (route, _) => new MenuItem(StringPool.aao() + route.Id, GetRouteDisplayName(route), false, null, null, null, false, null, false)).ToList();
+        var options = routes.Select((route, _) => new MenuItem(StringPool.aao() + route.Id, GetRouteDisplayName(route), false, null, null, null, false, null, false)).ToList();
         // When a point has no routes, a single placeholder item is shown.
         if (routes.Count == 0) options.Add(new MenuItem(StringPool.aaK(), StringPool.yQ(), false, null, null, null, false, null, false));
 
