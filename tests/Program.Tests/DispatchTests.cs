@@ -90,6 +90,22 @@ public class DispatchTests
 		Assert.False(old.IsAlive);
 	}
 
+	[Fact]
+	public void GameEventReachesItsHandlerOnceAfterAReload()
+	{
+		var output = Run("reload", "event round_start");
+		Assert.Single(output, "cmd> sample_out event round_start");
+	}
+
+	[Fact]
+	public void ExecuteCommandHandsTheEngineOutputToTheCaller()
+	{
+		Run("cvar sample_out 7");
+		var lines = new List<string>();
+		Server.ExecuteCommand("sample_out", lines.Add);
+		Assert.Equal(["sample_out = 7"], lines);
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	static WeakReference OldContext()
 	{

@@ -12,6 +12,7 @@ public class Sample : NorrarixPluginBase
     {
         Out($"load {isReload}");
         Timer.Once(2.Ticks(), () => Out("timer"));
+        RegisterGameEvent("round_start", e => { Out($"event {e.Name}"); return HookResult.Continue; });
     }
 
     public override void OnUnload() => Out("unload");
