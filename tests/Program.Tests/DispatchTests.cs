@@ -51,6 +51,13 @@ public class DispatchTests
 	}
 
 	[Fact]
+	public void ControllerParameterGetsTheCallersController()
+	{
+		int slot = Connect("eve");
+		Assert.Contains($"cmd> sample_out whoami {slot} {World.Slots[slot].SteamId}", Run($"say {slot} /whoami"));
+	}
+
+	[Fact]
 	public void PermissionCommandIsRefusedToAPlayerWithoutIt()
 	{
 		int slot = Connect("cat");

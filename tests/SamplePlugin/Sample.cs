@@ -26,6 +26,9 @@ public class Sample : NorrarixPluginBase
     [Command("secret", Permission = "sample.secret")]
     public void Secret(Caller caller) => Out("secret");
 
+    [Command("whoami")]
+    public void WhoAmI(CCitadelPlayerController? player) => Out($"whoami {player?.Slot} {player?.PlayerSteamId}");
+
     [Command("chatty", ChatOnly = true)]
     public void Chatty(Caller caller) => Out("chatty");
 }
