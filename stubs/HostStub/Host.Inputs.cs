@@ -81,6 +81,17 @@ public static unsafe partial class Host
 		for (int i = 0; i < n; i++) World.Tick();
 	}
 
+	/// <summary>wait SECONDS: ticks in real time, so timers on the clock come due.</summary>
+	[Input("wait")] static void WaitInput(string args)
+	{
+		var end = DateTime.UtcNow.AddSeconds(double.Parse(args, CultureInfo.InvariantCulture));
+		while (DateTime.UtcNow < end)
+		{
+			World.Tick();
+			Thread.Sleep(1000 / World.TicksPerSecond);
+		}
+	}
+
 	[Input("state")] static void StateInput(string args)
 	{
 		if (Managed.OnGameStateChanged != 0) ((delegate* unmanaged[Cdecl]<uint, void>)Managed.OnGameStateChanged)(uint.Parse(args));

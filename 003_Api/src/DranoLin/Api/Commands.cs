@@ -162,11 +162,11 @@ internal static partial class CommandTable
     {
         if (name.StartsWith(ConsolePrefix, StringComparison.OrdinalIgnoreCase) && Entries.TryGetValue(name[ConsolePrefix.Length..], out var entry) && !entry.Info.ChatOnly)
             Run(entry, new Caller(slot, true), Split(args).ToArray());
-        else if (name == ReloadCommand)
+        else if (name == ReloadCommand && slot < 0)
             Norrarix.ReloadAll();
     }
 
-    /// <summary>The framework's own console command: reload every plug-in.</summary>
+    /// <summary>The framework's own console command (server console only): reload every plug-in.</summary>
     internal const string ReloadCommand = "norrarix_reload";
 
     static void Run(Entry entry, Caller caller, string[] args)
