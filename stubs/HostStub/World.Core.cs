@@ -55,6 +55,7 @@ public static unsafe partial class World
 		Globals->CurTime = 0;
 		OnMapStart();
 		Host.Print("cmd> map " + map);
+		OnPrecache();
 		if (M.OnStartupServer != 0) ((delegate* unmanaged[Cdecl]<byte*, void>)M.OnStartupServer)(Host.Intern(map));
 	}
 
@@ -126,6 +127,8 @@ public static unsafe partial class World
 
 	/// <summary>Before the map start entry (entities: remove non-player entities, new pawns).</summary>
 	static partial void OnMapStart();
+	/// <summary>After OnMapStart, before the map start entry (net: the precache entry).</summary>
+	static partial void OnPrecache();
 	/// <summary>After each frame entry (usercmds, transmit).</summary>
 	static partial void OnTick();
 	/// <summary>After a slot is taken, before the connect entry (entities: controller and pawn).</summary>
