@@ -98,10 +98,10 @@ public class DispatchTests
 	}
 
 	[Fact]
-	public void GameEventReachesItsHandlerOnceAfterAReload()
+	public void GameEventReachesItsHandlerAsItsTypedWrapperOnceAfterAReload()
 	{
-		var output = Run("reload", "event round_start");
-		Assert.Single(output, "cmd> sample_out event round_start");
+		var output = Run("reload", "event round_start timelimit=30");
+		Assert.Single(output, "cmd> sample_out event round_start 30");
 	}
 
 	[Fact]

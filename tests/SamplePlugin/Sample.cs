@@ -12,7 +12,7 @@ public class Sample : NorrarixPluginBase
     {
         Out($"load {isReload}");
         Timer.Once(2.Ticks(), () => Out("timer"));
-        RegisterGameEvent("round_start", e => { Out($"event {e.Name}"); return HookResult.Continue; });
+        RegisterGameEvent("round_start", e => { Out($"event {e.Name} {(e as RoundStartEvent)?.Timelimit}"); return HookResult.Continue; });
     }
 
     public override void OnUnload() => Out("unload");
