@@ -1,0 +1,91 @@
+// Stand-in for the game server's physics: a world of the ground plane z = 0 and axis-aligned boxes
+// that input adds (box X Y Z SX SY SZ: centre and size). The trace function follows the layouts and
+// the signature that DranoLin.Api.Trace fixes; a line hits the nearest solid surface when the
+// filter's InteractsWith has Solid (the stand-in's world is all solid).
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using DranoLin.Api;
+
+namespace HostStub;
+
+public static unsafe partial class Natives
+{
+	/// <summary>The physics query object behind PhysicsQueryPtr; the stand-in's traces need no state in it.</summary>
+	public static readonly nint PhysicsQueryPtr = Query();
+
+	static nint Query()
+	{
+		var query = (nint*)NativeMemory.AllocZeroed((nuint)sizeof(nint));
+		*query = (nint)NativeMemory.AllocZeroed(16);
+		return (nint)query;
+	}
+
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void TraceShapeFn(void* query, Ray_t* ray, Vector3* start, Vector3* end, CTraceFilter* filter, CGameTrace* trace)
+	{
+		var from = *start;
+		var delta = *end - from;
+		float best = 1f;
+		var normal = Vector3.Zero;
+		bool hit = false, inside = false;
+		if (filter->QueryShapeAttributes.InteractsWith.HasFlag(InteractionLayer.Solid))
+		{
+			if (from.Z <= 0) inside = hit = true;
+			else if (delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
+			foreach (var (min, max) in World.Boxes)
+				if (Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
+		}
+		if (inside) (best, normal) = (0f, Vector3.Zero);
+		trace->EndPosition = from + delta * best;
+		trace->HitNormal = normal;
+		trace->Fraction = hit ? best : 1f;
+		trace->Hit = (byte)(hit ? 1 : 0);
+		trace->StartSolid = (byte)(inside ? 1 : 0);
+	}
+
+	/// <summary>Slab test of the segment against one box; keeps the nearest entry.</summary>
+	static bool Clip(Vector3 from, Vector3 delta, Vector3 min, Vector3 max, ref float best, ref Vector3 normal, ref bool inside)
+	{
+		float enter = 0f, exit = 1f;
+		var axisNormal = Vector3.Zero;
+		for (int axis = 0; axis < 3; axis++)
+		{
+			float s = from[axis], d = delta[axis], lo = min[axis], hi = max[axis];
+			if (d == 0)
+			{
+				if (s < lo || s > hi) return false;
+				continue;
+			}
+			float t0 = (lo - s) / d, t1 = (hi - s) / d;
+			var n = Vector3.Zero;
+			n[axis] = d > 0 ? -1 : 1;
+			if (t0 > t1) (t0, t1) = (t1, t0);
+			if (t0 > enter) (enter, axisNormal) = (t0, n);
+			exit = Math.Min(exit, t1);
+			if (enter > exit) return false;
+		}
+		if (axisNormal == Vector3.Zero) inside = true;
+		else if (enter < best) (best, normal) = (enter, axisNormal);
+		return true;
+	}
+}
+
+public static unsafe partial class World
+{
+	/// <summary>The solid boxes input added, as min and max corners.</summary>
+	public static readonly List<(Vector3 Min, Vector3 Max)> Boxes = new();
+}
+
+public static partial class Host
+{
+	[Input("box")] static void BoxInput(string args)
+	{
+		var v = Words(args).Select(w => float.Parse(w, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+		if (v.Length < 6) return;
+		var centre = new Vector3(v[0], v[1], v[2]);
+		var half = new Vector3(v[3], v[4], v[5]) / 2;
+		World.Boxes.Add((centre - half, centre + half));
+		Print($"host> box {World.Boxes.Count} {centre - half} {centre + half}");
+	}
+}

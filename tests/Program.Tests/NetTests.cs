@@ -1,0 +1,69 @@
+using System.Numerics;
+using DranoLin.Api;
+using DranoLin.Api.UI;
+using HostStub;
+using Xunit;
+
+namespace Program.Tests;
+
+/// <summary>Net messages, traces and panels through the stand-in host.</summary>
+[Collection("Host")]
+public class NetTests
+{
+	static int Connect(string name)
+	{
+		Host.Start(Path.Combine(AppContext.BaseDirectory, "plugins"));
+		Host.Run("connect " + name);
+		var line = Host.TakeOutput().First(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name));
+		return int.Parse(line.Split(' ')[2]);
+	}
+
+	[Fact]
+	public void IncomingHookSeesAndChangesTheMessage()
+	{
+		int slot = Connect("nell"), seen = -1;
+		Func<IncomingMessageContext<CCitadelClientMsg_ChatMsg>, HookResult> hook = ctx =>
+		{
+			seen = ctx.SenderSlot;
+			ctx.Message.ChatText = ctx.Message.ChatText.ToUpperInvariant();
+			return HookResult.Continue;
+		};
+		NetMessages.HookIncoming(hook);
+		Host.Run($"say {slot} quiet please");
+		NetMessages.UnhookIncoming(hook);
+		Assert.Equal(slot, seen);
+		Assert.Contains($"chat> {slot} nell: QUIET PLEASE", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void SentMessageReachesItsRecipient()
+	{
+		int slot = Connect("otto");
+		NetMessages.Send(new CUserMessageCloseCaptionPlaceholder { String = "3 s", Duration = 2f }, RecipientFilter.Single(slot), true);
+		Assert.Contains($"net> [{slot}] 142 CUserMessageCloseCaptionPlaceholder 10 {{ \"string\": \"3 s\", \"duration\": 2 }}", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void TraceHitsTheGroundAndABox()
+	{
+		Connect("pia");
+		var ground = Trace.Ray(new Vector3(5000, 0, 10), new Vector3(5000, 0, -10), InteractionLayer.Solid, null);
+		Assert.True(ground.DidHit);
+		Assert.Equal(0.5f, ground.Fraction, 3);
+		Assert.Equal(Vector3.UnitZ, ground.Trace.HitNormal);
+		Host.Run("box 5100 0 50 20 20 100");
+		var box = Trace.Ray(new Vector3(5000, 0, 50), new Vector3(5200, 0, 50), InteractionLayer.Solid, null);
+		Assert.Equal(new Vector3(5090, 0, 50), box.HitPosition);
+		Assert.Equal(-Vector3.UnitX, box.Trace.HitNormal);
+	}
+
+	[Fact]
+	public void PanelEventFromAClientReachesItsHandler()
+	{
+		int slot = Connect("quin");
+		(int, string?) got = default;
+		UI.Panel("net_test").On("pick", e => got = (e.Caller.Slot, e.ArgAt(1, "-")));
+		Host.Run($"panel {slot} net_test pick a b");
+		Assert.Equal((slot, "b"), got);
+	}
+}
