@@ -498,7 +498,7 @@ public sealed partial class CMsgMatchMetaDataContents : pb::IMessage<CMsgMatchMe
           case 48: {
             // The enum is cast without checking its range. A number the enum does not define is
             // stored as-is rather than rejected.
-            Team = (global::ECitadelLobbyTeam) input.ReadEnum();
+            Team = (global::DranoLin.Api.ECitadelLobbyTeam) input.ReadEnum();
             break;
           }
           case 64: {

@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using Google.Protobuf;
+using DranoLin.Api;
 using Google.Protobuf.Reflection;
 
 public sealed partial class CMsgMatchMetaDataContents

@@ -1,3 +1,4 @@
+using DranoLin.Api;
 public sealed partial class CMsgMatchMetaDataContents : Google.Protobuf.IMessage<CMsgMatchMetaDataContents>, Google.Protobuf.IMessage, System.IEquatable<CMsgMatchMetaDataContents>, Google.Protobuf.IDeepCloneable<CMsgMatchMetaDataContents>, Google.Protobuf.IBufferMessage
 {
 	public static partial class Types

@@ -64,13 +64,16 @@ def unwrap(text):
 def existing():
     """Type path -> [member keys, all parts partial] and top-level name -> namespace, of 003_Api/src."""
     have, where = {}, {}
+    csproj = open(os.path.join(SRC, '..', 'DranoLin.csproj')).read()
+    removed = {os.path.normpath(os.path.join(SRC, '..', r)) for r in re.findall(r'<Compile Remove="(src/[^"]+)"', csproj)}
     for path in glob.glob(os.path.join(SRC, '**', '*.cs'), recursive=True):
-        if not path.startswith(OUT):
+        if not path.startswith(OUT) and os.path.normpath(path) not in removed:  # files out of the build hold nothing
             ns, text = unwrap(open(path, encoding='utf-8-sig').read())
             try:
                 lines, items = csmerge.tree(text)
-            except IndexError:
-                sys.exit('cannot read the types of ' + path)
+            except IndexError:  # not protoc's form: its top-level names are enough
+                names = re.findall(r'^(?:public |internal )?(?:(?:sealed|static|abstract|unsafe|readonly|partial) )*(?:class|struct|enum|record) (\w+)', text, re.M)
+                items = [('type', n, 0, 0, [], False) for n in names]
             csmerge.keys(items, '', have)
             where.update((i[1], ns) for i in items if i[0] == 'type')
     return have, where

@@ -26,26 +26,94 @@ public static partial class CitadelGcmessagesCommonReflection {
           "aW5lIg8KDUNNc2dIZXJvQnVpbGQiGgoYQ01zZ0hlcm9SZWxlYXNlVm90ZVRh",
           "bGx5IhEKD0NTT0NpdGFkZWxMb2JieSIYChZDU09DaXRhZGVsSGlkZW91dExv",
           "YmJ5IhsKGUNNc2dDaXRhZGVsQ29tYmF0TG9nRW50cnkiGwoZQ01zZ01hdGNo",
-          "SGVyb1JlbGVhc2VWb3RlcyopCg1DTXNnTGFuZUNvbG9yEhgKFGtfRUxhbmVD",
+          "SGVyb1JlbGVhc2VWb3RlcyIUChJDTXNnUGxheWVySGVyb0RhdGEiGQoXQ01z",
+          "Z01hdGNoUGxheWVyUmFua0RhdGEiEQoPQ01zZ1RyYWNrZWRTdGF0Iu4NChlD",
+          "TXNnTWF0Y2hNZXRhRGF0YUNvbnRlbnRzGggKBkRlYXRocxoHCgVJdGVtcxoG",
+          "CgRQaW5nGg0KC0FiaWxpdHlTdGF0GgwKCkJvb2tSZXdhcmQaDQoLUG93ZXJV",
+          "cEJ1ZmYaDgoMSGVyb1hQUmV3YXJkGg0KC1BsYXllclN0YXRzGmcKDlBsYXll",
+          "ckFjY29sYWRlEhMKC2FjY29sYWRlX2lkGAEgASgNEhsKE2FjY29sYWRlX3N0",
+          "YXRfdmFsdWUYAiABKAUSIwobYWNjb2xhZGVfdGhyZXNob2xkX2FjaGlldmVk",
+          "GAMgASgFGt0ICgdQbGF5ZXJzEhIKCmFjY291bnRfaWQYASABKA0SEwoLcGxh",
+          "eWVyX3Nsb3QYAiABKA0SOAoNZGVhdGhfZGV0YWlscxgDIAMoCzIhLkNNc2dN",
+          "YXRjaE1ldGFEYXRhQ29udGVudHMuRGVhdGhzEi8KBWl0ZW1zGAQgAygLMiAu",
+          "Q01zZ01hdGNoTWV0YURhdGFDb250ZW50cy5JdGVtcxI1CgVzdGF0cxgFIAMo",
+          "CzImLkNNc2dNYXRjaE1ldGFEYXRhQ29udGVudHMuUGxheWVyU3RhdHMSIAoE",
+          "dGVhbRgGIAEoDjISLkVDaXRhZGVsTG9iYnlUZWFtEg0KBWtpbGxzGAggASgN",
+          "Eg4KBmRlYXRocxgJIAEoDRIPCgdhc3Npc3RzGAogASgNEhEKCW5ldF93b3J0",
+          "aBgLIAEoDRIPCgdoZXJvX2lkGAwgASgNEhEKCWxhc3RfaGl0cxgNIAEoDRIO",
+          "CgZkZW5pZXMYDiABKA0SFgoOYWJpbGl0eV9wb2ludHMYDyABKA0SFQoNYXNz",
+          "aWduZWRfbGFuZRgRIAEoDRINCgVsZXZlbBgSIAEoDRIuCgVwaW5ncxgTIAMo",
+          "CzIfLkNNc2dNYXRjaE1ldGFEYXRhQ29udGVudHMuUGluZxI9Cg1hYmlsaXR5",
+          "X3N0YXRzGBQgAygLMiYuQ01zZ01hdGNoTWV0YURhdGFDb250ZW50cy5BYmls",
+          "aXR5U3RhdBIXCg9zdGF0c190eXBlX3N0YXQYFSADKAISOwoMYm9va19yZXdh",
+          "cmRzGBYgAygLMiUuQ01zZ01hdGNoTWV0YURhdGFDb250ZW50cy5Cb29rUmV3",
+          "YXJkEhwKFGFiYW5kb25fbWF0Y2hfdGltZV9zGBcgASgNEiYKCWhlcm9fZGF0",
+          "YRgZIAEoCzITLkNNc2dQbGF5ZXJIZXJvRGF0YRIYChByZXdhcmRzX2VsaWdp",
+          "YmxlGBogASgIEi4KFHBsYXllcl90cmFja2VkX3N0YXRzGDAgAygLMhAuQ01z",
+          "Z1RyYWNrZWRTdGF0EjwKCWFjY29sYWRlcxgbIAMoCzIpLkNNc2dNYXRjaE1l",
+          "dGFEYXRhQ29udGVudHMuUGxheWVyQWNjb2xhZGUSEAoIbXZwX3JhbmsYHCAB",
+          "KA0SIQoZZWFybmVkX2hvbGlkYXlfYXdhcmRfMjAyNRgdIAEoCBI+Cg5wb3dl",
+          "cl91cF9idWZmcxgeIAMoCzImLkNNc2dNYXRjaE1ldGFEYXRhQ29udGVudHMu",
+          "UG93ZXJVcEJ1ZmYSQAoPaGVyb194cF9yZXdhcmRzGB8gAygLMicuQ01zZ01h",
+          "dGNoTWV0YURhdGFDb250ZW50cy5IZXJvWFBSZXdhcmQSMgoQcGxheWVyX3Jh",
+          "bmtfZGF0YRggIAEoCzIYLkNNc2dNYXRjaFBsYXllclJhbmtEYXRhEjIKFHBs",
+          "YXllcl9tYXRjaF9vdXRjb21lGCEgASgOMhQuRVBsYXllck1hdGNoT3V0Y29t",
+          "ZRrUAgoJT2JqZWN0aXZlEi8KE2xlZ2FjeV9vYmplY3RpdmVfaWQYASABKA4y",
+          "Ei5FQ2l0YWRlbE9iamVjdGl2ZRIYChBkZXN0cm95ZWRfdGltZV9zGAIgASgN",
+          "EhQKDGNyZWVwX2RhbWFnZRgEIAEoDRIeChZjcmVlcF9kYW1hZ2VfbWl0aWdh",
+          "dGVkGAUgASgNEhUKDXBsYXllcl9kYW1hZ2UYBiABKA0SHwoXcGxheWVyX2Rh",
+          "bWFnZV9taXRpZ2F0ZWQYByABKA0SGwoTZmlyc3RfZGFtYWdlX3RpbWVfcxgI",
+          "IAEoDRIxChF0ZWFtX29iamVjdGl2ZV9pZBgJIAEoDjIWLkVDaXRhZGVsVGVh",
+          "bU9iamVjdGl2ZRIgCgR0ZWFtGAogASgOMhIuRUNpdGFkZWxMb2JieVRlYW0S",
+          "HAoUcGxheWVyX3NwaXJpdF9kYW1hZ2UYCyABKA0aSwoFUGF1c2USEwoLZ2Ft",
+          "ZV90aW1lX3MYASABKA0SGAoQcGF1c2VfZHVyYXRpb25fcxgCIAEoDRITCgtw",
+          "bGF5ZXJfc2xvdBgDIAEoDSopCg1DTXNnTGFuZUNvbG9yEhgKFGtfRUxhbmVD",
           "b2xvcl9JbnZhbGlkEAAqMgoQRUNpdGFkZWxHYW1lTW9kZRIeChprX0VDaXRh",
           "ZGVsR2FtZU1vZGVfSW52YWxpZBAAKjQKEUVDaXRhZGVsTWF0Y2hNb2RlEh8K",
-          "G2tfRUNpdGFkZWxNYXRjaE1vZGVfSW52YWxpZBAA"));
+          "G2tfRUNpdGFkZWxNYXRjaE1vZGVfSW52YWxpZBAAKjUKE0VQbGF5ZXJNYXRj",
+          "aE91dGNvbWUSHgoaa19FUGxheWVyTWF0Y2hPdXRjb21lX05vbmUQACoyChFF",
+          "Q2l0YWRlbExvYmJ5VGVhbRIdChlrX0VDaXRhZGVsTG9iYnlUZWFtX1RlYW0w",
+          "EAAqMQoRRUNpdGFkZWxPYmplY3RpdmUSHAoYa19lQ2l0YWRlbE9iamVjdGl2",
+          "ZV9Ob25lEAAqOQoVRUNpdGFkZWxUZWFtT2JqZWN0aXZlEiAKHGtfZUNpdGFk",
+          "ZWxUZWFtT2JqZWN0aXZlX05vbmUQAA=="));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { },
-        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::CMsgLaneColor), typeof(global::DranoLin.Api.ECitadelGameMode), typeof(global::DranoLin.Api.ECitadelMatchMode), }, null, new pbr::GeneratedClrTypeInfo[] {
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::CMsgLaneColor), typeof(global::DranoLin.Api.ECitadelGameMode), typeof(global::DranoLin.Api.ECitadelMatchMode), typeof(global::EPlayerMatchOutcome), typeof(global::DranoLin.Api.ECitadelLobbyTeam), typeof(global::DranoLin.Api.ECitadelObjective), typeof(global::DranoLin.Api.ECitadelTeamObjective), }, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMapLine), global::CMsgMapLine.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CMsgHeroBuild), global::CMsgHeroBuild.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CMsgHeroReleaseVoteTally), global::CMsgHeroReleaseVoteTally.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CSOCitadelLobby), global::CSOCitadelLobby.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CSOCitadelHideoutLobby), global::CSOCitadelHideoutLobby.Parser, null, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CMsgCitadelCombatLogEntry), global::CMsgCitadelCombatLogEntry.Parser, null, null, null, null, null),
-          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchHeroReleaseVotes), global::CMsgMatchHeroReleaseVotes.Parser, null, null, null, null, null)
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchHeroReleaseVotes), global::CMsgMatchHeroReleaseVotes.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgPlayerHeroData), global::CMsgPlayerHeroData.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchPlayerRankData), global::CMsgMatchPlayerRankData.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTrackedStat), global::CMsgTrackedStat.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents), global::CMsgMatchMetaDataContents.Parser, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Deaths), global::CMsgMatchMetaDataContents.Types.Deaths.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Items), global::CMsgMatchMetaDataContents.Types.Items.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Ping), global::CMsgMatchMetaDataContents.Types.Ping.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.AbilityStat), global::CMsgMatchMetaDataContents.Types.AbilityStat.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.BookReward), global::CMsgMatchMetaDataContents.Types.BookReward.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.PowerUpBuff), global::CMsgMatchMetaDataContents.Types.PowerUpBuff.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.HeroXPReward), global::CMsgMatchMetaDataContents.Types.HeroXPReward.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.PlayerStats), global::CMsgMatchMetaDataContents.Types.PlayerStats.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.PlayerAccolade), global::CMsgMatchMetaDataContents.Types.PlayerAccolade.Parser, new[]{ "AccoladeId", "AccoladeStatValue", "AccoladeThresholdAchieved" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Players), global::CMsgMatchMetaDataContents.Types.Players.Parser, new[]{ "AccountId", "PlayerSlot", "DeathDetails", "Items", "Stats", "Team", "Kills", "Deaths", "Assists", "NetWorth", "HeroId", "LastHits", "Denies", "AbilityPoints", "AssignedLane", "Level", "Pings", "AbilityStats", "StatsTypeStat", "BookRewards", "AbandonMatchTimeS", "HeroData", "RewardsEligible", "PlayerTrackedStats", "Accolades", "MvpRank", "EarnedHolidayAward2025", "PowerUpBuffs", "HeroXpRewards", "PlayerRankData", "PlayerMatchOutcome" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Objective), global::CMsgMatchMetaDataContents.Types.Objective.Parser, new[]{ "LegacyObjectiveId", "DestroyedTimeS", "CreepDamage", "CreepDamageMitigated", "PlayerDamage", "PlayerDamageMitigated", "FirstDamageTimeS", "TeamObjectiveId", "Team", "PlayerSpiritDamage" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CMsgMatchMetaDataContents.Types.Pause), global::CMsgMatchMetaDataContents.Types.Pause.Parser, new[]{ "GameTimeS", "PauseDurationS", "PlayerSlot" }, null, null, null, null)})
         }));
   }
   #endregion
 
 }
 #region Enums
+
+
+
+public enum EPlayerMatchOutcome {
+  [pbr::OriginalName("k_EPlayerMatchOutcome_None")] KEplayerMatchOutcomeNone = 0,
+}
+
 
 
 
@@ -750,6 +818,2765 @@ public sealed partial class CMsgMatchHeroReleaseVotes : pb::IMessage<CMsgMatchHe
 
   #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
   #endif
+
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CMsgPlayerHeroData : pb::IMessage<CMsgPlayerHeroData>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CMsgPlayerHeroData> _parser = new pb::MessageParser<CMsgPlayerHeroData>(() => new CMsgPlayerHeroData());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CMsgPlayerHeroData> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::CitadelGcmessagesCommonReflection.Descriptor.MessageTypes[7]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgPlayerHeroData() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgPlayerHeroData(CMsgPlayerHeroData other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgPlayerHeroData Clone() {
+    return new CMsgPlayerHeroData(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CMsgPlayerHeroData);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CMsgPlayerHeroData other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CMsgPlayerHeroData other) {
+    if (other == null) {
+      return;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+      }
+    }
+  }
+  #endif
+
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CMsgMatchPlayerRankData : pb::IMessage<CMsgMatchPlayerRankData>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CMsgMatchPlayerRankData> _parser = new pb::MessageParser<CMsgMatchPlayerRankData>(() => new CMsgMatchPlayerRankData());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CMsgMatchPlayerRankData> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::CitadelGcmessagesCommonReflection.Descriptor.MessageTypes[8]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchPlayerRankData() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchPlayerRankData(CMsgMatchPlayerRankData other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchPlayerRankData Clone() {
+    return new CMsgMatchPlayerRankData(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CMsgMatchPlayerRankData);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CMsgMatchPlayerRankData other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CMsgMatchPlayerRankData other) {
+    if (other == null) {
+      return;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+      }
+    }
+  }
+  #endif
+
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CMsgTrackedStat : pb::IMessage<CMsgTrackedStat>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CMsgTrackedStat> _parser = new pb::MessageParser<CMsgTrackedStat>(() => new CMsgTrackedStat());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CMsgTrackedStat> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::CitadelGcmessagesCommonReflection.Descriptor.MessageTypes[9]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgTrackedStat() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgTrackedStat(CMsgTrackedStat other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgTrackedStat Clone() {
+    return new CMsgTrackedStat(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CMsgTrackedStat);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CMsgTrackedStat other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CMsgTrackedStat other) {
+    if (other == null) {
+      return;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+      }
+    }
+  }
+  #endif
+
+}
+
+/// <summary>
+/// Its own fields are in no file; the nested messages hold the fields their first-commit parts
+/// read and write (PlayerStats: its part, Native.g.cs, holds fields 40-51 of a larger layout, so it
+/// stays out and PlayerStats is empty here).
+/// </summary>
+public sealed partial class CMsgMatchMetaDataContents : pb::IMessage<CMsgMatchMetaDataContents>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CMsgMatchMetaDataContents> _parser = new pb::MessageParser<CMsgMatchMetaDataContents>(() => new CMsgMatchMetaDataContents());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CMsgMatchMetaDataContents> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::CitadelGcmessagesCommonReflection.Descriptor.MessageTypes[10]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchMetaDataContents() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchMetaDataContents(CMsgMatchMetaDataContents other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CMsgMatchMetaDataContents Clone() {
+    return new CMsgMatchMetaDataContents(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CMsgMatchMetaDataContents);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CMsgMatchMetaDataContents other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CMsgMatchMetaDataContents other) {
+    if (other == null) {
+      return;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+      }
+    }
+  }
+  #endif
+
+  #region Nested types
+  /// <summary>Container for nested types declared in the CMsgMatchMetaDataContents message type.</summary>
+  public static partial class Types {
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class Deaths : pb::IMessage<Deaths>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<Deaths> _parser = new pb::MessageParser<Deaths>(() => new Deaths());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<Deaths> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[0]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Deaths() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Deaths(Deaths other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Deaths Clone() {
+        return new Deaths(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as Deaths);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(Deaths other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(Deaths other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class Items : pb::IMessage<Items>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<Items> _parser = new pb::MessageParser<Items>(() => new Items());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<Items> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[1]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Items() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Items(Items other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Items Clone() {
+        return new Items(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as Items);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(Items other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(Items other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class Ping : pb::IMessage<Ping>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<Ping> _parser = new pb::MessageParser<Ping>(() => new Ping());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<Ping> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[2]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Ping() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Ping(Ping other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Ping Clone() {
+        return new Ping(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as Ping);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(Ping other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(Ping other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class AbilityStat : pb::IMessage<AbilityStat>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<AbilityStat> _parser = new pb::MessageParser<AbilityStat>(() => new AbilityStat());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<AbilityStat> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[3]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AbilityStat() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AbilityStat(AbilityStat other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public AbilityStat Clone() {
+        return new AbilityStat(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as AbilityStat);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(AbilityStat other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(AbilityStat other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class BookReward : pb::IMessage<BookReward>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<BookReward> _parser = new pb::MessageParser<BookReward>(() => new BookReward());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<BookReward> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[4]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public BookReward() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public BookReward(BookReward other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public BookReward Clone() {
+        return new BookReward(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as BookReward);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(BookReward other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(BookReward other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class PowerUpBuff : pb::IMessage<PowerUpBuff>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<PowerUpBuff> _parser = new pb::MessageParser<PowerUpBuff>(() => new PowerUpBuff());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<PowerUpBuff> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[5]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PowerUpBuff() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PowerUpBuff(PowerUpBuff other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PowerUpBuff Clone() {
+        return new PowerUpBuff(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as PowerUpBuff);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(PowerUpBuff other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(PowerUpBuff other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class HeroXPReward : pb::IMessage<HeroXPReward>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<HeroXPReward> _parser = new pb::MessageParser<HeroXPReward>(() => new HeroXPReward());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<HeroXPReward> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[6]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public HeroXPReward() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public HeroXPReward(HeroXPReward other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public HeroXPReward Clone() {
+        return new HeroXPReward(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as HeroXPReward);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(HeroXPReward other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(HeroXPReward other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+    public sealed partial class PlayerStats : pb::IMessage<PlayerStats>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<PlayerStats> _parser = new pb::MessageParser<PlayerStats>(() => new PlayerStats());
+      private pb::UnknownFieldSet _unknownFields;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<PlayerStats> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[7]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerStats() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerStats(PlayerStats other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerStats Clone() {
+        return new PlayerStats(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as PlayerStats);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(PlayerStats other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(ref output);
+        }
+      }
+      #endif
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+          size += _unknownFields.CalculateSize();
+        }
+        return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(PlayerStats other) {
+        if (other == null) {
+          return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        input.ReadRawMessage(this);
+      #else
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+              break;
+          }
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+          }
+        }
+      }
+      #endif
+
+    }
+
+    public sealed partial class PlayerAccolade : pb::IMessage<PlayerAccolade>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<PlayerAccolade> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[8]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerAccolade() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerAccolade(PlayerAccolade other) : this() {
+        _hasBits0 = other._hasBits0;
+        accoladeId_ = other.accoladeId_;
+        accoladeStatValue_ = other.accoladeStatValue_;
+        accoladeThresholdAchieved_ = other.accoladeThresholdAchieved_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public PlayerAccolade Clone() {
+        return new PlayerAccolade(this);
+      }
+
+      /// <summary>Field number for the "accolade_id" field.</summary>
+      public const int AccoladeIdFieldNumber = 1;
+
+      private uint accoladeId_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint AccoladeId {
+        get { if ((_hasBits0 & 1) != 0) { return accoladeId_; } else { return AccoladeIdDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          accoladeId_ = value;
+        }
+      }
+      /// <summary>Gets whether the "accolade_id" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasAccoladeId {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "accolade_id" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearAccoladeId() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "accolade_stat_value" field.</summary>
+      public const int AccoladeStatValueFieldNumber = 2;
+
+      private int accoladeStatValue_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int AccoladeStatValue {
+        get { if ((_hasBits0 & 2) != 0) { return accoladeStatValue_; } else { return AccoladeStatValueDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          accoladeStatValue_ = value;
+        }
+      }
+      /// <summary>Gets whether the "accolade_stat_value" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasAccoladeStatValue {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "accolade_stat_value" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearAccoladeStatValue() {
+        _hasBits0 &= ~2;
+      }
+
+      /// <summary>Field number for the "accolade_threshold_achieved" field.</summary>
+      public const int AccoladeThresholdAchievedFieldNumber = 3;
+
+      private int accoladeThresholdAchieved_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int AccoladeThresholdAchieved {
+        get { if ((_hasBits0 & 4) != 0) { return accoladeThresholdAchieved_; } else { return AccoladeThresholdAchievedDefaultValue; } }
+        set {
+          _hasBits0 |= 4;
+          accoladeThresholdAchieved_ = value;
+        }
+      }
+      /// <summary>Gets whether the "accolade_threshold_achieved" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasAccoladeThresholdAchieved {
+        get { return (_hasBits0 & 4) != 0; }
+      }
+      /// <summary>Clears the value of the "accolade_threshold_achieved" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearAccoladeThresholdAchieved() {
+        _hasBits0 &= ~4;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as PlayerAccolade);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(PlayerAccolade other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (AccoladeId != other.AccoladeId) return false;
+        if (AccoladeStatValue != other.AccoladeStatValue) return false;
+        if (AccoladeThresholdAchieved != other.AccoladeThresholdAchieved) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasAccoladeId) hash ^= AccoladeId.GetHashCode();
+        if (HasAccoladeStatValue) hash ^= AccoladeStatValue.GetHashCode();
+        if (HasAccoladeThresholdAchieved) hash ^= AccoladeThresholdAchieved.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (HasAccoladeId) {
+          output.WriteRawTag(8);
+          output.WriteUInt32(AccoladeId);
+        }
+        if (HasAccoladeStatValue) {
+          output.WriteRawTag(16);
+          output.WriteInt32(AccoladeStatValue);
+        }
+        if (HasAccoladeThresholdAchieved) {
+          output.WriteRawTag(24);
+          output.WriteInt32(AccoladeThresholdAchieved);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+    }
+
+    public sealed partial class Players : pb::IMessage<Players>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<Players> _parser = new pb::MessageParser<Players>(() => new Players());
+
+
+
+
+      partial void OnConstruction();
+
+
+
+      private readonly static uint AccountIdDefaultValue = 0;
+
+
+      private readonly static uint PlayerSlotDefaultValue = 0;
+
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.Deaths> _repeated_deathDetails_codec
+          = pb::FieldCodec.ForMessage(26, global::CMsgMatchMetaDataContents.Types.Deaths.Parser);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.Items> _repeated_items_codec
+          = pb::FieldCodec.ForMessage(34, global::CMsgMatchMetaDataContents.Types.Items.Parser);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.PlayerStats> _repeated_stats_codec
+          = pb::FieldCodec.ForMessage(42, global::CMsgMatchMetaDataContents.Types.PlayerStats.Parser);
+
+      private readonly static global::DranoLin.Api.ECitadelLobbyTeam TeamDefaultValue = (global::DranoLin.Api.ECitadelLobbyTeam)0;
+
+
+      private readonly static uint KillsDefaultValue = 0;
+
+
+      private readonly static uint DeathsDefaultValue = 0;
+
+
+      private readonly static uint AssistsDefaultValue = 0;
+
+
+      private readonly static uint NetWorthDefaultValue = 0;
+
+
+      private readonly static uint HeroIdDefaultValue = 0;
+
+
+      private readonly static uint LastHitsDefaultValue = 0;
+
+
+      private readonly static uint DeniesDefaultValue = 0;
+
+
+      private readonly static uint AbilityPointsDefaultValue = 0;
+
+
+      private readonly static uint AssignedLaneDefaultValue = 0;
+
+
+      private readonly static uint LevelDefaultValue = 0;
+
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.Ping> _repeated_pings_codec
+          = pb::FieldCodec.ForMessage(154, global::CMsgMatchMetaDataContents.Types.Ping.Parser);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.AbilityStat> _repeated_abilityStats_codec
+          = pb::FieldCodec.ForMessage(162, global::CMsgMatchMetaDataContents.Types.AbilityStat.Parser);
+
+      private static readonly pb::FieldCodec<float> _repeated_statsTypeStat_codec
+          = pb::FieldCodec.ForFloat(173);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.BookReward> _repeated_bookRewards_codec
+          = pb::FieldCodec.ForMessage(178, global::CMsgMatchMetaDataContents.Types.BookReward.Parser);
+
+      private readonly static uint AbandonMatchTimeSDefaultValue = 0;
+
+
+
+      private readonly static bool RewardsEligibleDefaultValue = false;
+
+
+      private static readonly pb::FieldCodec<global::CMsgTrackedStat> _repeated_playerTrackedStats_codec
+          = pb::FieldCodec.ForMessage(386, global::CMsgTrackedStat.Parser);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.PlayerAccolade> _repeated_accolades_codec
+          = pb::FieldCodec.ForMessage(218, global::CMsgMatchMetaDataContents.Types.PlayerAccolade.Parser);
+
+      private readonly static uint MvpRankDefaultValue = 0;
+
+
+      private readonly static bool EarnedHolidayAward2025DefaultValue = false;
+
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.PowerUpBuff> _repeated_powerUpBuffs_codec
+          = pb::FieldCodec.ForMessage(242, global::CMsgMatchMetaDataContents.Types.PowerUpBuff.Parser);
+
+      private static readonly pb::FieldCodec<global::CMsgMatchMetaDataContents.Types.HeroXPReward> _repeated_heroXpRewards_codec
+          = pb::FieldCodec.ForMessage(250, global::CMsgMatchMetaDataContents.Types.HeroXPReward.Parser);
+
+
+      private readonly static global::EPlayerMatchOutcome PlayerMatchOutcomeDefaultValue = global::EPlayerMatchOutcome.KEplayerMatchOutcomeNone;
+
+
+
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+    }
+
+    public sealed partial class Objective : pb::IMessage<Objective>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<Objective> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::CMsgMatchMetaDataContents.Descriptor.NestedTypes[10]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Objective() {
+        OnConstruction();
+      }
+
+      partial void OnConstruction();
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Objective(Objective other) : this() {
+        _hasBits0 = other._hasBits0;
+        legacyObjectiveId_ = other.legacyObjectiveId_;
+        destroyedTimeS_ = other.destroyedTimeS_;
+        creepDamage_ = other.creepDamage_;
+        creepDamageMitigated_ = other.creepDamageMitigated_;
+        playerDamage_ = other.playerDamage_;
+        playerDamageMitigated_ = other.playerDamageMitigated_;
+        firstDamageTimeS_ = other.firstDamageTimeS_;
+        teamObjectiveId_ = other.teamObjectiveId_;
+        team_ = other.team_;
+        playerSpiritDamage_ = other.playerSpiritDamage_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public Objective Clone() {
+        return new Objective(this);
+      }
+
+      /// <summary>Field number for the "legacy_objective_id" field.</summary>
+      public const int LegacyObjectiveIdFieldNumber = 1;
+
+      private global::DranoLin.Api.ECitadelObjective legacyObjectiveId_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::DranoLin.Api.ECitadelObjective LegacyObjectiveId {
+        get { if ((_hasBits0 & 1) != 0) { return legacyObjectiveId_; } else { return LegacyObjectiveIdDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          legacyObjectiveId_ = value;
+        }
+      }
+      /// <summary>Gets whether the "legacy_objective_id" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasLegacyObjectiveId {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "legacy_objective_id" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearLegacyObjectiveId() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "destroyed_time_s" field.</summary>
+      public const int DestroyedTimeSFieldNumber = 2;
+
+      private uint destroyedTimeS_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint DestroyedTimeS {
+        get { if ((_hasBits0 & 2) != 0) { return destroyedTimeS_; } else { return DestroyedTimeSDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          destroyedTimeS_ = value;
+        }
+      }
+      /// <summary>Gets whether the "destroyed_time_s" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasDestroyedTimeS {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "destroyed_time_s" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearDestroyedTimeS() {
+        _hasBits0 &= ~2;
+      }
+
+      /// <summary>Field number for the "creep_damage" field.</summary>
+      public const int CreepDamageFieldNumber = 4;
+
+      private uint creepDamage_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint CreepDamage {
+        get { if ((_hasBits0 & 4) != 0) { return creepDamage_; } else { return CreepDamageDefaultValue; } }
+        set {
+          _hasBits0 |= 4;
+          creepDamage_ = value;
+        }
+      }
+      /// <summary>Gets whether the "creep_damage" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasCreepDamage {
+        get { return (_hasBits0 & 4) != 0; }
+      }
+      /// <summary>Clears the value of the "creep_damage" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearCreepDamage() {
+        _hasBits0 &= ~4;
+      }
+
+      /// <summary>Field number for the "creep_damage_mitigated" field.</summary>
+      public const int CreepDamageMitigatedFieldNumber = 5;
+
+      private uint creepDamageMitigated_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint CreepDamageMitigated {
+        get { if ((_hasBits0 & 8) != 0) { return creepDamageMitigated_; } else { return CreepDamageMitigatedDefaultValue; } }
+        set {
+          _hasBits0 |= 8;
+          creepDamageMitigated_ = value;
+        }
+      }
+      /// <summary>Gets whether the "creep_damage_mitigated" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasCreepDamageMitigated {
+        get { return (_hasBits0 & 8) != 0; }
+      }
+      /// <summary>Clears the value of the "creep_damage_mitigated" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearCreepDamageMitigated() {
+        _hasBits0 &= ~8;
+      }
+
+      /// <summary>Field number for the "player_damage" field.</summary>
+      public const int PlayerDamageFieldNumber = 6;
+
+      private uint playerDamage_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint PlayerDamage {
+        get { if ((_hasBits0 & 16) != 0) { return playerDamage_; } else { return PlayerDamageDefaultValue; } }
+        set {
+          _hasBits0 |= 16;
+          playerDamage_ = value;
+        }
+      }
+      /// <summary>Gets whether the "player_damage" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasPlayerDamage {
+        get { return (_hasBits0 & 16) != 0; }
+      }
+      /// <summary>Clears the value of the "player_damage" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearPlayerDamage() {
+        _hasBits0 &= ~16;
+      }
+
+      /// <summary>Field number for the "player_damage_mitigated" field.</summary>
+      public const int PlayerDamageMitigatedFieldNumber = 7;
+
+      private uint playerDamageMitigated_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint PlayerDamageMitigated {
+        get { if ((_hasBits0 & 32) != 0) { return playerDamageMitigated_; } else { return PlayerDamageMitigatedDefaultValue; } }
+        set {
+          _hasBits0 |= 32;
+          playerDamageMitigated_ = value;
+        }
+      }
+      /// <summary>Gets whether the "player_damage_mitigated" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasPlayerDamageMitigated {
+        get { return (_hasBits0 & 32) != 0; }
+      }
+      /// <summary>Clears the value of the "player_damage_mitigated" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearPlayerDamageMitigated() {
+        _hasBits0 &= ~32;
+      }
+
+      /// <summary>Field number for the "first_damage_time_s" field.</summary>
+      public const int FirstDamageTimeSFieldNumber = 8;
+
+      private uint firstDamageTimeS_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint FirstDamageTimeS {
+        get { if ((_hasBits0 & 64) != 0) { return firstDamageTimeS_; } else { return FirstDamageTimeSDefaultValue; } }
+        set {
+          _hasBits0 |= 64;
+          firstDamageTimeS_ = value;
+        }
+      }
+      /// <summary>Gets whether the "first_damage_time_s" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasFirstDamageTimeS {
+        get { return (_hasBits0 & 64) != 0; }
+      }
+      /// <summary>Clears the value of the "first_damage_time_s" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearFirstDamageTimeS() {
+        _hasBits0 &= ~64;
+      }
+
+      /// <summary>Field number for the "team_objective_id" field.</summary>
+      public const int TeamObjectiveIdFieldNumber = 9;
+
+      private global::DranoLin.Api.ECitadelTeamObjective teamObjectiveId_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::DranoLin.Api.ECitadelTeamObjective TeamObjectiveId {
+        get { if ((_hasBits0 & 128) != 0) { return teamObjectiveId_; } else { return TeamObjectiveIdDefaultValue; } }
+        set {
+          _hasBits0 |= 128;
+          teamObjectiveId_ = value;
+        }
+      }
+      /// <summary>Gets whether the "team_objective_id" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasTeamObjectiveId {
+        get { return (_hasBits0 & 128) != 0; }
+      }
+      /// <summary>Clears the value of the "team_objective_id" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearTeamObjectiveId() {
+        _hasBits0 &= ~128;
+      }
+
+      /// <summary>Field number for the "team" field.</summary>
+      public const int TeamFieldNumber = 10;
+
+      private global::DranoLin.Api.ECitadelLobbyTeam team_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::DranoLin.Api.ECitadelLobbyTeam Team {
+        get { if ((_hasBits0 & 256) != 0) { return team_; } else { return TeamDefaultValue; } }
+        set {
+          _hasBits0 |= 256;
+          team_ = value;
+        }
+      }
+      /// <summary>Gets whether the "team" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasTeam {
+        get { return (_hasBits0 & 256) != 0; }
+      }
+      /// <summary>Clears the value of the "team" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearTeam() {
+        _hasBits0 &= ~256;
+      }
+
+      /// <summary>Field number for the "player_spirit_damage" field.</summary>
+      public const int PlayerSpiritDamageFieldNumber = 11;
+
+      private uint playerSpiritDamage_;
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint PlayerSpiritDamage {
+        get { if ((_hasBits0 & 512) != 0) { return playerSpiritDamage_; } else { return PlayerSpiritDamageDefaultValue; } }
+        set {
+          _hasBits0 |= 512;
+          playerSpiritDamage_ = value;
+        }
+      }
+      /// <summary>Gets whether the "player_spirit_damage" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasPlayerSpiritDamage {
+        get { return (_hasBits0 & 512) != 0; }
+      }
+      /// <summary>Clears the value of the "player_spirit_damage" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearPlayerSpiritDamage() {
+        _hasBits0 &= ~512;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override bool Equals(object other) {
+        return Equals(other as Objective);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool Equals(Objective other) {
+        if (ReferenceEquals(other, null)) {
+          return false;
+        }
+        if (ReferenceEquals(other, this)) {
+          return true;
+        }
+        if (LegacyObjectiveId != other.LegacyObjectiveId) return false;
+        if (DestroyedTimeS != other.DestroyedTimeS) return false;
+        if (CreepDamage != other.CreepDamage) return false;
+        if (CreepDamageMitigated != other.CreepDamageMitigated) return false;
+        if (PlayerDamage != other.PlayerDamage) return false;
+        if (PlayerDamageMitigated != other.PlayerDamageMitigated) return false;
+        if (FirstDamageTimeS != other.FirstDamageTimeS) return false;
+        if (TeamObjectiveId != other.TeamObjectiveId) return false;
+        if (Team != other.Team) return false;
+        if (PlayerSpiritDamage != other.PlayerSpiritDamage) return false;
+        return Equals(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override int GetHashCode() {
+        int hash = 1;
+        if (HasLegacyObjectiveId) hash ^= LegacyObjectiveId.GetHashCode();
+        if (HasDestroyedTimeS) hash ^= DestroyedTimeS.GetHashCode();
+        if (HasCreepDamage) hash ^= CreepDamage.GetHashCode();
+        if (HasCreepDamageMitigated) hash ^= CreepDamageMitigated.GetHashCode();
+        if (HasPlayerDamage) hash ^= PlayerDamage.GetHashCode();
+        if (HasPlayerDamageMitigated) hash ^= PlayerDamageMitigated.GetHashCode();
+        if (HasFirstDamageTimeS) hash ^= FirstDamageTimeS.GetHashCode();
+        if (HasTeamObjectiveId) hash ^= TeamObjectiveId.GetHashCode();
+        if (HasTeam) hash ^= Team.GetHashCode();
+        if (HasPlayerSpiritDamage) hash ^= PlayerSpiritDamage.GetHashCode();
+        if (_unknownFields != null) {
+          hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        output.WriteRawMessage(this);
+      #else
+        if (HasLegacyObjectiveId) {
+          output.WriteRawTag(8);
+          output.WriteEnum((int) LegacyObjectiveId);
+        }
+        if (HasDestroyedTimeS) {
+          output.WriteRawTag(16);
+          output.WriteUInt32(DestroyedTimeS);
+        }
+        if (HasCreepDamage) {
+          output.WriteRawTag(32);
+          output.WriteUInt32(CreepDamage);
+        }
+        if (HasCreepDamageMitigated) {
+          output.WriteRawTag(40);
+          output.WriteUInt32(CreepDamageMitigated);
+        }
+        if (HasPlayerDamage) {
+          output.WriteRawTag(48);
+          output.WriteUInt32(PlayerDamage);
+        }
+        if (HasPlayerDamageMitigated) {
+          output.WriteRawTag(56);
+          output.WriteUInt32(PlayerDamageMitigated);
+        }
+        if (HasFirstDamageTimeS) {
+          output.WriteRawTag(64);
+          output.WriteUInt32(FirstDamageTimeS);
+        }
+        if (HasTeamObjectiveId) {
+          output.WriteRawTag(72);
+          output.WriteEnum((int) TeamObjectiveId);
+        }
+        if (HasTeam) {
+          output.WriteRawTag(80);
+          output.WriteEnum((int) Team);
+        }
+        if (HasPlayerSpiritDamage) {
+          output.WriteRawTag(88);
+          output.WriteUInt32(PlayerSpiritDamage);
+        }
+        if (_unknownFields != null) {
+          _unknownFields.WriteTo(output);
+        }
+      #endif
+      }
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+    }
+
+    public sealed partial class Pause : pb::IMessage<Pause>
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+        , pb::IBufferMessage
+    #endif
+    {
+      private static readonly pb::MessageParser<Pause> _parser = new pb::MessageParser<Pause>(() => new Pause());
+
+
+
+
+      partial void OnConstruction();
+
+
+
+      private readonly static uint GameTimeSDefaultValue = 0;
+
+
+      private readonly static uint PauseDurationSDefaultValue = 0;
+
+
+      private readonly static uint PlayerSlotDefaultValue = 0;
+
+
+
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      #endif
+
+
+
+
+      #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+            case 8: {
+              GameTimeS = input.ReadUInt32();
+              break;
+            }
+            case 16: {
+              PauseDurationS = input.ReadUInt32();
+              break;
+            }
+            case 24: {
+              PlayerSlot = input.ReadUInt32();
+              break;
+            }
+          }
+        }
+      }
+      #endif
+
+    }
+
+  }
+  #endregion
 
 }
 
