@@ -32,7 +32,7 @@ public static unsafe partial class World
 	public static readonly HashSet<string> Precached = new();
 
 	/// <summary>Map load: the framework's precache entry, which hands its resources to PrecacheResource.</summary>
-	internal static void PrecacheResources()
+	static partial void OnPrecache()
 	{
 		Precached.Clear();
 		if (M.OnPrecacheResources != 0) ((delegate* unmanaged[Cdecl]<void*, void>)M.OnPrecacheResources)(null);

@@ -66,4 +66,21 @@ public class NetTests
 		Host.Run($"panel {slot} net_test pick a b");
 		Assert.Equal((slot, "b"), got);
 	}
+
+	[Fact]
+	public void PanelValueReachesTheClientsPanel()
+	{
+		int slot = Connect("rhea");
+		UI.Panel("net_test").Set(RecipientFilter.Single(slot), "score", 12);
+		Assert.Contains($"hud> [{slot}] net_test set score 12", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void AddedResourceIsPrecachedWithTheNextMap()
+	{
+		Connect("sam");
+		Precache.AddResource("particles/net_test.vpcf");
+		Host.Run("map net_test_map");
+		Assert.Contains("log> precache particles/net_test.vpcf", Host.TakeOutput());
+	}
 }
