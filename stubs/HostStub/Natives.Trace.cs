@@ -11,7 +11,10 @@ namespace HostStub;
 
 public static unsafe partial class Natives
 {
-	/// <summary>The physics query object behind PhysicsQueryPtr; the stand-in's traces need no state in it.</summary>
+	/// <summary>
+	/// The slot's value: a pointer to the physics query object (the stand-in's traces need no state
+	/// in it). A data slot, not a function: the table takes it where Natives has a field of the slot's name.
+	/// </summary>
 	public static readonly nint PhysicsQueryPtr = Query();
 
 	static nint Query()
