@@ -178,6 +178,12 @@ internal static class AimConfig
         streak >= PerfectStreak ? 5 : 0;
 
     /// <summary>
+    /// The streak's points over the base hit points: 1 below TrackingStreak, 2 from it, 4 from
+    /// PerfectStreak.
+    /// </summary>
+    public static int StreakMultiplier(int streak) => PointsForStreak(streak) / HitPoints;
+
+    /// <summary>
     /// Random.Next excludes its upper bound, so the +1 makes b reachable: RandomBetween(14, 26) can
     /// return 14 through 26. b must be below int.MaxValue.
     /// </summary>

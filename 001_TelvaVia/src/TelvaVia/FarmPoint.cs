@@ -23,4 +23,7 @@ public class FarmPoint
     /// Needs at least three entries in P; a shorter array from JSON throws here.
     /// </summary>
     [JsonIgnore] public Vector3 V => new(P[0], P[1], P[2]);
+
+    /// <summary>The number a new point's name ends with; 0 when the name ends in no digits.</summary>
+    [JsonIgnore] public int Number => int.TryParse(Name[(Name.TrimEnd("0123456789".ToCharArray()).Length)..], out var n) ? n : 0;
 }

@@ -74,7 +74,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     private void AllocateBots() {
         if (_players.Count == 0) return;
         PruneBotPool();
-        var hub = _players.Values.Any(p => p.Cs.Tour) ? CsHubMap : CsMap;
+        var hub = _players.Values.Any(p => p.Cs.Run is SessionState { Tour: true }) ? CsHubMap : CsMap;
         var counts = hub.Spots.SelectMany(p => GetActions(p.Id, hub)).GroupBy(a => a.Hero).OrderByDescending(g => g.Count()).Select(g => (Enum.TryParse<Heroes>(g.Key, out var h) ? h : (Heroes?)null, g.Count())).Where(t => t.Item1.HasValue).Take(9).ToList();
         int heroTotal = counts.Sum(x => x.Item2);
         int left = 9;

@@ -255,7 +255,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void OnModifier(ModifierEvent modifierEvent)
     {
         // Melee events are handled separately and never go through the traversal mapping.
-        if (ToModifierEventType(modifierEvent.Event) is GameEventType.MeleeAttack or GameEventType.HeavyMeleeAttack)
+        if (ToModifierEventType(modifierEvent.Event) is GameEventType.MeleeAttack or GameEventType.MeleeAttackStarted)
         {
             OnMelee(modifierEvent);
             return;

@@ -51,7 +51,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
 
             aim.Misses++;
-            aim.Streak = AimConfig.dwy(aim.Streak);
+            aim.Streak = AimConfig.StreakBonus(aim.Streak);
             missed = true;
             if (!aim.Chain.Active)
             {
@@ -261,7 +261,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var created = 0;
         foreach (var anchor in live.Values)
         {
-            var empty = _routes.All(route => route.Anchor != anchor.Id);
+            var empty = _routes.All(route => route.AnchorId != anchor.Id);
             // A book is rebuilt when it is missing, has invalid entities, or its anchor gained its
             // first route or lost its last one, since emptiness sets the colors.
             if (!_anchorBooks.TryGetValue(anchor.Id, out var book) || !book.IsValid || book.Empty != empty)
@@ -292,9 +292,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 book.LabelText = text;
             }
 
-            UpdateTome(book, _routes.Count(route => route.Anchor == anchor.Id));
+            UpdateTome(book, _routes.Count(route => route.AnchorId == anchor.Id));
             // The icons cover routes that start at this anchor and routes oriented toward it.
-            RefreshBookIcons(book, CollectSequenceNames(_routes.Where(route => route.Anchor == anchor.Id || route.Oriented == anchor.Id)));
+            RefreshBookIcons(book, CollectSequenceNames(_routes.Where(route => route.AnchorId == anchor.Id || route.Oriented == anchor.Id)));
         }
 
         if (created > 0) Log($"[TelvaVia] spawned {created} anchor box(es) on {current} ({_anchorBooks.Values.Count(book => book.IsValid)} of {live.Count}); {_routeAnchors.Count} anchor(s)");
@@ -303,7 +303,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     // The anchor's route numbers, sorted and without repeats.
     private string BuildAnchorLabel(RouteAnchor anchor)
     {
-        return CollectSequenceNames(_routes.Where(route => route.Anchor == anchor.Id).Select(route => route.Number));
+        return CollectSequenceNames(_routes.Where(route => route.AnchorId == anchor.Id).Select(route => route.Number));
     }
 
     internal static string CollectSequenceNames(IEnumerable<int> numbers)
@@ -320,7 +320,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private Marker CreateAnchorBook(RouteAnchor anchor)
     {
-        var empty = _routes.All(route => route.Anchor != anchor.Id);
+        var empty = _routes.All(route => route.AnchorId != anchor.Id);
         var book = new Marker
         {
             Position = anchor.Position,

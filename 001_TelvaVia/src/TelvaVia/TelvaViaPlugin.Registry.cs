@@ -31,13 +31,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 .OrderBy(c => c.Name, StringComparer.OrdinalIgnoreCase)
                 .Select(c => new Entry(c));
 
-        /// <summary>Bind lines for the commands whose description starts with the key they are
-        /// meant for (a letter or F-key, as "E: ...").</summary>
+        /// <summary>The bind lines the commands' descriptions suggest (as bind "e" "dw_book_use").</summary>
         internal static IEnumerable<string> OptionalBinds =>
             Commands(typeof(TelvaViaPlugin))
-                .Select(c => (c.Name, Key: Regex.Match(c.Description, @"^([A-Z]|F\d{1,2}):").Groups[1].Value))
-                .Where(b => b.Key.Length > 0)
-                .Select(b => $"bind \"{b.Key}\" \"{b.Name}\"");
+                .SelectMany(c => Regex.Matches(c.Description, "bind \"[^\"]+\" \"[^\"]+\"").Select(m => m.Value))
+                .Distinct();
 
         private static IEnumerable<CommandAttribute> Commands(Type type) =>
             type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
