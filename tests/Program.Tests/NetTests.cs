@@ -44,6 +44,21 @@ public class NetTests
 	}
 
 	[Fact]
+	public void OutgoingHookChangesWhatTheClientGets()
+	{
+		int slot = Connect("ursa");
+		Func<OutgoingMessageContext<CUserMessageCloseCaptionPlaceholder>, HookResult> hook = ctx =>
+		{
+			ctx.Message.String = "hooked";
+			return HookResult.Continue;
+		};
+		NetMessages.HookOutgoing(hook);
+		NetMessages.Send(new CUserMessageCloseCaptionPlaceholder { String = "plain" }, RecipientFilter.Single(slot), true);
+		NetMessages.UnhookOutgoing(hook);
+		Assert.Contains($"net> [{slot}] 142 CUserMessageCloseCaptionPlaceholder 8 {{ \"string\": \"hooked\" }}", Host.TakeOutput());
+	}
+
+	[Fact]
 	public void TraceHitsTheGroundAndABox()
 	{
 		Connect("pia");
