@@ -39,6 +39,8 @@ public sealed class TimerService
         internal long Due;
     }
 
+    // Plug-ins also start timers from other threads (async continuations): the lists go under one lock.
+    static readonly object Gate = new();
     static readonly List<Item> Items = new();
     static readonly List<Action> NextFrameActions = new();
     static readonly Stopwatch Clock = Stopwatch.StartNew();
@@ -57,11 +59,17 @@ public sealed class TimerService
     internal static void Add(object? owner, Duration delay, Action callback, bool repeat)
     {
         var item = new Item { Owner = owner, Callback = callback, Interval = delay, Repeat = repeat };
-        Schedule(item);
-        Items.Add(item);
+        lock (Gate)
+        {
+            Schedule(item);
+            Items.Add(item);
+        }
     }
 
-    internal static void NextFrame(Action action) => NextFrameActions.Add(action);
+    internal static void NextFrame(Action action)
+    {
+        lock (Gate) NextFrameActions.Add(action);
+    }
 
     static void Schedule(Item item) =>
         item.Due = item.Interval.Kind == DurationKind.Ticks ? _tick + Math.Max(1, item.Interval.Amount) : Clock.ElapsedMilliseconds + item.Interval.Amount;
@@ -69,17 +77,29 @@ public sealed class TimerService
     /// <summary>One game frame: advance the tick, run what is due, then the next-frame actions.</summary>
     internal static void RunFrame()
     {
-        _tick++;
-        var now = Clock.ElapsedMilliseconds;
-        foreach (var item in Items.ToArray())
+        Item[] items;
+        lock (Gate)
         {
-            if (item.Due > (item.Interval.Kind == DurationKind.Ticks ? _tick : now) || !Items.Contains(item)) continue;
-            if (item.Repeat) Schedule(item);
-            else Items.Remove(item);
+            _tick++;
+            items = Items.ToArray();
+        }
+        var now = Clock.ElapsedMilliseconds;
+        foreach (var item in items)
+        {
+            lock (Gate)
+            {
+                if (item.Due > (item.Interval.Kind == DurationKind.Ticks ? _tick : now) || !Items.Contains(item)) continue;
+                if (item.Repeat) Schedule(item);
+                else Items.Remove(item);
+            }
             Run(item.Callback);
         }
-        var actions = NextFrameActions.ToArray();
-        NextFrameActions.Clear();
+        Action[] actions;
+        lock (Gate)
+        {
+            actions = NextFrameActions.ToArray();
+            NextFrameActions.Clear();
+        }
         foreach (var action in actions) Run(action);
     }
 
@@ -91,8 +111,11 @@ public sealed class TimerService
 
     static void Drop(AssemblyLoadContext context)
     {
-        Items.RemoveAll(i => i.Owner is NorrarixPluginBase p && AssemblyLoadContext.GetLoadContext(p.GetType().Assembly) == context || Norrarix.Owns(context, i.Callback));
-        NextFrameActions.RemoveAll(a => Norrarix.Owns(context, a));
+        lock (Gate)
+        {
+            Items.RemoveAll(i => i.Owner is NorrarixPluginBase p && AssemblyLoadContext.GetLoadContext(p.GetType().Assembly) == context || Norrarix.Owns(context, i.Callback));
+            NextFrameActions.RemoveAll(a => Norrarix.Owns(context, a));
+        }
     }
 }
 
