@@ -5,6 +5,7 @@
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using DranoLin.Api;
 using static HostStub.World;
 
 namespace HostStub;
@@ -22,10 +23,10 @@ public static unsafe partial class Natives
 	public static void* GetHeroPawn(void* controller) => Get((nint)controller) is { } c && Pawn(c) is { } p ? (void*)p.Ptr : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetEntityDesignerName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Designer) : null;
+	public static byte* GetEntityDesignerName(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Designer) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetEntityClassname(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Class) : null;
+	public static byte* GetEntityClassname(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Class) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* GetEntityFromHandle(uint handle) => FromHandle(handle) is { } e ? (void*)e.Ptr : null;
@@ -101,7 +102,7 @@ public static unsafe partial class Natives
 			case ("enabled", bool b): Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = b; break;
 			case ("color", uint c): Field<uint>(e.Ptr, "CPointWorldText", "m_Color") = c; break;
 			case ("rendercolor", uint c): Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = c; break;
-			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = Intern(n); break;
+			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n); break;
 			case ("start_active", bool b): Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = b; break;
 		}
 	}
@@ -167,7 +168,7 @@ public static unsafe partial class Natives
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetModelName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Model) : null;
+	public static byte* GetModelName(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Model) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SetScale(void* entity, float scale)
@@ -221,19 +222,24 @@ public static unsafe partial class Natives
 		Host.EntitySpawned(p.Ptr);
 	}
 
+	/// <summary>which: 0 the layers the entity is, 1 those it hits, 2 those it ignores (its collision attribute).</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void AddCollisionLayers(void* entity, byte which, ulong layers)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Layers[which] |= layers;
+			Layers(e, which) |= layers;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void RemoveCollisionLayers(void* entity, byte which, ulong layers)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Layers[which] &= ~layers;
+			Layers(e, which) &= ~layers;
 	}
+
+	static ref ulong Layers(Ent e, byte which)
+		=> ref Field<ulong>(Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") + Off("CCollisionProperty", "m_collisionAttribute"),
+			"VPhysicsCollisionAttribute_t", which switch { 0 => "m_nInteractsAs", 1 => "m_nInteractsWith", _ => "m_nInteractsExclude" });
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SetCollisionEnabled(void* entity, byte on)
@@ -252,21 +258,25 @@ public static unsafe partial class Natives
 
 public static unsafe partial class Host
 {
-	/// <summary>The framework's entries the entity slots call; 0 until the framework has handed them over.</summary>
-	internal static nint OnEntitySpawnedEntry, OnModifyCurrencyEntry, OnTakeDamageEntry;
-
+	/// <summary>The framework's entity entries (0 before Start: then the host goes on as if answered Continue).</summary>
 	internal static void EntitySpawned(nint entity)
 	{
-		if (OnEntitySpawnedEntry != 0)
-			((delegate* unmanaged[Cdecl]<void*, void>)OnEntitySpawnedEntry)((void*)entity);
+		if (Managed.OnEntitySpawned != 0)
+			((delegate* unmanaged[Cdecl]<void*, void>)Managed.OnEntitySpawned)((void*)entity);
 	}
 
-	/// <summary>The framework's answer to a currency change (HookResult; 0 = Continue when it has no hook).</summary>
+	/// <summary>The framework's answer to a currency change (HookResult).</summary>
 	internal static int ModifyCurrencyHook(nint pawn, uint type, int amount, uint source)
-		=> OnModifyCurrencyEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, uint, int, uint, int>)OnModifyCurrencyEntry)((void*)pawn, type, amount, source);
+		=> Managed.OnModifyCurrency == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, uint, int, uint, int>)Managed.OnModifyCurrency)((void*)pawn, type, amount, source);
+
+	internal static void ModifierEvent(EModifierEvent kind, nint caster, nint target, nint ability)
+	{
+		if (Managed.OnModifierEvent != 0)
+			((delegate* unmanaged[Cdecl]<uint, void*, void*, void*, void>)Managed.OnModifierEvent)((uint)kind, (void*)caster, (void*)target, (void*)ability);
+	}
 
 	internal static int TakeDamageHook(nint entity, nint info)
-		=> OnTakeDamageEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, void*, int>)OnTakeDamageEntry)((void*)entity, (void*)info);
+		=> Managed.OnTakeDamage == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, void*, int>)Managed.OnTakeDamage)((void*)entity, (void*)info);
 }
 
 public static unsafe partial class Natives
@@ -291,9 +301,9 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)entity) is not { } e)
 			return null;
-		var modifier = Block();
-		var vdata = Block();
-		*(nint*)(vdata + 16) = Intern(Str(name));
+		var modifier = ObjectBlock();
+		var vdata = ObjectBlock();
+		*(nint*)(vdata + 16) = NativeText(Str(name));
 		*(nint*)(modifier + 16) = vdata;
 		var duration = kv != null ? Kv3(kv).GetValueOrDefault("duration") : 0;
 		for (var i = 0; i < count; i++)
@@ -327,6 +337,7 @@ public static unsafe partial class Natives
 			return null;
 		var item = Create(Str(name));
 		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
+		Field<uint>(item.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
 		p.Items.Add(item.Handle);
 		WriteAbilities(p);
 		return (void*)item.Ptr;
@@ -347,10 +358,13 @@ public static unsafe partial class Natives
 		=> WriteVector(p.Ptr + Off("CCitadelPlayerPawnBase", "m_CCitadelAbilityComponent") + Off("CCitadelAbilityComponent", "m_vecAbilities"),
 			p.Items.Select(h => (nint)h).ToList(), sizeof(uint));
 
+	/// <summary>Casts at once: the modifier events of a cast (before and after it) go to the framework.</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static int ExecuteAbility(void* pawn, void* ability, byte alt, byte flags)
 	{
 		Host.Print($"log> execute ability #{Get((nint)ability)?.Index} by #{Get((nint)pawn)?.Index}");
+		Host.ModifierEvent(EModifierEvent.AbilityPreExecuted, (nint)pawn, 0, (nint)ability);
+		Host.ModifierEvent(EModifierEvent.AbilityExecuted, (nint)pawn, 0, (nint)ability);
 		return 1;
 	}
 
@@ -368,23 +382,32 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void ModifyCurrency(void* pawn, uint type, int amount, uint source, byte a, byte b, byte c, void* d, void* e)
 	{
-		if (Get((nint)pawn) is not { } p || Host.ModifyCurrencyHook(p.Ptr, type, amount, source) != Continue)
+		if (Get((nint)pawn) is { } p)
+			Currency(p, (ECurrencyType)type, amount, (ECurrencySource)source);
+	}
+
+	internal static void Currency(Ent p, ECurrencyType type, int amount, ECurrencySource source)
+	{
+		if (Host.ModifyCurrencyHook(p.Ptr, (uint)type, amount, (uint)source) != Continue)
 			return;
-		p.Currency[type] += amount;
-		Host.Print($"log> currency #{p.Index} type {type} {amount:+0;-0} = {p.Currency[type]}");
+		p.Currency[(int)type] += amount;
+		Host.Print($"log> currency #{p.Index} type {(int)type} {amount:+0;-0} = {p.Currency[(int)type]}");
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* CreateDamageInfo(void* inflictor, void* attacker, void* ability, float damage, int flags)
+		=> (void*)NewDamageInfo((nint)inflictor, (nint)attacker, (nint)ability, damage, flags);
+
+	internal static nint NewDamageInfo(nint inflictor, nint attacker, nint ability, float damage, int flags)
 	{
-		var info = Block();
+		var info = ObjectBlock();
 		Field<float>(info, "CTakeDamageInfo", "m_flDamage") = damage;
-		Field<uint>(info, "CTakeDamageInfo", "m_hInflictor") = Get((nint)inflictor)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hAttacker") = Get((nint)attacker)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hOriginator") = Get((nint)attacker)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hAbility") = Get((nint)ability)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hInflictor") = Get(inflictor)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAttacker") = Get(attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hOriginator") = Get(attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAbility") = Get(ability)?.Handle ?? InvalidHandle;
 		Field<ulong>(info, "CTakeDamageInfo", "m_nDamageFlags") = (ulong)flags;
-		return (void*)info;
+		return info;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -414,7 +437,7 @@ public static unsafe partial class Natives
 	{
 		var hero = Str(name);
 		if (!HeroData.TryGetValue(hero, out var data))
-			HeroData[hero] = data = Block();
+			HeroData[hero] = data = ObjectBlock();
 		return (void*)data;
 	}
 

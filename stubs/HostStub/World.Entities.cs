@@ -11,7 +11,7 @@ namespace HostStub;
 public static unsafe partial class World
 {
 	public const uint InvalidHandle = 0xFFFFFFFF;
-	const int MaxEntities = 16384, FirstFree = 65, BlockSize = 1 << 20;
+	const int MaxEntities = 16384, FirstFree = 65;
 
 	/// <summary>One live entity: its block, names and the state the host keeps beside the schema fields.</summary>
 	public sealed class Ent
@@ -27,7 +27,6 @@ public static unsafe partial class World
 		public readonly List<uint> Items = new();
 		public readonly int[] Currency = new int[6];
 		public readonly Dictionary<uint, bool> CollidesWith = new();
-		public readonly ulong[] Layers = new ulong[3];
 		public bool CollisionEnabled = true;
 		public uint Handle => Serial << 15 | (uint)Index;
 	}
@@ -37,33 +36,15 @@ public static unsafe partial class World
 	static readonly Dictionary<nint, Ent> ByPtr = new();
 	static readonly Dictionary<string, nint> Interned = new();
 
-	/// <summary>A native copy of a string that lives as long as the process (same pointer for the same text).</summary>
-	public static nint Intern(string text)
-	{
-		if (!Interned.TryGetValue(text, out var p))
-			Interned[text] = p = Marshal.StringToCoTaskMemUTF8(text);
-		return p;
-	}
-
 	public static string Str(byte* p) => p == null ? "" : Marshal.PtrToStringUTF8((nint)p) ?? "";
 
-	/// <summary>The offset the stand-in's schema table gives a field (asked through the bound slot).</summary>
-	public static int Off(string cls, string field)
-	{
-		SchemaFieldResult r;
-		fixed (byte* c = Z(cls), f = Z(field))
-			NativeInterop.GetSchemaField(c, f, &r);
-		return r.Offset;
-	}
-
-	static byte[] Z(string s) => System.Text.Encoding.UTF8.GetBytes(s + "\0");
+	/// <summary>The offset the stand-in's schema table gives a field (World.Memory.cs: by its name alone).</summary>
+	public static int Off(string cls, string field) => FieldOffset(field);
 
 	public static ref T Field<T>(nint obj, string cls, string field) where T : unmanaged
 		=> ref *(T*)(obj + Off(cls, field));
 
-	public static nint Block() => (nint)NativeMemory.AllocZeroed(BlockSize);
-
-	/// <summary>Points a vector field ({data, count, capacity}) at a fresh copy of the items.</summary>
+	/// <summary>Points a vector field at a fresh copy of the items (handles when size is 4, else pointers).</summary>
 	public static void WriteVector(nint vector, List<nint> items, int size = 8)
 	{
 		var data = (nint)NativeMemory.AllocZeroed((nuint)Math.Max(1, items.Count * size));
@@ -72,8 +53,7 @@ public static unsafe partial class World
 				((uint*)data)[i] = (uint)items[i];
 			else
 				((nint*)data)[i] = items[i];
-		*(nint*)vector = data;
-		*(int*)(vector + 8) = *(int*)(vector + 12) = items.Count;
+		SetVector(vector, data, items.Count);
 	}
 
 	public static Ent? Get(nint ptr) => ptr != 0 && ByPtr.TryGetValue(ptr, out var e) ? e : null;
@@ -88,17 +68,17 @@ public static unsafe partial class World
 	{
 		if (index < 0)
 			index = Array.FindIndex(ByIndex, FirstFree, e => e == null);
-		var e = new Ent { Index = index, Serial = ++Serials[index], Ptr = Block(), Class = ClassOf(designer), Designer = designer };
+		var e = new Ent { Index = index, Serial = ++Serials[index], Ptr = ObjectBlock(), Class = ClassOf(designer), Designer = designer };
 		ByIndex[index] = e;
 		ByPtr[e.Ptr] = e;
-		var identity = Block();
-		Field<nint>(identity, "CEntityIdentity", "m_designerName") = Intern(designer);
+		var identity = ObjectBlock();
+		Field<nint>(identity, "CEntityIdentity", "m_designerName") = NativeText(designer);
 		Field<nint>(e.Ptr, "CEntityInstance", "m_pEntity") = identity;
-		var body = Block();
-		Field<nint>(body, "CBodyComponent", "m_pSceneNode") = Block();
+		var body = ObjectBlock();
+		Field<nint>(body, "CBodyComponent", "m_pSceneNode") = ObjectBlock();
 		Field<nint>(e.Ptr, "CBaseEntity", "m_CBodyComponent") = body;
-		Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") = Block();
-		Field<nint>(e.Ptr, "CBaseEntity", "m_pModifierProp") = Block();
+		Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") = ObjectBlock();
+		Field<nint>(e.Ptr, "CBaseEntity", "m_pModifierProp") = ObjectBlock();
 		Field<int>(e.Ptr, "CBaseEntity", "m_iHealth") = 100;
 		Field<int>(e.Ptr, "CBaseEntity", "m_iMaxHealth") = 100;
 		Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = 0xFFFFFFFF;
@@ -120,7 +100,7 @@ public static unsafe partial class World
 	public static ref Vector3 Angles(Ent e) => ref Field<Vector3>(SceneNode(e), "CGameSceneNode", "m_angAbsRotation");
 
 	public static void SetName(Ent e, string name)
-		=> Field<nint>(Field<nint>(e.Ptr, "CEntityInstance", "m_pEntity"), "CEntityIdentity", "m_name") = Intern(name);
+		=> Field<nint>(Field<nint>(e.Ptr, "CEntityInstance", "m_pEntity"), "CEntityIdentity", "m_name") = NativeText(name);
 
 	/// <summary>The native class of a designer name, as the game's factory would pick it.</summary>
 	static string ClassOf(string designer) => designer switch
@@ -163,7 +143,7 @@ public static unsafe partial class World
 	{
 		var controller = Create("citadel_player_controller", slot + 1);
 		var pawn = Create("player");
-		Field<nint>(controller.Ptr, "CBasePlayerController", "m_iszPlayerName") = Intern(name);
+		Field<nint>(controller.Ptr, "CBasePlayerController", "m_iszPlayerName") = NativeText(name);
 		Field<ulong>(controller.Ptr, "CBasePlayerController", "m_steamID") = steamId;
 		Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn") = pawn.Handle;
 		Field<uint>(controller.Ptr, "CCitadelPlayerController", "m_hHeroPawn") = pawn.Handle;
@@ -180,6 +160,17 @@ public static unsafe partial class World
 		if (FromHandle(Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn")) is { } pawn)
 			Remove(pawn);
 		Remove(controller);
+	}
+
+	/// <summary>A new map: every entity goes but the players' controllers, pawns and items.</summary>
+	public static void RemoveAllButPlayers()
+	{
+		var kept = new HashSet<Ent>();
+		foreach (var c in ByIndex.Take(MaxSlots + 1).OfType<Ent>())
+			if (kept.Add(c) && Pawn(c) is { } p && kept.Add(p))
+				kept.UnionWith(p.Items.Select(FromHandle).OfType<Ent>());
+		foreach (var e in ByIndex.OfType<Ent>().Where(e => !kept.Contains(e)).ToList())
+			Remove(e);
 	}
 
 	public static Ent? Controller(int slot) => slot is >= 0 and < 64 ? At(slot + 1) : null;

@@ -5,14 +5,53 @@ using Xunit;
 
 namespace Program.Tests;
 
+/// <summary>Entities, players and their hooks, driven through the stand-in host with a probe plug-in.</summary>
 [Collection("Host")]
 public class EntityTests
 {
-	static CCitadelPlayerPawn Pawn()
+	/// <summary>Answers the entity hooks as a test sets it and keeps what reached it.</summary>
+	sealed class Probe : NorrarixPluginBase
+	{
+		public HookResult Answer;
+		public InputButton Blocked;
+		public CBaseEntity? Hidden;
+		public ulong AddedButtons;
+		public readonly List<object> Seen = new();
+
+		public override HookResult OnModifyCurrency(ModifyCurrencyEvent e) { Seen.Add(e); return Answer; }
+		public override HookResult OnTakeDamage(TakeDamageEvent e) { Seen.Add(e); return Answer; }
+		public override void OnModifierEvent(ModifierEvent e) => Seen.Add(e);
+		public override void OnAbilityAttempt(AbilityAttemptEvent e) => e.Block(Blocked);
+
+		public override void OnProcessUsercmds(ProcessUsercmdsEvent e)
+		{
+			foreach (var command in e.Usercmds)
+				command.Base.ButtonsPb.Buttonstate1 |= AddedButtons;
+		}
+
+		public override void OnCheckTransmit(CheckTransmitEvent e)
+		{
+			if (Hidden != null)
+				e.Hide(Hidden);
+		}
+	}
+
+	static readonly Probe Hooks = new();
+
+	static CCitadelPlayerPawn Pawn(HookResult answer = HookResult.Continue)
 	{
 		Host.Start(Path.Combine(AppContext.BaseDirectory, "plugins"));
+		if (!Norrarix.Plugins.Contains(Hooks))
+		{
+			var context = new Norrarix.PluginContext("entity-probe");
+			context.Instances.Add(Hooks);
+			Norrarix.Contexts.Add(context);
+		}
+		Hooks.Answer = answer;
+		Hooks.Seen.Clear();
 		Host.Run("start entities_map");
 		Host.Run("connect Tester");
+		Host.TakeOutput();
 		return Players.GetAll().Last().GetHeroPawn()!;
 	}
 
@@ -28,7 +67,6 @@ public class EntityTests
 	public void WorldTextSpawnsWithItsMessageAndIsRemoved()
 	{
 		Pawn();
-		Host.TakeOutput();
 		var text = CPointWorldText.Create("hello", Vector3.One, 20, null, "Arial")!;
 		Assert.Contains($"hud> #{text.Index} \"hello\"", Host.TakeOutput());
 		text.Remove();
@@ -59,16 +97,79 @@ public class EntityTests
 	public void CurrencyGrantPassesTheHook()
 	{
 		var pawn = Pawn();
-		Host.TakeOutput();
-		pawn.ModifyCurrency(ECurrencyType.EGold, 50, ECurrencySource.ECheats, false, false, false);
+		Host.Run($"currency {pawn.Controller!.Slot} 50 EOrbPlayer");
 		Assert.Contains(Host.TakeOutput(), l => l.StartsWith($"log> currency #{pawn.Index} type 0 +50"));
+		var seen = Assert.IsType<ModifyCurrencyEvent>(Assert.Single(Hooks.Seen));
+		Assert.Equal((pawn.EntityHandle, 50, ECurrencySource.EOrbPlayer), (seen.Pawn.EntityHandle, seen.Amount, seen.Source));
+	}
+
+	[Fact]
+	public void CurrencyGrantTheHookHandlesIsNotApplied()
+	{
+		var pawn = Pawn(HookResult.Handled);
+		pawn.ModifyCurrency(ECurrencyType.EGold, 50, ECurrencySource.ECheats, false, false, false);
+		Assert.DoesNotContain(Host.TakeOutput(), l => l.StartsWith("log> currency"));
 	}
 
 	[Fact]
 	public void DamagePassesTheHook()
 	{
 		var pawn = Pawn();
-		pawn.Hurt(30, null, null, null, 0);
+		var attacker = CBaseEntity.CreateByName("prop_dynamic")!;
+		pawn.Hurt(30, null, attacker, null, 0);
 		Assert.Equal(70, pawn.Health);
+		var seen = Assert.IsType<TakeDamageEvent>(Assert.Single(Hooks.Seen));
+		Assert.Equal((30f, attacker.EntityHandle), (seen.Info.Damage, seen.Info.Attacker!.EntityHandle));
+	}
+
+	[Fact]
+	public void DamageTheHookStopsIsNotTaken()
+	{
+		var pawn = Pawn(HookResult.Stop);
+		Host.Run($"damage {pawn.Index} -1 30");
+		Assert.Equal(100, pawn.Health);
+	}
+
+	[Fact]
+	public void ExecutedAbilityReachesTheModifierHookWithItsCaster()
+	{
+		var pawn = Pawn();
+		var item = pawn.AddItem("upgrade_probe", false)!;
+		pawn.ExecuteAbility(item, false, 0);
+		var first = Assert.IsType<ModifierEvent>(Hooks.Seen[0]);
+		Assert.Equal(EModifierEvent.AbilityPreExecuted, first.Event);
+		Assert.Equal((item.EntityHandle, pawn.EntityHandle), (first.Ability!.Ability!.EntityHandle, first.Ability.Caster!.EntityHandle));
+	}
+
+	[Fact]
+	public void BlockedButtonsDoNotReachTheHero()
+	{
+		var slot = Pawn().Controller!.Slot;
+		Hooks.Blocked = InputButton.Jump;
+		Host.Run($"press {slot} 6");
+		Host.Run("tick");
+		Hooks.Blocked = InputButton.None;
+		Assert.Contains($"log> buttons {slot} 6 -> 4", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void UsercmdChangesGoBackToTheHost()
+	{
+		var slot = Pawn().Controller!.Slot;
+		Hooks.AddedButtons = 8;
+		Host.Run("tick");
+		Hooks.AddedButtons = 0;
+		Assert.Contains(Host.TakeOutput(), l => l.StartsWith($"log> usercmd {slot} ") && l.Contains("\"buttonstate1\": \"8\""));
+	}
+
+	[Fact]
+	public void HiddenEntityIsLeftOutOfThePlayersSnapshot()
+	{
+		var slot = Pawn().Controller!.Slot;
+		var text = CPointWorldText.Create("secret", Vector3.Zero, 20, null, "Arial")!;
+		Hooks.Hidden = text;
+		Host.Run("tick");
+		Hooks.Hidden = null;
+		Assert.Contains($"log> transmit {slot} hides #{text.Index}", Host.TakeOutput());
 	}
 }

@@ -40,6 +40,8 @@ public enum ECitadelDamageType : uint
 {
     None = 0, Bullet = 1, Ability = 2, Melee = 3, Environmental = 4,
     Poison = 5, WeakpointBonus = 6, Pure = 7, NoDamage = 8,
+    /// <summary>The older physical / magical / pure names: bullet, ability and pure damage.</summary>
+    DOTA_DAMAGE_TYPE_PHYSICAL = Bullet, DOTA_DAMAGE_TYPE_MAGICAL = Ability, DOTA_DAMAGE_TYPE_PURE = Pure,
 }
 
 public enum ECitadelGameMode : uint
@@ -73,6 +75,8 @@ public enum ECurrencySource : uint
     ENeutralWorldPickup = 36, EBreakablePickup = 37, EPlayerKillComeback = 38, ETeamBonus = 39,
     EItemDraftRerollUsed = 40, EItemEnhacementUsed = 41, EStreetBrawlRoundReset = 42,
     ECurrencySourceCount = 43,
+    /// <summary>Short names: souls from a destroyed breakable, and from a player's orb.</summary>
+    Destroy = EBreakablePickup, Orb = EOrbPlayer,
 }
 
 public enum ECurrencyType : uint

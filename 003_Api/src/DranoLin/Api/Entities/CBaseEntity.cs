@@ -25,6 +25,7 @@ public unsafe partial class CBaseEntity : NativeEntity
 	static readonly SchemaField CollisionField = new("CBaseEntity", "m_pCollision");
 	static readonly SchemaField SubclassField = new("CBaseEntity", "m_nSubclassID");
 	static readonly SchemaField RenderColorField = new("CBaseModelEntity", "m_clrRender");
+	static readonly SchemaField OwnerField = new("CBaseEntity", "m_hOwnerEntity");
 	const int OnGround = 1;
 
 	internal CBaseEntity(nint handle) : base(handle)
@@ -79,7 +80,19 @@ public unsafe partial class CBaseEntity : NativeEntity
 		set => Set(RenderColorField, (Color32)value);
 	}
 
-	public CCollisionProperty? Collision => Pointer<CCollisionProperty>(CollisionField);
+	/// <summary>The entity that owns this one (an ability's hero), or null.</summary>
+	internal CBaseEntity? OwnerEntity => FromHandle(Get<uint>(OwnerField));
+
+	public CCollisionProperty? Collision
+	{
+		get
+		{
+			var collision = Pointer<CCollisionProperty>(CollisionField);
+			if (collision != null)
+				collision.Owner = Handle;
+			return collision;
+		}
+	}
 
 	/// <summary>Half the diagonal of the collision box in the horizontal plane.</summary>
 	public float BoundingRadius2D

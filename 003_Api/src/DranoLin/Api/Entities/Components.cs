@@ -24,6 +24,9 @@ public unsafe partial class CCollisionProperty : NativeEntity
 
 	internal CCollisionProperty(nint handle) : base(handle) { }
 
+	/// <summary>The entity the property belongs to (the engine's collision entries take the entity).</summary>
+	internal nint Owner;
+
 	public Vector3 Mins => Get<Vector3>(MinsField);
 
 	public Vector3 Maxs => Get<Vector3>(MaxsField);

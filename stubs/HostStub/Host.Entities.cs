@@ -1,0 +1,48 @@
+// Stand-in host: the input commands of the entity world (see World.Entities.cs): hold buttons,
+// move a player, hurt an entity, grant currency.
+using System.Numerics;
+using DranoLin.Api;
+
+namespace HostStub;
+
+public static unsafe partial class Host
+{
+	/// <summary>press SLOT BUTTONS [TICKS]: the slot holds the buttons (a number) for that many ticks (1).</summary>
+	[Input("press")]
+	static void Press(string args)
+	{
+		var w = Words(args);
+		World.Pressed[int.Parse(w[0])] = (ulong.Parse(w[1]), w.Length > 2 ? int.Parse(w[2]) : 1);
+	}
+
+	/// <summary>move SLOT X Y Z: puts the slot's pawn there.</summary>
+	[Input("move")]
+	static void Move(string args)
+	{
+		var w = Words(args);
+		if (World.Controller(int.Parse(w[0])) is { } c && World.Pawn(c) is { } p)
+			World.Origin(p) = new Vector3(float.Parse(w[1]), float.Parse(w[2]), float.Parse(w[3]));
+	}
+
+	/// <summary>damage TARGET ATTACKER AMOUNT: entity indices (-1: no attacker); through the damage hook.</summary>
+	[Input("damage")]
+	static void Damage(string args)
+	{
+		var w = Words(args);
+		if (World.At(int.Parse(w[0])) is not { } target)
+			return;
+		var attacker = World.At(int.Parse(w[1]))?.Ptr ?? 0;
+		var info = Natives.NewDamageInfo(0, attacker, 0, float.Parse(w[2]), 0);
+		Natives.Damage(target.Ptr, info);
+		System.Runtime.InteropServices.NativeMemory.Free((void*)info);
+	}
+
+	/// <summary>currency SLOT AMOUNT SOURCE: gold for the slot's pawn (SOURCE: ECurrencySource name or number), through the currency hook.</summary>
+	[Input("currency")]
+	static void Currency(string args)
+	{
+		var w = Words(args);
+		if (World.Controller(int.Parse(w[0])) is { } c && World.Pawn(c) is { } p)
+			Natives.Currency(p, ECurrencyType.EGold, int.Parse(w[1]), Enum.Parse<ECurrencySource>(w[2], true));
+	}
+}
