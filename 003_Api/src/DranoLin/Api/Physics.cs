@@ -142,6 +142,11 @@ public enum TakeDamageFlags : ulong
 	DoNotSetInCombat = 0x1000000000000000,
 	IgnoreTooFarTooLow = 0x2000000000000000,
 	SpecialDamage = 0x4000000000000000,
+	/// <summary>
+	/// An older name this game has no flag for; it takes the one free bit, so damage can be marked
+	/// with it without any other effect.
+	/// </summary>
+	TDFLAGS_HALF_MAGIC_REDUCTION = 0x8000000000000000,
 }
 
 public enum PenaltyType : int

@@ -25,6 +25,9 @@ public unsafe partial class CCitadelBaseAbility : CBaseEntity
 
 	public float CooldownEnd { get => Get<float>(CooldownEndField); set => Set(CooldownEndField, value); }
 
+	/// <summary>Until the cooldown's end in game time.</summary>
+	public bool IsOnCooldown => CooldownEnd > GlobalVars.CurTime;
+
 	public bool IsChanneling => Get<bool>(ChannelingField);
 
 	public bool IsItem => AbilitySlot is >= EAbilitySlot.ActiveItem_1 and <= EAbilitySlot.ActiveItem_4;

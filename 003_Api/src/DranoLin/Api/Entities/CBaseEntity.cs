@@ -74,6 +74,9 @@ public unsafe partial class CBaseEntity : NativeEntity
 
 	public int TeamNum { get => Get<byte>(TeamField); set => Set(TeamField, (byte)value); }
 
+	/// <summary>A bot's controller (bots have no Steam id).</summary>
+	public bool IsBot => As<CBasePlayerController>() is { PlayerSteamId: 0 };
+
 	public Color RenderColor
 	{
 		get { var c = Get<Color32>(RenderColorField); return Color.FromArgb(c.A, c.R, c.G, c.B); }
@@ -146,6 +149,8 @@ public unsafe partial class CBaseEntity : NativeEntity
 			NativeInterop.AcceptInput((void*)Handle, i, activator == null ? null : (void*)activator.Handle,
 				caller == null ? null : (void*)caller.Handle, v);
 	}
+
+	public void SetParent(CBaseEntity? parent) => AcceptInput("SetParent", parent, parent, parent == null ? null : "!activator");
 
 	public void SetModel(string model)
 	{

@@ -24,9 +24,6 @@ public unsafe partial class CBasePlayerController : CBaseEntity
 	}
 
 	public ulong PlayerSteamId => Get<ulong>(SteamIdField);
-
-	/// <summary>Bots have no Steam id.</summary>
-	public bool IsBot => PlayerSteamId == 0;
 }
 
 public unsafe partial class CCitadelPlayerController : CBasePlayerController

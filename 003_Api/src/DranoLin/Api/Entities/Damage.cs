@@ -9,6 +9,7 @@ public sealed unsafe class CTakeDamageInfo : IDisposable
 	static readonly SchemaField AttackerField = new("CTakeDamageInfo", "m_hAttacker");
 	static readonly SchemaField OriginatorField = new("CTakeDamageInfo", "m_hOriginator");
 	static readonly SchemaField CitadelDamageTypeField = new("CTakeDamageInfo", "m_eCitadelDamageType");
+	static readonly SchemaField DamageFlagsField = new("CTakeDamageInfo", "m_nDamageFlags");
 	readonly bool _owned;
 
 	public CTakeDamageInfo(float damage, CBaseEntity? inflictor, CBaseEntity? attacker, CBaseEntity? ability)
@@ -36,6 +37,12 @@ public sealed unsafe class CTakeDamageInfo : IDisposable
 	{
 		get => *(ECitadelDamageType*)(Handle + CitadelDamageTypeField.Offset);
 		set => *(ECitadelDamageType*)(Handle + CitadelDamageTypeField.Offset) = value;
+	}
+
+	public TakeDamageFlags DamageFlags
+	{
+		get => *(TakeDamageFlags*)(Handle + DamageFlagsField.Offset);
+		set => *(TakeDamageFlags*)(Handle + DamageFlagsField.Offset) = value;
 	}
 
 	public void Dispose()

@@ -55,8 +55,6 @@ public unsafe partial class CPointWorldText : CBaseEntity
 	public void SetColor(Color color) => Set(ColorField, (Color32)color);
 
 	public void SetMessage(string message) => AcceptInput("SetMessage", null, null, message);
-
-	public void SetParent(CBaseEntity? parent) => AcceptInput("SetParent", parent, parent, parent == null ? null : "!activator");
 }
 
 /// <summary>A straight laser line between two points (env_beam).</summary>
@@ -185,7 +183,7 @@ public unsafe partial class CParticleSystem : CBaseEntity
 			kv.SetBool("start_active", _active);
 			particle.Spawn(kv);
 			if (_parent != null)
-				particle.AcceptInput("SetParent", _parent, _parent, "!activator");
+				particle.SetParent(_parent);
 			return particle;
 		}
 	}
