@@ -38,31 +38,31 @@ public static unsafe partial class Natives
 	public static uint GetEntityHandle(void* entity) => Get((nint)entity) is { } e ? e.Handle : InvalidHandle;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte EntityDerivesFrom(void* entity, byte* cls) => (byte)(Get((nint)entity) is { } e && DerivesFrom(e, Str(cls)) ? 1 : 0);
+	public static byte EntityDerivesFrom(void* entity, byte* cls) => (byte)(Get((nint)entity) is { } e && DerivesFrom(e, Host.Text(cls)) ? 1 : 0);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void* CreateEntityByName(byte* name) => (void*)Create(Str(name)).Ptr;
+	public static void* CreateEntityByName(byte* name) => (void*)Create(Host.Text(name)).Ptr;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* CreateEntityKeyValues() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, object>()));
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetString(void* kv, byte* key, byte* value) => Keys(kv)[Str(key)] = Str(value);
+	public static void EKVSetString(void* kv, byte* key, byte* value) => Keys(kv)[Host.Text(key)] = Host.Text(value);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetBool(void* kv, byte* key, byte value) => Keys(kv)[Str(key)] = value != 0;
+	public static void EKVSetBool(void* kv, byte* key, byte value) => Keys(kv)[Host.Text(key)] = value != 0;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetVector(void* kv, byte* key, float x, float y, float z) => Keys(kv)[Str(key)] = new Vector3(x, y, z);
+	public static void EKVSetVector(void* kv, byte* key, float x, float y, float z) => Keys(kv)[Host.Text(key)] = new Vector3(x, y, z);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetFloat(void* kv, byte* key, float value) => Keys(kv)[Str(key)] = value;
+	public static void EKVSetFloat(void* kv, byte* key, float value) => Keys(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetInt(void* kv, byte* key, int value) => Keys(kv)[Str(key)] = value;
+	public static void EKVSetInt(void* kv, byte* key, int value) => Keys(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetColor(void* kv, byte* key, byte r, byte g, byte b, byte a) => Keys(kv)[Str(key)] = (uint)(r | g << 8 | b << 16 | a << 24);
+	public static void EKVSetColor(void* kv, byte* key, byte r, byte g, byte b, byte a) => Keys(kv)[Host.Text(key)] = (uint)(r | g << 8 | b << 16 | a << 24);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void QueueSpawnEntity(void* entity, void* kv)
@@ -144,18 +144,18 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)entity) is not { } e)
 			return;
-		switch (Str(input))
+		switch (Host.Text(input))
 		{
 			case "SetMessage":
-				SetMessage(e, Str(value));
+				SetMessage(e, Host.Text(value));
 				Host.Print($"hud> #{e.Index} \"{Message(e)}\"");
 				break;
 			case "Enable" or "Disable" when e.Class == "CPointWorldText":
-				Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = Str(input) == "Enable";
-				Host.Print($"hud> #{e.Index} {Str(input).ToLowerInvariant()}d");
+				Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = Host.Text(input) == "Enable";
+				Host.Print($"hud> #{e.Index} {Host.Text(input).ToLowerInvariant()}d");
 				break;
 			case "Start" or "Stop":
-				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Str(input) == "Start";
+				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Host.Text(input) == "Start";
 				break;
 		}
 	}
@@ -164,7 +164,7 @@ public static unsafe partial class Natives
 	public static void SetModel(void* entity, byte* model)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Model = Str(model);
+			e.Model = Host.Text(model);
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -208,7 +208,7 @@ public static unsafe partial class Natives
 	public static void SelectHero(void* controller, byte* hero)
 	{
 		if (Get((nint)controller) is { } c && Pawn(c) is { } p)
-			p.Hero = Str(hero);
+			p.Hero = Host.Text(hero);
 	}
 
 	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>
@@ -290,7 +290,7 @@ public static unsafe partial class Natives
 	public static void* KV3Create() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, float>()));
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void KV3SetFloat(void* kv, byte* key, float value) => Kv3(kv)[Str(key)] = value;
+	public static void KV3SetFloat(void* kv, byte* key, float value) => Kv3(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void KV3Destroy(void* kv) => GCHandle.FromIntPtr((nint)kv).Free();
@@ -303,11 +303,11 @@ public static unsafe partial class Natives
 			return null;
 		var modifier = ObjectBlock();
 		var vdata = ObjectBlock();
-		*(nint*)(vdata + 16) = NativeText(Str(name));
+		*(nint*)(vdata + 16) = NativeText(Host.Text(name));
 		*(nint*)(modifier + 16) = vdata;
 		var duration = kv != null ? Kv3(kv).GetValueOrDefault("duration") : 0;
 		for (var i = 0; i < count; i++)
-			if (Str(keys[i]) == "duration")
+			if (Host.Text(keys[i]) == "duration")
 				duration = values[i];
 		Field<float>(modifier, "CBaseModifier", "m_flDuration") = duration;
 		Field<byte>(modifier, "CBaseModifier", "m_iTeam") = (byte)team;
@@ -335,7 +335,7 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)pawn) is not { } p)
 			return null;
-		var item = Create(Str(name));
+		var item = Create(Host.Text(name));
 		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
 		Field<uint>(item.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
 		p.Items.Add(item.Handle);
@@ -346,7 +346,7 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static byte SellItem(void* pawn, byte* name, byte a, byte b)
 	{
-		if (Get((nint)pawn) is not { } p || p.Items.Select(FromHandle).FirstOrDefault(i => i?.Designer == Str(name)) is not { } item)
+		if (Get((nint)pawn) is not { } p || p.Items.Select(FromHandle).FirstOrDefault(i => i?.Designer == Host.Text(name)) is not { } item)
 			return 0;
 		p.Items.Remove(item.Handle);
 		WriteAbilities(p);
@@ -435,7 +435,7 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* GetHeroData(byte* name)
 	{
-		var hero = Str(name);
+		var hero = Host.Text(name);
 		if (!HeroData.TryGetValue(hero, out var data))
 			HeroData[hero] = data = ObjectBlock();
 		return (void*)data;
@@ -444,7 +444,7 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static byte* ResolveDesignerName(byte* designer, uint* hash)
 	{
-		*hash = (uint)Str(designer).GetHashCode();
+		*hash = (uint)Host.Text(designer).GetHashCode();
 		return designer;
 	}
 }

@@ -4,7 +4,6 @@
 // player gets a controller (index slot + 1) and a pawn with an ability component and a modifier property.
 using System.Numerics;
 using System.Runtime.InteropServices;
-using DranoLin.Api;
 
 namespace HostStub;
 
@@ -34,9 +33,6 @@ public static unsafe partial class World
 	static readonly Ent?[] ByIndex = new Ent?[MaxEntities];
 	static readonly uint[] Serials = new uint[MaxEntities];
 	static readonly Dictionary<nint, Ent> ByPtr = new();
-	static readonly Dictionary<string, nint> Interned = new();
-
-	public static string Str(byte* p) => p == null ? "" : Marshal.PtrToStringUTF8((nint)p) ?? "";
 
 	/// <summary>The offset the stand-in's schema table gives a field (World.Memory.cs: by its name alone).</summary>
 	public static int Off(string cls, string field) => FieldOffset(field);
