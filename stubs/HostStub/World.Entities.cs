@@ -147,6 +147,8 @@ public static unsafe partial class World
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
 		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
 		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
+		Host.EntitySpawned(controller.Ptr);
+		Host.EntitySpawned(pawn.Ptr);
 	}
 
 	public static void Disconnect(int slot)
