@@ -5,6 +5,7 @@
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using DranoLin.Api;
 using static HostStub.World;
 
 namespace HostStub;
@@ -22,10 +23,10 @@ public static unsafe partial class Natives
 	public static void* GetHeroPawn(void* controller) => Get((nint)controller) is { } c && Pawn(c) is { } p ? (void*)p.Ptr : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetEntityDesignerName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Designer) : null;
+	public static byte* GetEntityDesignerName(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Designer) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetEntityClassname(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Class) : null;
+	public static byte* GetEntityClassname(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Class) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* GetEntityFromHandle(uint handle) => FromHandle(handle) is { } e ? (void*)e.Ptr : null;
@@ -37,31 +38,31 @@ public static unsafe partial class Natives
 	public static uint GetEntityHandle(void* entity) => Get((nint)entity) is { } e ? e.Handle : InvalidHandle;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte EntityDerivesFrom(void* entity, byte* cls) => (byte)(Get((nint)entity) is { } e && DerivesFrom(e, Str(cls)) ? 1 : 0);
+	public static byte EntityDerivesFrom(void* entity, byte* cls) => (byte)(Get((nint)entity) is { } e && DerivesFrom(e, Host.Text(cls)) ? 1 : 0);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void* CreateEntityByName(byte* name) => (void*)Create(Str(name)).Ptr;
+	public static void* CreateEntityByName(byte* name) => (void*)Create(Host.Text(name)).Ptr;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* CreateEntityKeyValues() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, object>()));
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetString(void* kv, byte* key, byte* value) => Keys(kv)[Str(key)] = Str(value);
+	public static void EKVSetString(void* kv, byte* key, byte* value) => Keys(kv)[Host.Text(key)] = Host.Text(value);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetBool(void* kv, byte* key, byte value) => Keys(kv)[Str(key)] = value != 0;
+	public static void EKVSetBool(void* kv, byte* key, byte value) => Keys(kv)[Host.Text(key)] = value != 0;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetVector(void* kv, byte* key, float x, float y, float z) => Keys(kv)[Str(key)] = new Vector3(x, y, z);
+	public static void EKVSetVector(void* kv, byte* key, float x, float y, float z) => Keys(kv)[Host.Text(key)] = new Vector3(x, y, z);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetFloat(void* kv, byte* key, float value) => Keys(kv)[Str(key)] = value;
+	public static void EKVSetFloat(void* kv, byte* key, float value) => Keys(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetInt(void* kv, byte* key, int value) => Keys(kv)[Str(key)] = value;
+	public static void EKVSetInt(void* kv, byte* key, int value) => Keys(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void EKVSetColor(void* kv, byte* key, byte r, byte g, byte b, byte a) => Keys(kv)[Str(key)] = (uint)(r | g << 8 | b << 16 | a << 24);
+	public static void EKVSetColor(void* kv, byte* key, byte r, byte g, byte b, byte a) => Keys(kv)[Host.Text(key)] = (uint)(r | g << 8 | b << 16 | a << 24);
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void QueueSpawnEntity(void* entity, void* kv)
@@ -101,7 +102,7 @@ public static unsafe partial class Natives
 			case ("enabled", bool b): Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = b; break;
 			case ("color", uint c): Field<uint>(e.Ptr, "CPointWorldText", "m_Color") = c; break;
 			case ("rendercolor", uint c): Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = c; break;
-			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = Intern(n); break;
+			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n); break;
 			case ("start_active", bool b): Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = b; break;
 		}
 	}
@@ -143,18 +144,18 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)entity) is not { } e)
 			return;
-		switch (Str(input))
+		switch (Host.Text(input))
 		{
 			case "SetMessage":
-				SetMessage(e, Str(value));
+				SetMessage(e, Host.Text(value));
 				Host.Print($"hud> #{e.Index} \"{Message(e)}\"");
 				break;
 			case "Enable" or "Disable" when e.Class == "CPointWorldText":
-				Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = Str(input) == "Enable";
-				Host.Print($"hud> #{e.Index} {Str(input).ToLowerInvariant()}d");
+				Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = Host.Text(input) == "Enable";
+				Host.Print($"hud> #{e.Index} {Host.Text(input).ToLowerInvariant()}d");
 				break;
 			case "Start" or "Stop":
-				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Str(input) == "Start";
+				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Host.Text(input) == "Start";
 				break;
 		}
 	}
@@ -163,11 +164,11 @@ public static unsafe partial class Natives
 	public static void SetModel(void* entity, byte* model)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Model = Str(model);
+			e.Model = Host.Text(model);
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static byte* GetModelName(void* entity) => Get((nint)entity) is { } e ? (byte*)Intern(e.Model) : null;
+	public static byte* GetModelName(void* entity) => Get((nint)entity) is { } e ? (byte*)NativeText(e.Model) : null;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SetScale(void* entity, float scale)
@@ -207,7 +208,7 @@ public static unsafe partial class Natives
 	public static void SelectHero(void* controller, byte* hero)
 	{
 		if (Get((nint)controller) is { } c && Pawn(c) is { } p)
-			p.Hero = Str(hero);
+			p.Hero = Host.Text(hero);
 	}
 
 	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>
@@ -221,19 +222,24 @@ public static unsafe partial class Natives
 		Host.EntitySpawned(p.Ptr);
 	}
 
+	/// <summary>which: 0 the layers the entity is, 1 those it hits, 2 those it ignores (its collision attribute).</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void AddCollisionLayers(void* entity, byte which, ulong layers)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Layers[which] |= layers;
+			Layers(e, which) |= layers;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void RemoveCollisionLayers(void* entity, byte which, ulong layers)
 	{
 		if (Get((nint)entity) is { } e)
-			e.Layers[which] &= ~layers;
+			Layers(e, which) &= ~layers;
 	}
+
+	static ref ulong Layers(Ent e, byte which)
+		=> ref Field<ulong>(Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") + Off("CCollisionProperty", "m_collisionAttribute"),
+			"VPhysicsCollisionAttribute_t", which switch { 0 => "m_nInteractsAs", 1 => "m_nInteractsWith", _ => "m_nInteractsExclude" });
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SetCollisionEnabled(void* entity, byte on)
@@ -252,21 +258,25 @@ public static unsafe partial class Natives
 
 public static unsafe partial class Host
 {
-	/// <summary>The framework's entries the entity slots call; 0 until the framework has handed them over.</summary>
-	internal static nint OnEntitySpawnedEntry, OnModifyCurrencyEntry, OnTakeDamageEntry;
-
+	/// <summary>The framework's entity entries (0 before Start: then the host goes on as if answered Continue).</summary>
 	internal static void EntitySpawned(nint entity)
 	{
-		if (OnEntitySpawnedEntry != 0)
-			((delegate* unmanaged[Cdecl]<void*, void>)OnEntitySpawnedEntry)((void*)entity);
+		if (Managed.OnEntitySpawned != 0)
+			((delegate* unmanaged[Cdecl]<void*, void>)Managed.OnEntitySpawned)((void*)entity);
 	}
 
-	/// <summary>The framework's answer to a currency change (HookResult; 0 = Continue when it has no hook).</summary>
+	/// <summary>The framework's answer to a currency change (HookResult).</summary>
 	internal static int ModifyCurrencyHook(nint pawn, uint type, int amount, uint source)
-		=> OnModifyCurrencyEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, uint, int, uint, int>)OnModifyCurrencyEntry)((void*)pawn, type, amount, source);
+		=> Managed.OnModifyCurrency == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, uint, int, uint, int>)Managed.OnModifyCurrency)((void*)pawn, type, amount, source);
+
+	internal static void ModifierEvent(EModifierEvent kind, nint caster, nint target, nint ability)
+	{
+		if (Managed.OnModifierEvent != 0)
+			((delegate* unmanaged[Cdecl]<uint, void*, void*, void*, void>)Managed.OnModifierEvent)((uint)kind, (void*)caster, (void*)target, (void*)ability);
+	}
 
 	internal static int TakeDamageHook(nint entity, nint info)
-		=> OnTakeDamageEntry == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, void*, int>)OnTakeDamageEntry)((void*)entity, (void*)info);
+		=> Managed.OnTakeDamage == 0 ? 0 : ((delegate* unmanaged[Cdecl]<void*, void*, int>)Managed.OnTakeDamage)((void*)entity, (void*)info);
 }
 
 public static unsafe partial class Natives
@@ -280,7 +290,7 @@ public static unsafe partial class Natives
 	public static void* KV3Create() => (void*)GCHandle.ToIntPtr(GCHandle.Alloc(new Dictionary<string, float>()));
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-	public static void KV3SetFloat(void* kv, byte* key, float value) => Kv3(kv)[Str(key)] = value;
+	public static void KV3SetFloat(void* kv, byte* key, float value) => Kv3(kv)[Host.Text(key)] = value;
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void KV3Destroy(void* kv) => GCHandle.FromIntPtr((nint)kv).Free();
@@ -291,13 +301,13 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)entity) is not { } e)
 			return null;
-		var modifier = Block();
-		var vdata = Block();
-		*(nint*)(vdata + 16) = Intern(Str(name));
+		var modifier = ObjectBlock();
+		var vdata = ObjectBlock();
+		*(nint*)(vdata + 16) = NativeText(Host.Text(name));
 		*(nint*)(modifier + 16) = vdata;
 		var duration = kv != null ? Kv3(kv).GetValueOrDefault("duration") : 0;
 		for (var i = 0; i < count; i++)
-			if (Str(keys[i]) == "duration")
+			if (Host.Text(keys[i]) == "duration")
 				duration = values[i];
 		Field<float>(modifier, "CBaseModifier", "m_flDuration") = duration;
 		Field<byte>(modifier, "CBaseModifier", "m_iTeam") = (byte)team;
@@ -325,8 +335,9 @@ public static unsafe partial class Natives
 	{
 		if (Get((nint)pawn) is not { } p)
 			return null;
-		var item = Create(Str(name));
+		var item = Create(Host.Text(name));
 		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
+		Field<uint>(item.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
 		p.Items.Add(item.Handle);
 		WriteAbilities(p);
 		return (void*)item.Ptr;
@@ -335,7 +346,7 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static byte SellItem(void* pawn, byte* name, byte a, byte b)
 	{
-		if (Get((nint)pawn) is not { } p || p.Items.Select(FromHandle).FirstOrDefault(i => i?.Designer == Str(name)) is not { } item)
+		if (Get((nint)pawn) is not { } p || p.Items.Select(FromHandle).FirstOrDefault(i => i?.Designer == Host.Text(name)) is not { } item)
 			return 0;
 		p.Items.Remove(item.Handle);
 		WriteAbilities(p);
@@ -347,10 +358,13 @@ public static unsafe partial class Natives
 		=> WriteVector(p.Ptr + Off("CCitadelPlayerPawnBase", "m_CCitadelAbilityComponent") + Off("CCitadelAbilityComponent", "m_vecAbilities"),
 			p.Items.Select(h => (nint)h).ToList(), sizeof(uint));
 
+	/// <summary>Casts at once: the modifier events of a cast (before and after it) go to the framework.</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static int ExecuteAbility(void* pawn, void* ability, byte alt, byte flags)
 	{
 		Host.Print($"log> execute ability #{Get((nint)ability)?.Index} by #{Get((nint)pawn)?.Index}");
+		Host.ModifierEvent(EModifierEvent.AbilityPreExecuted, (nint)pawn, 0, (nint)ability);
+		Host.ModifierEvent(EModifierEvent.AbilityExecuted, (nint)pawn, 0, (nint)ability);
 		return 1;
 	}
 
@@ -368,23 +382,32 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void ModifyCurrency(void* pawn, uint type, int amount, uint source, byte a, byte b, byte c, void* d, void* e)
 	{
-		if (Get((nint)pawn) is not { } p || Host.ModifyCurrencyHook(p.Ptr, type, amount, source) != Continue)
+		if (Get((nint)pawn) is { } p)
+			Currency(p, (ECurrencyType)type, amount, (ECurrencySource)source);
+	}
+
+	internal static void Currency(Ent p, ECurrencyType type, int amount, ECurrencySource source)
+	{
+		if (Host.ModifyCurrencyHook(p.Ptr, (uint)type, amount, (uint)source) != Continue)
 			return;
-		p.Currency[type] += amount;
-		Host.Print($"log> currency #{p.Index} type {type} {amount:+0;-0} = {p.Currency[type]}");
+		p.Currency[(int)type] += amount;
+		Host.Print($"log> currency #{p.Index} type {(int)type} {amount:+0;-0} = {p.Currency[(int)type]}");
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* CreateDamageInfo(void* inflictor, void* attacker, void* ability, float damage, int flags)
+		=> (void*)NewDamageInfo((nint)inflictor, (nint)attacker, (nint)ability, damage, flags);
+
+	internal static nint NewDamageInfo(nint inflictor, nint attacker, nint ability, float damage, int flags)
 	{
-		var info = Block();
+		var info = ObjectBlock();
 		Field<float>(info, "CTakeDamageInfo", "m_flDamage") = damage;
-		Field<uint>(info, "CTakeDamageInfo", "m_hInflictor") = Get((nint)inflictor)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hAttacker") = Get((nint)attacker)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hOriginator") = Get((nint)attacker)?.Handle ?? InvalidHandle;
-		Field<uint>(info, "CTakeDamageInfo", "m_hAbility") = Get((nint)ability)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hInflictor") = Get(inflictor)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAttacker") = Get(attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hOriginator") = Get(attacker)?.Handle ?? InvalidHandle;
+		Field<uint>(info, "CTakeDamageInfo", "m_hAbility") = Get(ability)?.Handle ?? InvalidHandle;
 		Field<ulong>(info, "CTakeDamageInfo", "m_nDamageFlags") = (ulong)flags;
-		return (void*)info;
+		return info;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -412,16 +435,16 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* GetHeroData(byte* name)
 	{
-		var hero = Str(name);
+		var hero = Host.Text(name);
 		if (!HeroData.TryGetValue(hero, out var data))
-			HeroData[hero] = data = Block();
+			HeroData[hero] = data = ObjectBlock();
 		return (void*)data;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static byte* ResolveDesignerName(byte* designer, uint* hash)
 	{
-		*hash = (uint)Str(designer).GetHashCode();
+		*hash = (uint)Host.Text(designer).GetHashCode();
 		return designer;
 	}
 }

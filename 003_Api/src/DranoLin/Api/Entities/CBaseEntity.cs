@@ -25,6 +25,7 @@ public unsafe partial class CBaseEntity : NativeEntity
 	static readonly SchemaField CollisionField = new("CBaseEntity", "m_pCollision");
 	static readonly SchemaField SubclassField = new("CBaseEntity", "m_nSubclassID");
 	static readonly SchemaField RenderColorField = new("CBaseModelEntity", "m_clrRender");
+	static readonly SchemaField OwnerField = new("CBaseEntity", "m_hOwnerEntity");
 	const int OnGround = 1;
 
 	internal CBaseEntity(nint handle) : base(handle)
@@ -73,13 +74,28 @@ public unsafe partial class CBaseEntity : NativeEntity
 
 	public int TeamNum { get => Get<byte>(TeamField); set => Set(TeamField, (byte)value); }
 
+	/// <summary>A bot's controller (bots have no Steam id).</summary>
+	public bool IsBot => As<CBasePlayerController>() is { PlayerSteamId: 0 };
+
 	public Color RenderColor
 	{
 		get { var c = Get<Color32>(RenderColorField); return Color.FromArgb(c.A, c.R, c.G, c.B); }
 		set => Set(RenderColorField, (Color32)value);
 	}
 
-	public CCollisionProperty? Collision => Pointer<CCollisionProperty>(CollisionField);
+	/// <summary>The entity that owns this one (an ability's hero), or null.</summary>
+	internal CBaseEntity? OwnerEntity => FromHandle(Get<uint>(OwnerField));
+
+	public CCollisionProperty? Collision
+	{
+		get
+		{
+			var collision = Pointer<CCollisionProperty>(CollisionField);
+			if (collision != null)
+				collision.Owner = Handle;
+			return collision;
+		}
+	}
 
 	/// <summary>Half the diagonal of the collision box in the horizontal plane.</summary>
 	public float BoundingRadius2D
@@ -133,6 +149,8 @@ public unsafe partial class CBaseEntity : NativeEntity
 			NativeInterop.AcceptInput((void*)Handle, i, activator == null ? null : (void*)activator.Handle,
 				caller == null ? null : (void*)caller.Handle, v);
 	}
+
+	public void SetParent(CBaseEntity? parent) => AcceptInput("SetParent", parent, parent, parent == null ? null : "!activator");
 
 	public void SetModel(string model)
 	{
