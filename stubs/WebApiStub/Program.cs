@@ -25,6 +25,9 @@ public static class Api
 	const int Content = 3312, ContentBy = 3288;
 	// Farm points (FarmPoint): posted and listed on GetString2761(), deleted by id on GetString2771().
 	const int Points = 2761, PointDelete = 2771;
+	// Map props (MapPair): saved on /map-props/save, read for a map as a list on /map-props?map= and as
+	// Payload on LoadString5790() + map.
+	const int MapProps = 5790;
 
 	static readonly JsonNodeOptions Names = new() { PropertyNameCaseInsensitive = true };
 	static readonly object Gate = new();
@@ -32,7 +35,8 @@ public static class Api
 	static readonly Dictionary<string, JsonNode?> Docs = new();
 	static readonly Dictionary<string, JsonArray> Lists = new();
 	static readonly List<JsonObject> Routes = new(), Anchors = new();
-	static readonly Dictionary<string, JsonNode?> ZonesByMap = new();
+	// Aim zones and map props by kind (the field that holds them) and map.
+	static readonly Dictionary<(string Kind, string Map), JsonNode?> ByMap = new();
 	static int _lastAnchor;
 
 	public static void Main(string[] args)
@@ -54,20 +58,20 @@ public static class Api
 		app.Map("{**path}", async (HttpContext ctx) =>
 		{
 			string text = await new StreamReader(ctx.Request.Body).ReadToEndAsync();
-			(int status, JsonNode? reply) = Handle(ctx.Request.Method, ctx.Request.Path.Value ?? "/", text);
+			(int status, JsonNode? reply) = Handle(ctx.Request.Method, ctx.Request.Path.Value ?? "/", ctx.Request.Query["map"], text);
 			Console.WriteLine($"webapi> {ctx.Request.Method} {ctx.Request.Path} {status}");
 			return Results.Json(reply, statusCode: status);
 		});
 		return app;
 	}
 
-	static (int, JsonNode?) Handle(string method, string path, string text)
+	static (int, JsonNode?) Handle(string method, string path, string? map, string text)
 	{
 		lock (Gate)
 		{
 			try
 			{
-				return Serve(method, path, text.Length == 0 ? null : JsonNode.Parse(text, Names));
+				return Serve(method, path, map ?? "", text.Length == 0 ? null : JsonNode.Parse(text, Names));
 			}
 			catch (Exception e) when (e is JsonException or InvalidOperationException)
 			{
@@ -76,7 +80,7 @@ public static class Api
 		}
 	}
 
-	static (int, JsonNode?) Serve(string method, string path, JsonNode? body)
+	static (int, JsonNode?) Serve(string method, string path, string map, JsonNode? body)
 	{
 		Match m = Regex.Match(path, "^/_([0-9]+)_(.*)$", RegexOptions.Singleline);
 		int marker = m.Success ? int.Parse(m.Groups[1].Value) : 0;
@@ -101,10 +105,15 @@ public static class Api
 					anchor["name"] = body!["name"]?.DeepClone();
 				return anchor == null ? Error(404, "no such anchor") : (200, new JsonObject { ["anchor"] = anchor.DeepClone() });
 			case ("PUT", ZonesSave or ZonesSaveBy):
-				ZonesByMap[Str(body, "map") ?? ""] = body!["zones"]?.DeepClone();
-				return (200, body.DeepClone());
+				return SaveByMap("zones", body!);
 			case ("GET", Zones):
-				return (200, new JsonObject { ["zones"] = ZonesByMap.GetValueOrDefault(arg)?.DeepClone() ?? new JsonArray() });
+				return (200, new JsonObject { ["zones"] = HeldByMap("zones", arg) });
+			case ("POST", 0) when path == "/map-props/save":
+				return SaveByMap("objects", body!);
+			case ("GET", 0) when path == "/map-props":
+				return (200, HeldByMap("objects", map));
+			case ("GET", MapProps):
+				return (200, new JsonObject { ["objects"] = HeldByMap("objects", arg) });
 			case ("PUT", ContentBy):
 				path = "/" + Mark(Content);
 				break;
@@ -198,6 +207,14 @@ public static class Api
 		Anchors.Add(anchor);
 		return (200, new JsonObject { ["anchor"] = anchor.DeepClone() });
 	}
+
+	static (int, JsonNode?) SaveByMap(string kind, JsonNode body)
+	{
+		ByMap[(kind, Str(body, "map") ?? "")] = body[kind]?.DeepClone();
+		return (200, body.DeepClone());
+	}
+
+	static JsonNode HeldByMap(string kind, string map) => ByMap.GetValueOrDefault((kind, map))?.DeepClone() ?? new JsonArray();
 
 	static string Mark(int entry) => $"_{entry}_";
 
