@@ -94,4 +94,36 @@ public unsafe class SchemaTests
 		Assert.True(text.m_bEnabled);
 		Assert.IsType<CPointWorldText>(SchemaRegistry.Resolve(text.EntityHandle));
 	}
+
+	[Fact]
+	public void ValueMapFindsTheValueOfItsKey()
+	{
+		var block = World.ObjectBlock();
+		var entries = (uint*)World.ObjectBlock();
+		entries[0] = (uint)EStatsType.EMaxMoveSpeed;
+		((float*)entries)[1] = 7.5f;
+		World.SetVector(block + Offset("m_mapStartingStats"), (nint)entries, 1);
+
+		var stats = SchemaObject.At<CitadelHeroData_t>(block).m_mapStartingStats;
+
+		Assert.True(stats.TryGetValue(EStatsType.EMaxMoveSpeed, out var speed));
+		Assert.Equal(7.5f, speed);
+		Assert.False(stats.TryGetValue(EStatsType.EStamina, out _));
+	}
+
+	[Fact]
+	public void GameClockCountsFromTheGameStartOfTheMapsRules()
+	{
+		Host.Start(Path.Combine(AppContext.BaseDirectory, "plugins"));
+		Host.Run("start rules_map");
+		Assert.False(DranoLin.Api.GameRules.IsValid);
+
+		var rules = World.ObjectBlock();
+		World.Field<nint>(World.Create("citadel_gamerules").Ptr, "CCitadelGameRulesProxy", "m_pGameRules") = rules;
+		World.Field<float>(rules, "CCitadelGameRules", "m_flGameStartTime") = 0.25f;
+		Host.Run("tick 64");
+
+		Assert.True(DranoLin.Api.GameRules.IsValid);
+		Assert.Equal(0.75f, DranoLin.Api.GameRules.GameClock);
+	}
 }

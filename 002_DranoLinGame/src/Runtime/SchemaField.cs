@@ -25,7 +25,7 @@ public sealed class SchemaField
         FieldName = Terminated(fieldNameUtf8);
     }
 
-    internal int Offset => Resolve().Offset;
+    public int Offset => Resolve().Offset;
     internal short ChainOffset => Resolve().ChainOffset;
     internal bool Networked => Resolve().Networked != 0;
 

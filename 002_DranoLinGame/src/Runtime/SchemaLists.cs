@@ -141,11 +141,42 @@ public sealed class SchemaMap<TKey, TValue> where TKey : unmanaged where TValue 
     }
 }
 
-/// <summary>A native ordered map between two value types; no member is read yet.</summary>
-public sealed class SchemaValueMap<TKey, TValue> where TKey : unmanaged where TValue : unmanaged
+/// <summary>
+/// A native ordered map between two value types. Its entries are a native vector of (key, value)
+/// records, the value after the key at its natural alignment.
+/// </summary>
+public sealed unsafe class SchemaValueMap<TKey, TValue> where TKey : unmanaged where TValue : unmanaged
 {
+    private readonly SchemaObject _owner;
+    private readonly SchemaField _field;
+
     public SchemaValueMap(SchemaObject owner, SchemaField f)
     {
+        _owner = owner;
+        _field = f;
+    }
+
+    public bool TryGetValue(TKey key, out TValue value)
+    {
+        var map = (void*)_owner.AddressOf(_field);
+        var entries = (Entry*)NativeInterop.GetUtlVectorData(map);
+        var count = NativeInterop.GetUtlVectorSize(map);
+        for (var i = 0; i < count; i++)
+        {
+            if (EqualityComparer<TKey>.Default.Equals(entries[i].Key, key))
+            {
+                value = entries[i].Value;
+                return true;
+            }
+        }
+        value = default;
+        return false;
+    }
+
+    private struct Entry
+    {
+        public TKey Key;
+        public TValue Value;
     }
 }
 

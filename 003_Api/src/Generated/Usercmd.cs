@@ -24,22 +24,29 @@ public static partial class UsercmdReflection {
         string.Concat(
           "Cg11c2VyY21kLnByb3RvGhZuZXR3b3JrYmFzZXR5cGVzLnByb3RvIlQKEENJ",
           "bkJ1dHRvblN0YXRlUEISFAoMYnV0dG9uc3RhdGUxGAEgASgEEhQKDGJ1dHRv",
-          "bnN0YXRlMhgCIAEoBBIUCgxidXR0b25zdGF0ZTMYAyABKAQi+QEKDkNCYXNl",
-          "VXNlckNtZFBCEhMKC2NsaWVudF90aWNrGAEgASgFEh8KCnZpZXdhbmdsZXMY",
-          "AiABKAsyCy5DTXNnUUFuZ2xlEhMKC2ZvcndhcmRtb3ZlGAMgASgCEhAKCGxl",
-          "ZnRtb3ZlGAQgASgCEg4KBnVwbW92ZRgFIAEoAhIPCgdtb3VzZWR4GAYgASgF",
-          "Eg8KB21vdXNlZHkYByABKAUSGgoScGF3bl9lbnRpdHlfaGFuZGxlGAggASgN",
-          "EiUKCmJ1dHRvbnNfcGIYCSABKAsyES5DSW5CdXR0b25TdGF0ZVBCEhUKDXN1",
-          "YnRpY2tfbW92ZXMYCiADKAwimgEKEUNDaXRhZGVsVXNlckNtZFBCEh0KBGJh",
-          "c2UYASABKAsyDy5DQmFzZVVzZXJDbWRQQhIoChN2ZWNfY2FtZXJhX3Bvc2l0",
-          "aW9uGAIgASgLMgsuQ01zZ1ZlY3RvchIbChNlbmVteV9oZXJvX2FpbWVkX2F0",
-          "GAMgASgFEh8KF2V4ZWN1dGVfYWJpbGl0eV9pbmRpY2VzGAQgASgF"));
+          "bnN0YXRlMhgCIAEoBBIUCgxidXR0b25zdGF0ZTMYAyABKAQiOAoOQ1N1YnRp",
+          "Y2tNb3ZlUEISEwoLcGl0Y2hfZGVsdGEYASABKAISEQoJeWF3X2RlbHRhGAIg",
+          "ASgCIj4KEUNWaWV3QW5nbGVEZWx0YVBCEhkKBGJhc2UYASABKAsyCy5DTXNn",
+          "UUFuZ2xlEg4KBmZfbGVmdBgCIAEoAiKKAgoOQ0Jhc2VVc2VyQ21kUEISEwoL",
+          "Y2xpZW50X3RpY2sYASABKAUSHwoKdmlld2FuZ2xlcxgCIAEoCzILLkNNc2dR",
+          "QW5nbGUSEwoLZm9yd2FyZG1vdmUYAyABKAISEAoIbGVmdG1vdmUYBCABKAIS",
+          "DgoGdXBtb3ZlGAUgASgCEg8KB21vdXNlZHgYBiABKAUSDwoHbW91c2VkeRgH",
+          "IAEoBRIaChJwYXduX2VudGl0eV9oYW5kbGUYCCABKA0SJQoKYnV0dG9uc19w",
+          "YhgJIAEoCzIRLkNJbkJ1dHRvblN0YXRlUEISJgoNc3VidGlja19tb3ZlcxgK",
+          "IAMoCzIPLkNTdWJ0aWNrTW92ZVBCIugBChFDQ2l0YWRlbFVzZXJDbWRQQhId",
+          "CgRiYXNlGAEgASgLMg8uQ0Jhc2VVc2VyQ21kUEISKAoTdmVjX2NhbWVyYV9w",
+          "b3NpdGlvbhgCIAEoCzILLkNNc2dWZWN0b3ISGwoTZW5lbXlfaGVyb19haW1l",
+          "ZF9hdBgDIAEoBRIfChdleGVjdXRlX2FiaWxpdHlfaW5kaWNlcxgEIAEoBRIf",
+          "Chdpc19pbl90aGlyZF9wZXJzb25fdmlldxgFIAEoCBIrCg92aWV3YW5nbGVf",
+          "ZGVsdGEYBiABKAsyEi5DVmlld0FuZ2xlRGVsdGFQQg=="));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { global::NetworkbasetypesReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::CInButtonStatePB), global::CInButtonStatePB.Parser, new[]{ "Buttonstate1", "Buttonstate2", "Buttonstate3" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CSubtickMovePB), global::CSubtickMovePB.Parser, new[]{ "PitchDelta", "YawDelta" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CViewAngleDeltaPB), global::CViewAngleDeltaPB.Parser, new[]{ "Base", "FLeft" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::CBaseUserCmdPB), global::CBaseUserCmdPB.Parser, new[]{ "ClientTick", "Viewangles", "Forwardmove", "Leftmove", "Upmove", "Mousedx", "Mousedy", "PawnEntityHandle", "ButtonsPb", "SubtickMoves" }, null, null, null, null),
-          new pbr::GeneratedClrTypeInfo(typeof(global::CCitadelUserCmdPB), global::CCitadelUserCmdPB.Parser, new[]{ "Base", "VecCameraPosition", "EnemyHeroAimedAt", "ExecuteAbilityIndices" }, null, null, null, null)
+          new pbr::GeneratedClrTypeInfo(typeof(global::CCitadelUserCmdPB), global::CCitadelUserCmdPB.Parser, new[]{ "Base", "VecCameraPosition", "EnemyHeroAimedAt", "ExecuteAbilityIndices", "IsInThirdPersonView", "ViewangleDelta" }, null, null, null, null)
         }));
   }
   #endregion
@@ -366,6 +373,534 @@ public sealed partial class CInButtonStatePB : pb::IMessage<CInButtonStatePB>
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CSubtickMovePB : pb::IMessage<CSubtickMovePB>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CSubtickMovePB> _parser = new pb::MessageParser<CSubtickMovePB>(() => new CSubtickMovePB());
+  private pb::UnknownFieldSet _unknownFields;
+  private int _hasBits0;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CSubtickMovePB> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::UsercmdReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CSubtickMovePB() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CSubtickMovePB(CSubtickMovePB other) : this() {
+    _hasBits0 = other._hasBits0;
+    pitchDelta_ = other.pitchDelta_;
+    yawDelta_ = other.yawDelta_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CSubtickMovePB Clone() {
+    return new CSubtickMovePB(this);
+  }
+
+  /// <summary>Field number for the "pitch_delta" field.</summary>
+  public const int PitchDeltaFieldNumber = 1;
+  private readonly static float PitchDeltaDefaultValue = 0F;
+
+  private float pitchDelta_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float PitchDelta {
+    get { if ((_hasBits0 & 1) != 0) { return pitchDelta_; } else { return PitchDeltaDefaultValue; } }
+    set {
+      _hasBits0 |= 1;
+      pitchDelta_ = value;
+    }
+  }
+  /// <summary>Gets whether the "pitch_delta" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasPitchDelta {
+    get { return (_hasBits0 & 1) != 0; }
+  }
+  /// <summary>Clears the value of the "pitch_delta" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearPitchDelta() {
+    _hasBits0 &= ~1;
+  }
+
+  /// <summary>Field number for the "yaw_delta" field.</summary>
+  public const int YawDeltaFieldNumber = 2;
+  private readonly static float YawDeltaDefaultValue = 0F;
+
+  private float yawDelta_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float YawDelta {
+    get { if ((_hasBits0 & 2) != 0) { return yawDelta_; } else { return YawDeltaDefaultValue; } }
+    set {
+      _hasBits0 |= 2;
+      yawDelta_ = value;
+    }
+  }
+  /// <summary>Gets whether the "yaw_delta" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasYawDelta {
+    get { return (_hasBits0 & 2) != 0; }
+  }
+  /// <summary>Clears the value of the "yaw_delta" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearYawDelta() {
+    _hasBits0 &= ~2;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CSubtickMovePB);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CSubtickMovePB other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(PitchDelta, other.PitchDelta)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(YawDelta, other.YawDelta)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (HasPitchDelta) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(PitchDelta);
+    if (HasYawDelta) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(YawDelta);
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (HasPitchDelta) {
+      output.WriteRawTag(13);
+      output.WriteFloat(PitchDelta);
+    }
+    if (HasYawDelta) {
+      output.WriteRawTag(21);
+      output.WriteFloat(YawDelta);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (HasPitchDelta) {
+      output.WriteRawTag(13);
+      output.WriteFloat(PitchDelta);
+    }
+    if (HasYawDelta) {
+      output.WriteRawTag(21);
+      output.WriteFloat(YawDelta);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (HasPitchDelta) {
+      size += 1 + 4;
+    }
+    if (HasYawDelta) {
+      size += 1 + 4;
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CSubtickMovePB other) {
+    if (other == null) {
+      return;
+    }
+    if (other.HasPitchDelta) {
+      PitchDelta = other.PitchDelta;
+    }
+    if (other.HasYawDelta) {
+      YawDelta = other.YawDelta;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 13: {
+          PitchDelta = input.ReadFloat();
+          break;
+        }
+        case 21: {
+          YawDelta = input.ReadFloat();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 13: {
+          PitchDelta = input.ReadFloat();
+          break;
+        }
+        case 21: {
+          YawDelta = input.ReadFloat();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class CViewAngleDeltaPB : pb::IMessage<CViewAngleDeltaPB>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<CViewAngleDeltaPB> _parser = new pb::MessageParser<CViewAngleDeltaPB>(() => new CViewAngleDeltaPB());
+  private pb::UnknownFieldSet _unknownFields;
+  private int _hasBits0;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CViewAngleDeltaPB> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::UsercmdReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CViewAngleDeltaPB() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CViewAngleDeltaPB(CViewAngleDeltaPB other) : this() {
+    _hasBits0 = other._hasBits0;
+    base_ = other.base_ != null ? other.base_.Clone() : null;
+    fLeft_ = other.fLeft_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CViewAngleDeltaPB Clone() {
+    return new CViewAngleDeltaPB(this);
+  }
+
+  /// <summary>Field number for the "base" field.</summary>
+  public const int BaseFieldNumber = 1;
+  private global::CMsgQAngle base_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CMsgQAngle Base {
+    get { return base_; }
+    set {
+      base_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "f_left" field.</summary>
+  public const int FLeftFieldNumber = 2;
+  private readonly static float FLeftDefaultValue = 0F;
+
+  private float fLeft_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float FLeft {
+    get { if ((_hasBits0 & 1) != 0) { return fLeft_; } else { return FLeftDefaultValue; } }
+    set {
+      _hasBits0 |= 1;
+      fLeft_ = value;
+    }
+  }
+  /// <summary>Gets whether the "f_left" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasFLeft {
+    get { return (_hasBits0 & 1) != 0; }
+  }
+  /// <summary>Clears the value of the "f_left" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearFLeft() {
+    _hasBits0 &= ~1;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CViewAngleDeltaPB);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CViewAngleDeltaPB other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!object.Equals(Base, other.Base)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(FLeft, other.FLeft)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (base_ != null) hash ^= Base.GetHashCode();
+    if (HasFLeft) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(FLeft);
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (base_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(Base);
+    }
+    if (HasFLeft) {
+      output.WriteRawTag(21);
+      output.WriteFloat(FLeft);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (base_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(Base);
+    }
+    if (HasFLeft) {
+      output.WriteRawTag(21);
+      output.WriteFloat(FLeft);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (base_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Base);
+    }
+    if (HasFLeft) {
+      size += 1 + 4;
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CViewAngleDeltaPB other) {
+    if (other == null) {
+      return;
+    }
+    if (other.base_ != null) {
+      if (base_ == null) {
+        Base = new global::CMsgQAngle();
+      }
+      Base.MergeFrom(other.Base);
+    }
+    if (other.HasFLeft) {
+      FLeft = other.FLeft;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          if (base_ == null) {
+            Base = new global::CMsgQAngle();
+          }
+          input.ReadMessage(Base);
+          break;
+        }
+        case 21: {
+          FLeft = input.ReadFloat();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          if (base_ == null) {
+            Base = new global::CMsgQAngle();
+          }
+          input.ReadMessage(Base);
+          break;
+        }
+        case 21: {
+          FLeft = input.ReadFloat();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
+}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class CBaseUserCmdPB : pb::IMessage<CBaseUserCmdPB>
 #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     , pb::IBufferMessage
@@ -381,7 +916,7 @@ public sealed partial class CBaseUserCmdPB : pb::IMessage<CBaseUserCmdPB>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::UsercmdReflection.Descriptor.MessageTypes[1]; }
+    get { return global::UsercmdReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -636,12 +1171,12 @@ public sealed partial class CBaseUserCmdPB : pb::IMessage<CBaseUserCmdPB>
 
   /// <summary>Field number for the "subtick_moves" field.</summary>
   public const int SubtickMovesFieldNumber = 10;
-  private static readonly pb::FieldCodec<pb::ByteString> _repeated_subtickMoves_codec
-      = pb::FieldCodec.ForBytes(82);
-  private readonly pbc::RepeatedField<pb::ByteString> subtickMoves_ = new pbc::RepeatedField<pb::ByteString>();
+  private static readonly pb::FieldCodec<global::CSubtickMovePB> _repeated_subtickMoves_codec
+      = pb::FieldCodec.ForMessage(82, global::CSubtickMovePB.Parser);
+  private readonly pbc::RepeatedField<global::CSubtickMovePB> subtickMoves_ = new pbc::RepeatedField<global::CSubtickMovePB>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public pbc::RepeatedField<pb::ByteString> SubtickMoves {
+  public pbc::RepeatedField<global::CSubtickMovePB> SubtickMoves {
     get { return subtickMoves_; }
   }
 
@@ -1026,7 +1561,7 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::UsercmdReflection.Descriptor.MessageTypes[2]; }
+    get { return global::UsercmdReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1051,6 +1586,8 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     vecCameraPosition_ = other.vecCameraPosition_ != null ? other.vecCameraPosition_.Clone() : null;
     enemyHeroAimedAt_ = other.enemyHeroAimedAt_;
     executeAbilityIndices_ = other.executeAbilityIndices_;
+    isInThirdPersonView_ = other.isInThirdPersonView_;
+    viewangleDelta_ = other.viewangleDelta_ != null ? other.viewangleDelta_.Clone() : null;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
@@ -1138,6 +1675,45 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     _hasBits0 &= ~2;
   }
 
+  /// <summary>Field number for the "is_in_third_person_view" field.</summary>
+  public const int IsInThirdPersonViewFieldNumber = 5;
+  private readonly static bool IsInThirdPersonViewDefaultValue = false;
+
+  private bool isInThirdPersonView_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool IsInThirdPersonView {
+    get { if ((_hasBits0 & 4) != 0) { return isInThirdPersonView_; } else { return IsInThirdPersonViewDefaultValue; } }
+    set {
+      _hasBits0 |= 4;
+      isInThirdPersonView_ = value;
+    }
+  }
+  /// <summary>Gets whether the "is_in_third_person_view" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool HasIsInThirdPersonView {
+    get { return (_hasBits0 & 4) != 0; }
+  }
+  /// <summary>Clears the value of the "is_in_third_person_view" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearIsInThirdPersonView() {
+    _hasBits0 &= ~4;
+  }
+
+  /// <summary>Field number for the "viewangle_delta" field.</summary>
+  public const int ViewangleDeltaFieldNumber = 6;
+  private global::CViewAngleDeltaPB viewangleDelta_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::CViewAngleDeltaPB ViewangleDelta {
+    get { return viewangleDelta_; }
+    set {
+      viewangleDelta_ = value;
+    }
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public override bool Equals(object other) {
@@ -1157,6 +1733,8 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     if (!object.Equals(VecCameraPosition, other.VecCameraPosition)) return false;
     if (EnemyHeroAimedAt != other.EnemyHeroAimedAt) return false;
     if (ExecuteAbilityIndices != other.ExecuteAbilityIndices) return false;
+    if (IsInThirdPersonView != other.IsInThirdPersonView) return false;
+    if (!object.Equals(ViewangleDelta, other.ViewangleDelta)) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
 
@@ -1168,6 +1746,8 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     if (vecCameraPosition_ != null) hash ^= VecCameraPosition.GetHashCode();
     if (HasEnemyHeroAimedAt) hash ^= EnemyHeroAimedAt.GetHashCode();
     if (HasExecuteAbilityIndices) hash ^= ExecuteAbilityIndices.GetHashCode();
+    if (HasIsInThirdPersonView) hash ^= IsInThirdPersonView.GetHashCode();
+    if (viewangleDelta_ != null) hash ^= ViewangleDelta.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -1202,6 +1782,14 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
       output.WriteRawTag(32);
       output.WriteInt32(ExecuteAbilityIndices);
     }
+    if (HasIsInThirdPersonView) {
+      output.WriteRawTag(40);
+      output.WriteBool(IsInThirdPersonView);
+    }
+    if (viewangleDelta_ != null) {
+      output.WriteRawTag(50);
+      output.WriteMessage(ViewangleDelta);
+    }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(output);
     }
@@ -1228,6 +1816,14 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
       output.WriteRawTag(32);
       output.WriteInt32(ExecuteAbilityIndices);
     }
+    if (HasIsInThirdPersonView) {
+      output.WriteRawTag(40);
+      output.WriteBool(IsInThirdPersonView);
+    }
+    if (viewangleDelta_ != null) {
+      output.WriteRawTag(50);
+      output.WriteMessage(ViewangleDelta);
+    }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(ref output);
     }
@@ -1249,6 +1845,12 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     }
     if (HasExecuteAbilityIndices) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(ExecuteAbilityIndices);
+    }
+    if (HasIsInThirdPersonView) {
+      size += 1 + 1;
+    }
+    if (viewangleDelta_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(ViewangleDelta);
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -1279,6 +1881,15 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
     }
     if (other.HasExecuteAbilityIndices) {
       ExecuteAbilityIndices = other.ExecuteAbilityIndices;
+    }
+    if (other.HasIsInThirdPersonView) {
+      IsInThirdPersonView = other.IsInThirdPersonView;
+    }
+    if (other.viewangleDelta_ != null) {
+      if (viewangleDelta_ == null) {
+        ViewangleDelta = new global::CViewAngleDeltaPB();
+      }
+      ViewangleDelta.MergeFrom(other.ViewangleDelta);
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -1321,6 +1932,17 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
           ExecuteAbilityIndices = input.ReadInt32();
           break;
         }
+        case 40: {
+          IsInThirdPersonView = input.ReadBool();
+          break;
+        }
+        case 50: {
+          if (viewangleDelta_ == null) {
+            ViewangleDelta = new global::CViewAngleDeltaPB();
+          }
+          input.ReadMessage(ViewangleDelta);
+          break;
+        }
       }
     }
   #endif
@@ -1360,6 +1982,17 @@ public sealed partial class CCitadelUserCmdPB : pb::IMessage<CCitadelUserCmdPB>
         }
         case 32: {
           ExecuteAbilityIndices = input.ReadInt32();
+          break;
+        }
+        case 40: {
+          IsInThirdPersonView = input.ReadBool();
+          break;
+        }
+        case 50: {
+          if (viewangleDelta_ == null) {
+            ViewangleDelta = new global::CViewAngleDeltaPB();
+          }
+          input.ReadMessage(ViewangleDelta);
           break;
         }
       }

@@ -33,7 +33,7 @@ public static class UI
 		var args = message.Args.ToArray();
 		if (message.Panel.Length > 0)
 		{
-			if (Panels.TryGetValue(message.Panel, out var panel)) panel.Raise(message.Name, new UIEvent(new Caller(slot, false), args));
+			if (Panels.TryGetValue(message.Panel, out var panel) && Players.FromSlot(slot) is { } caller) panel.Raise(message.Name, new UIEvent(caller, args));
 			return;
 		}
 		switch (message.Name)
@@ -100,13 +100,13 @@ public sealed class UIEvent
 {
 	readonly string[] _args;
 
-	internal UIEvent(Caller caller, string[] args)
+	internal UIEvent(CCitadelPlayerController caller, string[] args)
 	{
 		Caller = caller;
 		_args = args;
 	}
 
-	public Caller Caller { get; }
+	public CCitadelPlayerController Caller { get; }
 
 	public string? ArgAt(int index, string defaultValue) => index >= 0 && index < _args.Length ? _args[index] : defaultValue;
 }
