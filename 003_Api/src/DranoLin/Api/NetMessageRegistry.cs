@@ -8,7 +8,8 @@ namespace DranoLin.Api;
 /// <summary>
 /// Net message ids of the protobuf message classes. A class's id comes from the id enum of its
 /// family, by the original name that ends in the rest of the class name
-/// (CCitadelUserMessage_Damage is k_EUserMsg_Damage, CCLCMsg_Move is clc_Move); RegisterManual
+/// (CCitadelUserMessage_Damage is k_EUserMsg_Damage, CCLCMsg_Move is clc_Move; a prefix may have
+/// more than one family, tried in order); RegisterManual
 /// sets it where no enum names it. Unknown ids read as -1.
 /// </summary>
 public static class NetMessageRegistry
@@ -24,6 +25,7 @@ public static class NetMessageRegistry
 		("CCLCMsg_", typeof(CLC_Messages), "clc_"),
 		("CSVCMsg_", typeof(SVC_Messages), "svc_"),
 		("CMsg", typeof(EBaseGameEvents), "GE_"),
+		("CMsg", typeof(ECitadelGameEvents), "GE_"),
 	};
 
 	static readonly ConcurrentDictionary<Type, int> Ids = new();
@@ -71,7 +73,6 @@ public static class NetMessageRegistry
 			foreach (var field in ids.GetFields(BindingFlags.Public | BindingFlags.Static))
 				if (field.GetCustomAttribute<OriginalNameAttribute>()?.Name == wanted)
 					return Convert.ToInt32(field.GetValue(null));
-			return -1;
 		}
 		return -1;
 	}
