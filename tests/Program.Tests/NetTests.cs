@@ -98,4 +98,8 @@ public class NetTests
 		Host.Run("map net_test_map");
 		Assert.Contains("log> precache particles/net_test.vpcf", Host.TakeOutput());
 	}
+
+	[Fact]
+	public void GameEventMessageTakesItsIdFromTheSecondFamilyOfItsPrefix() =>
+		Assert.Equal((int)ECitadelGameEvents.GeFireBullets, NetMessageRegistry.GetMessageId<CMsgFireBullets>());
 }
