@@ -1,7 +1,7 @@
 // Stand-in for the game server's entity, player, hero, modifier, currency and damage slots: not the
 // real server. Plain behaviour over World (World.Entities.cs); currency and damage ask the framework's
-// hooks first as the server does and apply only what they let through; printing uses the "ent+ ",
-// "ent- ", "hud> " and "log> " prefixes.
+// hooks first as the server does and apply only what they let through; an executed ability's
+// modifier events go to the framework; printing uses the "ent+ ", "ent- ", "hud> " and "log> " prefixes.
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
