@@ -1,7 +1,8 @@
 // Stand-in for the game server's entity world: not the real server. Entities are zeroed memory blocks
 // registered by index (handle = serial << 15 | index); their fields sit at the offsets the stand-in's
 // GetSchemaField hands out, so the host writes and reads them where the framework does. Each connected
-// player gets a controller (index slot + 1) and a pawn with an ability component and a modifier property.
+// player gets a controller (index slot + 1) and a pawn with an ability component, a modifier property and
+// movement services.
 using System.Numerics;
 using System.Runtime.InteropServices;
 
@@ -144,6 +145,7 @@ public static unsafe partial class World
 		Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn") = pawn.Handle;
 		Field<uint>(controller.Ptr, "CCitadelPlayerController", "m_hHeroPawn") = pawn.Handle;
 		Field<uint>(pawn.Ptr, "CBasePlayerPawn", "m_hController") = controller.Handle;
+		Field<nint>(pawn.Ptr, "CBasePlayerPawn", "m_pMovementServices") = ObjectBlock();
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
 		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
 		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
