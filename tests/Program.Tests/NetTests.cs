@@ -44,6 +44,21 @@ public class NetTests
 	}
 
 	[Fact]
+	public void OutgoingHookChangesWhatTheClientGets()
+	{
+		int slot = Connect("ursa");
+		Func<OutgoingMessageContext<CUserMessageCloseCaptionPlaceholder>, HookResult> hook = ctx =>
+		{
+			ctx.Message.String = "hooked";
+			return HookResult.Continue;
+		};
+		NetMessages.HookOutgoing(hook);
+		NetMessages.Send(new CUserMessageCloseCaptionPlaceholder { String = "plain" }, RecipientFilter.Single(slot), true);
+		NetMessages.UnhookOutgoing(hook);
+		Assert.Contains($"net> [{slot}] 142 CUserMessageCloseCaptionPlaceholder 8 {{ \"string\": \"hooked\" }}", Host.TakeOutput());
+	}
+
+	[Fact]
 	public void TraceHitsTheGroundAndABox()
 	{
 		Connect("pia");
@@ -65,5 +80,22 @@ public class NetTests
 		UI.Panel("net_test").On("pick", e => got = (e.Caller.Slot, e.ArgAt(1, "-")));
 		Host.Run($"panel {slot} net_test pick a b");
 		Assert.Equal((slot, "b"), got);
+	}
+
+	[Fact]
+	public void PanelValueReachesTheClientsPanel()
+	{
+		int slot = Connect("rhea");
+		UI.Panel("net_test").Set(RecipientFilter.Single(slot), "score", 12);
+		Assert.Contains($"hud> [{slot}] net_test set score 12", Host.TakeOutput());
+	}
+
+	[Fact]
+	public void AddedResourceIsPrecachedWithTheNextMap()
+	{
+		Connect("sam");
+		Precache.AddResource("particles/net_test.vpcf");
+		Host.Run("map net_test_map");
+		Assert.Contains("log> precache particles/net_test.vpcf", Host.TakeOutput());
 	}
 }
