@@ -1,5 +1,5 @@
 // Stand-in host: the input commands of the entity world (see World.Entities.cs): hold buttons,
-// move a player, hurt an entity, grant currency.
+// move a player, hurt an entity, grant currency, raise a modifier event.
 using System.Numerics;
 using DranoLin.Api;
 
@@ -44,5 +44,14 @@ public static unsafe partial class Host
 		var w = Words(args);
 		if (World.Controller(int.Parse(w[0])) is { } c && World.Pawn(c) is { } p)
 			Natives.Currency(p, ECurrencyType.EGold, int.Parse(w[1]), Enum.Parse<ECurrencySource>(w[2], true));
+	}
+
+	/// <summary>modifier EVENT CASTER TARGET [ABILITY]: an EModifierEvent (name or number) between entity indices (-1: none).</summary>
+	[Input("modifier")]
+	static void Modifier(string args)
+	{
+		var w = Words(args);
+		nint At(int i) => i < w.Length ? World.At(int.Parse(w[i]))?.Ptr ?? 0 : 0;
+		ModifierEvent(Enum.Parse<EModifierEvent>(w[0], true), At(1), At(2), At(3));
 	}
 }
