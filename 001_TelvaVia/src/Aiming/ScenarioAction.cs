@@ -34,4 +34,12 @@ internal sealed class ScenarioAction
     /// StrikeMs is left out of the written JSON when null.
     /// </summary>
     [JsonPropertyName("strike")] [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)] public int? StrikeMs { get; set; }
+    /// <summary>
+    /// The level range the action is offered in: PullCards is the lowest level, Catch the highest.
+    /// Tutorial actions are never offered; TimerPerch ones only with bait or targets on.
+    /// </summary>
+    [JsonPropertyName("pullCards")] public int PullCards { get; set; }
+    [JsonPropertyName("catch")] public int Catch { get; set; }
+    [JsonPropertyName("tutorial")] public bool Tutorial { get; set; }
+    [JsonPropertyName("timerPerch")] public bool TimerPerch { get; set; }
 }

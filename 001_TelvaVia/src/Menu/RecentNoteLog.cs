@@ -25,6 +25,14 @@ internal sealed class RecentNoteLog {
   public void Clear() => _recent.Clear();
 
   /// <summary>
+  /// For a reloaded overlay: the kept notes get fresh ids, so the overlay shows them again.
+  /// </summary>
+  public string Resend() {
+    for (int i = 0; i < _recent.Count; i++) _recent[i] = (_nextId++, _recent[i].Ms, _recent[i].Note);
+    return ToJson();
+  }
+
+  /// <summary>
   /// Each note becomes a positional array, so the overlay relies on this field order; Id keeps
   /// rising after Clear.
   /// </summary>

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Numerics;
 using DranoLin.Api;
-using static DranoLin.Api.Natives;
 
 namespace Models;
 

@@ -98,6 +98,9 @@ public class Route
     public string Name { get; set; } = StringPool.jj();
     [JsonPropertyName("anchorId")]
     public string AnchorId { get; set; }
+    /// <summary>The anchor the route is oriented toward, when it ends at one.</summary>
+    [JsonPropertyName("oriented")]
+    public string Oriented { get; set; }
     [JsonPropertyName("branch")]
     public int Branch { get; set; }
 

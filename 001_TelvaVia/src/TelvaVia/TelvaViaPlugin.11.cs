@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Numerics;
 using DranoLin.Api;
+using ENetworkDisconnectionReason = DranoLin.Game.Schema.ENetworkDisconnectionReason;
 using Menu;
 using Resources;
 
@@ -256,8 +257,8 @@ public partial class TelvaViaPlugin
             var roster = Enum.GetValues<Heroes>()
                 .Where(DelegateCache.Instance.IsHeroSet)
                 .Select(DelegateCache.Instance.GetHeroTuple)
-                .Where(DelegateCache.Instance.FormatButtonCombo)
-                .Select(DelegateCache.Instance.FormatConVar);
+                .Where(DelegateCache.Instance.IsPlayableHero)
+                .Select(DelegateCache.Instance.FormatHeroState);
             Log(StringPool.SD() + string.Join(StringPool.Jx(), roster));
             foreach (var hero in Enum.GetValues<Heroes>().Where(DelegateCache.Instance.IsInDevelopment))
             {

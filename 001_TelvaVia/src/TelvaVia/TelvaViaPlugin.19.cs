@@ -70,6 +70,25 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return hl.Count == 0 ? 250f : MathF.Max(250f, hl[hl.Count / 2]);
     }
 
+    // Every signature ability of the pawn reads as ready now; label names the pawn in the log line.
+    private void ResetAbilityCooldowns(CCitadelPlayerPawn pawn, string label, bool log)
+    {
+        float now = GlobalVars.CurTime;
+        var abilities = GetOrderedAbilities(pawn);
+        foreach (var ab in abilities)
+        {
+            ab.CooldownStart = now - 1f;
+            ab.CooldownEnd = now - 0.01f;
+        }
+        if (log) Log($"{label}: {abilities.Count} cooldowns reset");
+    }
+
+    private static bool IsCooldownExtended(CCitadelBaseAbility ability, BotState q)
+    {
+        var scan = new AbilityScan { Payload = q };
+        return IsCooldownExtended(ability, ref scan);
+    }
+
     private void ResetAbilityCooldowns(BotState q, CCitadelPlayerPawn p)
     {
         foreach (var ab in GetOrderedAbilities(p))

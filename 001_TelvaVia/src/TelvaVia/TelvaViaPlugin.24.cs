@@ -500,4 +500,55 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         _farmGhostSmokeHits = _farmGhostBlockedHits;
         _farmGhostSmokeBoxes = Entities.ByDesignerName(Strings.BoxDesignerName()).Where(DelegateCache.Instance.IsAliveEntity).ToList();
     }
+
+    private sealed partial class RoutePoster
+    {
+        /// <summary>
+        /// Posts the route on the path the map's farm routes are read from; once the server has it,
+        /// the route joins the local list on the main thread. A failure is only logged.
+        /// </summary>
+        internal async Task PostRouteAsync()
+        {
+            try
+            {
+                await Owner.SendApiRequestAsync(HttpMethod.Post, Strings.LoadString5762(), body);
+                Owner._mainThread.Enqueue(AddRoute);
+            }
+            catch (Exception ex)
+            {
+                Owner.Log(ex.Message);
+            }
+        }
+
+        private void AddRoute()
+        {
+            Owner._farmRoutes.RemoveAll(r => r.Id == route.Id);
+            Owner._farmRoutes.Add(route);
+            State.Menu.Dirty = true;
+        }
+    }
+
+    private sealed class DeleteRouteRequest
+    {
+        public TelvaViaPlugin Plugin40;
+        public int slot;
+        public FarmRoute route;
+        public ActorSteamIdRecord<string, string> body;
+
+        /// <summary>
+        /// The local route goes only after the delete request succeeds, as with farm points.
+        /// </summary>
+        internal async Task Run4()
+        {
+            try
+            {
+                await Plugin40.SendApiRequestAsync(HttpMethod.Delete, Strings.LoadString5762(), body);
+                Plugin40._mainThread.Enqueue(() => Plugin40._farmRoutes.RemoveAll(r => r.Id == route.Id));
+            }
+            catch (Exception ex)
+            {
+                Plugin40.Log(ex.Message);
+            }
+        }
+    }
 }

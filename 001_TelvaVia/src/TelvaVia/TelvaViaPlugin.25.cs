@@ -297,7 +297,7 @@ namespace TelvaVia {
             {
                 try
                 {
-                    string json = await SendApiRequestAsync(HttpMethod.Get, Resources.StringPool.GetString2761(), null);
+                    JsonElement json = await SendApiRequestAsync(HttpMethod.Get, Resources.StringPool.GetString2761(), null);
                     List<FarmPoint>? points = JsonSerializer.Deserialize<List<FarmPoint>>(json, FarmJson);
                     if (points != null)
                     {

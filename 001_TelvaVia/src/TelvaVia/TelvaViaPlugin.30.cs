@@ -213,6 +213,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     }
 
     /// <summary>
+    /// The home menu with the player's key bindings: an item whose id is a bound action shows its
+    /// key as the tip.
+    /// </summary>
+    private static List<global::Menu.MenuItem> AppendProbeBinds(PlayerState st, List<global::Menu.MenuItem> items) =>
+        st.Binds == null ? items : items.Select(item => st.Binds.TryGetValue(item.Id, out var key) ? item with { Tip = key } : item).ToList();
+
+    /// <summary>The route ids of the runs panel's rows, in row order, as a JSON array.</summary>
+    private static string AppendProbeBinds(PlayerState st, List<string> ids) => System.Text.Json.JsonSerializer.Serialize(ids);
+
+    /// <summary>
     /// With el true, the page is redrawn without checking for throttling or the dirty flag. With el
     /// false, the console menu is redrawn only when it is dirty and not throttled.
     /// </summary>

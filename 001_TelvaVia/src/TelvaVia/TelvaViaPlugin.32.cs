@@ -246,7 +246,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private IEnumerable<(int, MovementTracker, CCitadelPlayerPawn)> EnumeratePlayers()
     {
-        foreach (var (slot, tracker, pawn) in Players)
+        foreach (var (slot, tracker, pawn) in EnumerateActiveFlows())
         {
             yield return (slot, tracker, pawn);
         }

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Trace = DranoLin.Api.Trace;
 using System.Drawing;
 using System.IO;
 using System.Linq;

@@ -4,6 +4,12 @@ using System.Linq;
 using System.Numerics;
 using DranoLin.Api;
 using static DranoLin.Game.Schema;
+using CBaseEntity = DranoLin.Api.CBaseEntity;
+using CBeam = DranoLin.Api.CBeam;
+using CCitadelPlayerController = DranoLin.Api.CCitadelPlayerController;
+using CCitadelPlayerPawn = DranoLin.Api.CCitadelPlayerPawn;
+using CParticleSystem = DranoLin.Api.CParticleSystem;
+using CPointWorldText = DranoLin.Api.CPointWorldText;
 using Geometry;
 
 namespace TelvaVia;
@@ -407,6 +413,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         point.Pos = new[] { v.X, v.Y, v.Z };
         return point;
     }
+
+    private static Vector3? TraceHit(Vector3 start, Vector3 end, CBaseEntity ignore) => TraceHit(start, end, (uint)ignore.EntityIndex);
 
     private static Vector3? TraceHit(Vector3 start, Vector3 end, uint ignore, bool iterateEntities = true)
     {

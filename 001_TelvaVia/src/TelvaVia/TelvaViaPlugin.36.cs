@@ -10,6 +10,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using DranoLin.Api;
 using static DranoLin.Game.Schema;
+using CBaseEntity = DranoLin.Api.CBaseEntity;
+using CCitadelPlayerController = DranoLin.Api.CCitadelPlayerController;
+using CCitadelPlayerPawn = DranoLin.Api.CCitadelPlayerPawn;
+using EGameState = DranoLin.Api.EGameState;
 using Resources;
 
 namespace TelvaVia;
@@ -154,6 +158,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         Console.WriteLine(StringPool.GetString3572() + ApiUrl);
     }
+
+    // The hideout interaction is hooked only so that its message id is bound and logged on load;
+    // the message itself goes on unchanged.
+    private HookResult HandleMoveMessage(IncomingMessageContext<CCitadelClientMsg_HideoutInteract> ctx) => HookResult.Continue;
 
     /// <summary>
     /// Runs on each new map. Zipline state is reset before the map state is synced, so no snapshot

@@ -5,6 +5,7 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using Aiming;
 using DranoLin.Api;
+using ENetworkDisconnectionReason = DranoLin.Game.Schema.ENetworkDisconnectionReason;
 using Geometry;
 using Google.Protobuf;
 using Models;
@@ -100,6 +101,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal int GetIntKey(KeyValuePair<int, int> pair) => pair.Key;
 
         internal string FormatIntPair(KeyValuePair<int, int> pair) => $"{pair.Key}{Strings.jX()}{pair.Value}";
+        internal int FormatPairEntry(KeyValuePair<int, int> pair) => pair.Key;
 
         internal IEnumerable<CBaseEntity> GetZoneAndRingEntities(PlayerState state) =>
             ((IEnumerable<CBaseEntity>)state.Aim.ZoneMarks).Concat(state.Aim.Boost.Ring);
@@ -596,6 +598,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal string FormatRecordState(DuelOutcome outcome) => outcome.ToString();
 
         internal bool IsNotBaitRecord(AttackVariant variant) => !variant.Bait;
+        internal CombatStats<string, int, int, int, int, int, int?, int?, int, int, int, int> IsNotBaitRecord(ShapeSource s) => new(s.Drill, s.Points, s.Shots, s.Hits, s.Heads, s.HeadHits, s.Uptime < 0 ? null : s.Uptime, s.Circle < 0 ? null : s.Circle, s.SoulsUp, s.SoulsDown, s.BallsUp, s.BallsDown);
 
         internal bool IsNotBaitSubject(AttackVariant variant) => !variant.Bait;
 

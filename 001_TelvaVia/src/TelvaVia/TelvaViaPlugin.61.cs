@@ -10,6 +10,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using Aiming;
 using DranoLin.Api;
+using DranoLin.Game;
 using Geometry;
 using Menu;
 using Records;
@@ -294,7 +295,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private static string? Secret => EnvOrDefault("TELVAVIA_LOCAL_SECRET", null);
 
-    private static string? SignedInSteamId => EnvOrDefault("TELVAVIA_STEAM_ID", null);
+    private static string SignedInSteamId => EnvOrDefault("TELVAVIA_STEAM_ID", "");
 
     private static bool ProbeBench => EnvOrDefault("TELVAVIA_PROBE_BENCH", "0") == "1";
 

@@ -9,6 +9,7 @@ using System.Text.Json.Serialization;
 using System.Threading.Tasks;
 using Aiming;
 using DranoLin.Api;
+using ENetworkDisconnectionReason = DranoLin.Game.Schema.ENetworkDisconnectionReason;
 using Menu;
 using Resources;
 

@@ -215,7 +215,7 @@ public partial class TelvaViaPlugin
         var to = step.Base;
         var from = recorded.Base;
         to.SubtickMoves.Clear();
-        to.SubtickMoves.AddRange(from.SubtickMoves.Select(m => m.Clone()));
+        to.SubtickMoves.AddRange(from.SubtickMoves);
         to.Viewangles = from.Viewangles?.Clone();
         to.Forwardmove = from.Forwardmove;
         to.Leftmove = from.Leftmove;

@@ -65,7 +65,7 @@ public partial class TelvaViaPlugin
     }
 
     /// <summary>Modifiers this plug-in put on the run's bots come off before an attempt.</summary>
-    private void PruneBotModifiers(int slot, SessionState run)
+    private void PruneBotModifiers(int slot, RunState run)
     {
         foreach (var bot in run.Bots)
         {
@@ -136,14 +136,12 @@ public partial class TelvaViaPlugin
     private static void ResetBoost(ZoneState boost)
     {
         ResetHubTimers(boost);
-        boost.Up = false;
     }
 
-    /// <summary>Follows a toggled boost: off clears the ring, on has it placed again.</summary>
+    /// <summary>Follows a toggled boost: off clears the ring, on has it placed again (a cleared ring is not up).</summary>
     private static void SyncBoost(ZoneState boost)
     {
-        if (boost.On) boost.Up = false;
-        else MapToFlowKind(boost);
+        MapToFlowKind(boost);
     }
 
     /// <summary>

@@ -220,7 +220,7 @@ public partial class TelvaViaPlugin
     private void ScheduleActivityCheck(int slot, PlayerState st, float seconds)
     {
         long version = st.ActivityVersion;
-        Timer.Once(seconds.Seconds(), () =>
+        Timer.Once(((double)seconds).Seconds(), () =>
         {
             if (!_players.TryGetValue(slot, out var current) || !ReferenceEquals(current, st) || st.ActivityVersion != version) return;
             if (!IsBusy(st) && !st.InHub && HasHub) EnterHub(slot, st);
@@ -253,11 +253,11 @@ public partial class TelvaViaPlugin
     /// A run is scored against the route's own recording: a tracked attempt without hints that
     /// hits every mark and is no slower than the recording passes.
     /// </summary>
-    private static MasteryResult ScoreRoute(Route route, int ms, bool hints, RouteMark[] techniques, bool tracked)
+    private static MasteryResult ScoreRoute(Route route, int ms, bool hints, IReadOnlyCollection<RouteMark> techniques, bool tracked)
     {
         int? limit = route.Path is { Count: >= 2 } path ? path[^1].T - path[0].T : null;
         bool eligible = tracked && limit > 0;
-        bool marks = (route.Marks?.Count ?? 0) <= techniques.Length;
+        bool marks = (route.Marks?.Count ?? 0) <= techniques.Count;
         bool passed = eligible && !hints && marks && ms > 0 && ms <= limit;
         return new MasteryResult(eligible, passed, limit, ms);
     }

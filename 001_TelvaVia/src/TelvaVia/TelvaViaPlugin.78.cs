@@ -72,7 +72,7 @@ public partial class TelvaViaPlugin
     /// The chain's countdown on the route HUD; false when the HUD could not show it, so the
     /// caller falls back to a message.
     /// </summary>
-    private bool SendChainHud(int slot, PlayerState st, float ms, long at, object[][] rows) =>
+    private bool SendChainHud(int slot, PlayerState st, float ms, float at, object[][] rows) =>
         st.HudLoaded && SendRouteHud(slot, Watch.Start(), rows, ms / 1000f, 1f, 0f, null, Watch.Again(), Watch.Again());
 
     /// <summary>The bot's key display follows the replayed inputs; with no replay it is cleared.</summary>

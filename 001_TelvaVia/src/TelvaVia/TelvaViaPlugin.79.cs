@@ -58,12 +58,13 @@ public partial class TelvaViaPlugin
     }
 
     /// <summary>Each packet's pressed buttons and executed abilities go to the diagnostics of a running capture.</summary>
-    private static void TrackInput(int slot, PlayerState st, string tag, InputButton buttons, IEnumerable<int> abilities)
+    private static void TrackInput(int slot, PlayerState st, string tag, InputButton buttons, int abilities)
     {
         if (!st.Recording) return;
         st.DiagCmdButtons |= buttons;
-        foreach (int ability in abilities)
-            st.DiagAbilityButtons |= ability < 4 ? AbilityKey[Math.Max(ability, 0)] : InputButton.None;
+        // The packet's executed abilities are a bit set: bit i is ability slot i.
+        for (int i = 0; i < AbilityKey.Length; i++)
+            if ((abilities & 1 << i) != 0) st.DiagAbilityButtons |= AbilityKey[i];
     }
 
     /// <summary>A rated attempt's tracker scores the techniques; its marks are kept on the attempt.</summary>
@@ -251,6 +252,9 @@ public partial class TelvaViaPlugin
         st.InHideoutZone = inside;
         if (inside) PushBookPrompt(slot, st);
     }
+
+    /// <summary>The same check on each command packet, so an entry is noticed before the next tick.</summary>
+    private void CheckZoneEntry(int slot, PlayerState st) => UpdateHideoutZone(slot, st);
 
     /// <summary>The book prompt of the nearest anchor goes to the player when it changed.</summary>
     private void PushBookPrompt(int slot, PlayerState st)

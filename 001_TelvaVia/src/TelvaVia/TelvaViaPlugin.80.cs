@@ -6,7 +6,7 @@ using Menu;
 namespace TelvaVia;
 
 // Overloads the callers use in a form no declaration had: the route attempt, the route HUD banner,
-// the start at an anchor, panel menu commands, the farm run's boxes and the mantle kind.
+// the start at an anchor, panel menu commands, the farm run's boxes, the mantle kind and the lobby bench step.
 public partial class TelvaViaPlugin
 {
     /// <summary>
@@ -94,4 +94,15 @@ public partial class TelvaViaPlugin
     private static TraversalMove AddPoints(MovementTracker flow, int tick) =>
         tick - flow.MeleeStart > 20 ? TraversalMove.Mantle
         : flow.MeleeLight ? TraversalMove.MeleeMantle : TraversalMove.HeavyMeleeMantle;
+
+    /// <summary>
+    /// The lobby tick's bench step: with the probe bench on, its actor is kept in the game, a bot
+    /// that plays Haze and is recorded like a player who controls the gallery.
+    /// </summary>
+    private void RunBenchStep()
+    {
+        if (!ProbeBench || _benchActor >= 0 && Players.FromSlot(_benchActor) != null) return;
+        _benchActor = Server.CreateFakeClient("fenrivio-bench");
+        if (_benchActor >= 0) SelectBenchHero();
+    }
 }

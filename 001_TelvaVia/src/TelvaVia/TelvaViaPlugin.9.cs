@@ -306,9 +306,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return CollectSequenceNames(_routes.Where(route => route.AnchorId == anchor.Id).Select(route => route.Number));
     }
 
-    internal static string CollectSequenceNames(IEnumerable<int> numbers)
+    internal static string CollectSequenceNames(IEnumerable<int?> numbers)
     {
-        var sorted = numbers.Distinct().Order().ToList();
+        var sorted = numbers.OfType<int>().Distinct().Order().ToList();
 
         return sorted.Count switch
         {
@@ -317,6 +317,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             _ => "ROUTES " + string.Join("+", sorted)
         };
     }
+
+    // The heroes of the routes, one icon each, sorted and without repeats; empty for no route.
+    internal static string CollectSequenceNames(IEnumerable<Route> routes) =>
+        string.Join(",", routes.Select(route => route.Hero).Where(hero => !string.IsNullOrEmpty(hero)).Distinct().Order());
 
     private Marker CreateAnchorBook(RouteAnchor anchor)
     {

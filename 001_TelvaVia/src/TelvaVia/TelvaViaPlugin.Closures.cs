@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Net.Http.Json;
+using System.Runtime.CompilerServices;
 using System.Numerics;
 using Aiming;
 using Config;
@@ -369,6 +371,108 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal bool MatchesAnchor(RouteAnchor anchor) => anchor.Id == anchorId;
 
         internal bool IsSameAnchor(RouteAnchor anchor) => anchor.Id == anchorId;
+    }
+
+    private sealed partial class AnchorSyncJob
+    {
+        /// <summary>
+        /// Reads the map's catalog again and, on the main thread, replaces this anchor's routes
+        /// (and the anchor itself) with the catalog's; a failed read changes nothing.
+        /// </summary>
+        internal async Task SearchAsync()
+        {
+            try
+            {
+                string map = Server.MapName;
+                var catalog = await Owner._http.GetFromJsonAsync<RouteCatalog>(StringPool.GetCatalogUrl() + Uri.EscapeDataString(map));
+                if (catalog != null) Owner._mainThread.Enqueue(() => Apply(map, catalog));
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(StringPool.GetCatalogErrorPrefix() + ex.Message);
+            }
+        }
+
+        private void Apply(string map, RouteCatalog catalog)
+        {
+            if (Server.MapName != map) return;
+            Owner._routes.RemoveAll(RoutePredicateAlt ??= MatchesRouteId);
+            Owner._routes.AddRange(catalog.Routes.Where(RoutePredicate ??= MatchesRouteAnchor));
+            if (catalog.Anchors.Find(AnchorPredicate ??= MatchesAnchorId) is { } fresh)
+            {
+                Owner._routeAnchors.RemoveAll(AnchorPredicate);
+                Owner._routeAnchors.Add(fresh);
+            }
+            Owner.RefreshAnchors();
+            foreach (var player in Owner._players.Values)
+                player.Menu.Dirty = true;
+        }
+    }
+
+    private sealed partial class StatsRefreshContext
+    {
+        /// <summary>The leaderboard request: a hidden format taking the escaped Steam id and map.</summary>
+        private static string StatsUrl => StringPool.CachedStrings[6114] ?? StringPool.DecodeString(6114, 0, 0);
+
+        private partial struct StatsFetchStateMachine
+        {
+            public void MoveNext()
+            {
+                // State 0 resumes after the rows request; anything else starts it.
+                TaskAwaiter<List<LeaderboardEntry>> awaiter;
+                try
+                {
+                    if (State != 0)
+                    {
+                        applier = new StatsApplier { Context = Context };
+                        string url = string.Format(CultureInfo.InvariantCulture, StatsUrl, Uri.EscapeDataString(Context.State.SteamId), Uri.EscapeDataString(Context.map));
+                        awaiter = Context.Plugin._http.GetFromJsonAsync<List<LeaderboardEntry>>(url).GetAwaiter();
+                        if (!awaiter.IsCompleted)
+                        {
+                            State = 0;
+                            rowsAwaiter = awaiter;
+                            Builder.AwaitUnsafeOnCompleted(ref awaiter, ref this);
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        awaiter = rowsAwaiter;
+                        rowsAwaiter = default;
+                        State = -1;
+                    }
+                    applier.rows = awaiter.GetResult() ?? new List<LeaderboardEntry>();
+                    Context.Plugin._mainThread.Enqueue(applier.Apply);
+                }
+                catch (Exception e)
+                {
+                    State = -2;
+                    applier = null;
+                    Builder.SetException(e);
+                    return;
+                }
+                State = -2;
+                applier = null;
+                Builder.SetResult();
+            }
+
+            public void SetStateMachine(IAsyncStateMachine stateMachine) => Builder.SetStateMachine(stateMachine);
+        }
+    }
+
+    /// <summary>Puts fetched leaderboard rows into the player's bests and mastered routes.</summary>
+    private sealed class StatsApplier
+    {
+        public StatsRefreshContext Context;
+        public List<LeaderboardEntry> rows;
+
+        internal void Apply()
+        {
+            // Rows for a player who left or reconnected meanwhile are dropped.
+            if (!Context.Plugin._players.TryGetValue(Context.slot, out var current) || current != Context.State) return;
+            Context.State.Bests = rows.ToDictionary(DelegateCache.Instance.EntryRouteId, DelegateCache.Instance.EntryTime);
+            Context.State.Mastered = rows.Where(DelegateCache.Instance.IsMastered).Select(DelegateCache.Instance.EntryRoute).ToHashSet();
+        }
     }
 
     private sealed partial class DelegateCache

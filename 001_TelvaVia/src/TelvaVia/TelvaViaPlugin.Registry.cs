@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Text.RegularExpressions;
 using DranoLin.Api;
+using DranoLin.Game;
 
 namespace TelvaVia;
 
@@ -50,5 +51,19 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         /// <summary>The API base address without the closing slash.</summary>
         internal static string StandApi => ApiUrl.TrimEnd('/');
+    }
+
+    /// <summary>A hero's starting stats, read from the engine's hero data.</summary>
+    private static class HeroStats
+    {
+        /// <summary>Max move speed (metres per second) and stamina; 0 where the hero or stat is unknown.</summary>
+        internal static (float, int) GetStats(string heroName)
+        {
+            if (!HeroTypeExtensions.TryParse(heroName, out Heroes hero) || hero.GetHeroData() is not { IsValid: true } data) return (0, 0);
+            var stats = SchemaObject.At<Schema.CitadelHeroData_t>(data.Pointer).m_mapStartingStats;
+            stats.TryGetValue(Schema.EStatsType.EMaxMoveSpeed, out float speed);
+            stats.TryGetValue(Schema.EStatsType.EStamina, out float stamina);
+            return (speed, (int)stamina);
+        }
     }
 }
