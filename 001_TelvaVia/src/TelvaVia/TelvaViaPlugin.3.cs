@@ -57,6 +57,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (stray > 0) Log($"flick: removed {stray} stray aim ball prop(s) left over from a previous game");
     }
 
+    /// <summary>The damage hook: the first helper with an opinion decides (null = no opinion).</summary>
+    public override HookResult OnTakeDamage(TakeDamageEvent e) => OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
+
     /// <summary>
     /// Damage to a flick ball counts as a hit when the ball's player dealt it. The ball itself
     /// never takes the damage.
