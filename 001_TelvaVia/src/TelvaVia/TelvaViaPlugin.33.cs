@@ -372,6 +372,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		{
 			ShowPlanLink(slot, st, arg == Agi.BuyG);
 		}
+		else HandleRouteOptionCommand(caller, name, arg);
 	}
 
 	private void SetCurrency(int slot, PlayerState st, string v)
