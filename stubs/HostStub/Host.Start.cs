@@ -28,6 +28,7 @@ public static unsafe partial class Host
 	public static void Start(string pluginsDir)
 	{
 		if (_table != null) return;
+		Console.SetOut(new PluginOutput(Console.Out));
 		_table = (NativeCallbacks*)NativeMemory.AllocZeroed((nuint)sizeof(NativeCallbacks));
 		*_table = BuildTable();
 		World.Init();

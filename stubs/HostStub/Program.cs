@@ -9,7 +9,6 @@ for (int i = 0; i + 1 < args.Length; i += 2)
 	if (args[i] == "--plugins") pluginsDir = args[i + 1];
 	else if (args[i] == "--script") script = args[i + 1];
 }
-Console.SetOut(new PluginOutput(Console.Out));
 Host.Start(pluginsDir);
 var lines = script != null ? File.ReadLines(script) : ReadInput();
 foreach (var line in lines)

@@ -1,7 +1,7 @@
 // Stand-in host: joins the entity world (World.Entities.cs) to the host core's slot table, map start
 // and tick: a connect gives the slot its controller and pawn, a disconnect removes them, a new map
-// removes every entity but the players', and each tick runs every player's user command, buttons
-// and snapshot through the framework's entries, printing what the plug-ins changed.
+// removes every entity but the players', and each tick runs every player's move message, user
+// command, buttons and snapshot through the framework's entries, printing what the plug-ins changed.
 using Google.Protobuf;
 using DranoLin.Api;
 
@@ -15,6 +15,8 @@ public static unsafe partial class World
 	public static readonly Dictionary<int, (ulong Buttons, int Ticks)> Pressed = new();
 	static readonly Dictionary<int, ulong> LastHeld = new();
 	static readonly Dictionary<int, string> LastHidden = new();
+	/// <summary>Each slot's last user command number, as its client counts them.</summary>
+	static readonly uint[] CommandNumber = new uint[MaxSlots];
 
 	static partial void OnConnected(int slot) => Connect(slot, Slots[slot].Name, Slots[slot].SteamId);
 
@@ -35,7 +37,10 @@ public static unsafe partial class World
 		}
 	}
 
-	/// <summary>One user command with the held buttons; printed again when the plug-ins changed it.</summary>
+	/// <summary>
+	/// One user command with the held buttons, first in the client's move message with its number (as
+	/// the client sends it), then to the user command entry; printed again when the plug-ins changed it.
+	/// </summary>
 	static void Usercmds(int slot, ulong held)
 	{
 		if (M.OnProcessUsercmds == 0)
@@ -44,6 +49,7 @@ public static unsafe partial class World
 		var stream = new MemoryStream();
 		command.WriteDelimitedTo(stream);
 		var sent = stream.ToArray();
+		Host.FromClient(slot, new CCLCMsg_Move { Data = ByteString.CopyFrom(sent), LastCommandNumber = ++CommandNumber[slot] }, out _);
 		var back = new byte[4096];
 		int length = back.Length;
 		fixed (byte* i = sent, o = back)

@@ -45,19 +45,22 @@ public sealed class ModifierAbility
 public sealed unsafe class AbilityAttemptEvent
 {
 	readonly ulong* _held, _changed, _scroll;
+	// The player's changes as they came: a Block keeps them from the hero, not from the plug-ins.
+	readonly ulong _changedIn;
 
 	internal AbilityAttemptEvent(int slot, ulong* held, ulong* changed, ulong* scroll)
 	{
 		PlayerSlot = slot;
 		_held = held;
 		_changed = changed;
+		_changedIn = *changed;
 		_scroll = scroll;
 	}
 
 	public int PlayerSlot { get; }
 	public CCitadelPlayerController? Controller => Players.FromSlot(PlayerSlot);
 	public InputButton HeldButtons => (InputButton)(*_held);
-	public InputButton ChangedButtons => (InputButton)(*_changed);
+	public InputButton ChangedButtons => (InputButton)_changedIn;
 	public InputButton ScrollButtons => (InputButton)(*_scroll);
 
 	public bool IsHeld(InputButton buttons) => (HeldButtons & buttons) != 0;

@@ -1,0 +1,59 @@
+using HostStub;
+using Xunit;
+
+namespace Program.Tests;
+
+/// <summary>TelvaVia's calls to its web API, answered by the stand-in (stubs/WebApiStub).</summary>
+[Collection("Host")]
+public class WebApiTests : IClassFixture<TelvaViaLoaded>
+{
+	[Fact]
+	public void ASavedRouteIsListedBackForItsMap()
+	{
+		Host.Run("start webapi_street");
+		var slot = Connect("ann");
+		// /rec arms a recording; the use button (8192) starts it and, twelve ticks later, ends it.
+		Host.Run($"say {slot} /rec");
+		Host.Run($"press {slot} 8192");
+		Host.Run("tick 12");
+		Host.Run($"press {slot} 8192");
+		Host.Run("tick");
+		Host.Run($"say {slot} /save r1 Run");
+		bool Listed(string l) => l.StartsWith($"chat> [{slot}] _1548_r1_1883_Run_");
+		Assert.True(Until(() => Host.Run($"say {slot} /routes"), Listed));
+		// Another map's catalog empties the list (_3648_); back on the first map, only its catalog brings the route back.
+		Host.Run("start webapi_elsewhere");
+		Assert.True(Until(() => Host.Run($"say {slot} /routes"), l => l == $"chat> [{slot}] _1548__3648_"));
+		Host.Run("start webapi_street");
+		Assert.True(Until(() => Host.Run($"say {slot} /routes"), Listed));
+	}
+
+	[Fact]
+	public void APathTheStandInDoesNotHoldGetsAnErrorThePluginLogs()
+	{
+		var slot = Connect("bo");
+		// Loading the HUD fetches the player's movement progress (_5784_), which nothing stores: the plug-in logs the 404 after _5785_.
+		Host.Run($"say {slot} /hud load");
+		Assert.True(Until(() => { }, l => l.StartsWith("plugin> _5785_") && l.Contains("404")));
+	}
+
+	static string Connect(string name)
+	{
+		Host.Run($"connect {name}");
+		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+	}
+
+	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s.</summary>
+	static bool Until(Action step, Func<string, bool> match)
+	{
+		for (int i = 0; i < 100; i++)
+		{
+			step();
+			Host.Run("tick");
+			if (Host.TakeOutput().Any(match))
+				return true;
+			Thread.Sleep(50);
+		}
+		return false;
+	}
+}
