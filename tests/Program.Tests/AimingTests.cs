@@ -1,0 +1,124 @@
+using Aiming;
+using Geometry;
+using Xunit;
+using static Aiming.TraversalMove;
+
+namespace Program.Tests;
+
+/// <summary>The plug-in's move naming, ability flags and aim scoring (Aiming).</summary>
+public class AimingTests
+{
+	// The phrase of each move in turn ("" where a move is only recorded).
+	static string[] Classify(params MoveEvent[] moves)
+	{
+		var classifier = new MoveClassifier();
+		return moves.Select(m => classifier.Classify(m) ?? "").ToArray();
+	}
+
+	[Fact]
+	public void TheFirstJumpAfterAGroundDashIsAPreserveOrASlideCancelByItsDelay()
+	{
+		Assert.Equal([Phrase.GroundDash, "", Phrase.GdPreserve, Phrase.QuickGrounded],
+			Classify(new(0, GroundDash, 0), new(46, GroundDash, 0), new(37, GroundJump, 0), new(40, GroundJump, 0)));
+		Assert.Equal([Phrase.GroundDash, Phrase.GdJumpSlideCancel], Classify(new(0, GroundDash, 0), new(46, GroundJump, 0)));
+		Assert.Equal([Phrase.GroundDash, Phrase.QuickGrounded], Classify(new(0, GroundDash, 0), new(16, GroundJump, 0)));
+	}
+
+	[Fact]
+	public void AJumpSoonAfterLandingAtSpeedIsABhopAndBhopsChain()
+	{
+		var classifier = new MoveClassifier();
+		string? Jump(int land, int jump, float speed)
+		{
+			classifier.Classify(new(land, Land, 0));
+			return classifier.Classify(new(jump, GroundJump, speed));
+		}
+		Assert.Equal(Phrase.PerfectBhop, Jump(100, 101, 300));
+		Assert.Equal(Phrase.Bhop, Jump(150, 156, 300));
+		Assert.Equal(2, classifier.BhopChain);
+		Assert.Equal(Phrase.QuickGrounded, Jump(200, 202, 299));
+		Assert.Equal(Phrase.QuickGrounded, Jump(250, 257, 400));
+		Assert.Equal(Phrase.Bhop, Jump(300, 303, 400));
+		Assert.Equal(1, classifier.BhopChain);
+	}
+
+	[Fact]
+	public void AnAirDashRightAfterAJumpIsAnFtOnlyWhenTheJumpLeftTheGroundAtOnce()
+	{
+		Assert.Equal(Phrase.FT, Classify(new(0, Land, 0), new(2, GroundJump, 300), new(6, AirDash, 0))[^1]);
+		Assert.Equal(Phrase.AirDash, Classify(new(0, Land, 0), new(10, GroundJump, 0), new(14, AirDash, 0))[^1]);
+		Assert.Equal(Phrase.AirDashPreserve, Classify(new(0, Land, 0), new(10, GroundJump, 0), new(15, AirDash, 0))[^1]);
+	}
+
+	[Fact]
+	public void LeavingAZipNamesOnlyTheFirstMoveOffItWithinItsWindow()
+	{
+		Assert.Equal([Phrase.ZipBoost, Phrase.ForcedAirJump, Phrase.AirDashPreserve],
+			Classify(new(0, ZipDetach, 1351), new(13, AirJump, 0), new(20, AirDash, 0)));
+		Assert.Equal(["", Phrase.AirJumpPreserve, Phrase.ZipAirDash, Phrase.AirDashPreserve],
+			Classify(new(0, ZipDetach, 1350), new(14, AirJump, 0), new(64, AirDash, 0), new(65, AirDash, 0)));
+	}
+
+	[Fact]
+	public void AWallJumpIsNamedByTheSurfaceAndARecentMantle()
+	{
+		Assert.Equal([Phrase.MjRelease, Phrase.WmRelease, Phrase.WmCancel],
+			Classify(new(0, Mantle, 0), new(10, Slide, 0), new(64, WallJump, 0)));
+		Assert.Equal(Phrase.PreserveHop, Classify(new(0, Mantle, 0), new(10, Slide, 0), new(65, WallJump, 0))[^1]);
+		Assert.Equal(Phrase.PreserveHop, Classify(new(0, Slide, 0), new(10, Mantle, 0), new(20, WallJump, 0))[^1]);
+		Assert.Equal(Phrase.MeEj, Classify(new(0, MeleeMantle, 0), new(20, WallJump, 0, Wall: SurfaceKind.Edge))[^1]);
+		Assert.Equal(Phrase.MwjChainSaveCorner, Classify(new MoveEvent(0, WallJump, 0, Wall: SurfaceKind.Corner))[0]);
+		Assert.Equal([Phrase.WallSlideOverlap, Phrase.BsHop, Phrase.BsHop], Classify(new(0, Bounce, 0), new(3, WallJump, 0), new(6, Bounce, 0)));
+	}
+
+	[Fact]
+	public void FlagsParseToSlotMasksThatGateAbilityGroups()
+	{
+		Assert.Equal(5, AbilityLookup.Combine([1, 3, 3, 7]));
+		Assert.True(AbilityLookup.TryParseFlags("dash:5,Hook_2:15,dash2:0", out var flags));
+		Assert.True(AbilityLookup.IsAllowed(flags, "dash", 4));
+		Assert.False(AbilityLookup.IsAllowed(flags, "dash", 6));
+		Assert.False(AbilityLookup.IsAllowed(flags, "dash", 0));
+		Assert.True(AbilityLookup.IsAllowed(flags, "Hook_2", 0));
+		Assert.False(AbilityLookup.IsAllowed(flags, "dash2", 1));
+		Assert.True(AbilityLookup.IsAllowed(flags, "DASH", 2));
+		Assert.True(AbilityLookup.TryParseFlags(Resources.StringPool.jj(), out flags));
+		Assert.Empty(flags);
+	}
+
+	[Theory]
+	[InlineData("a:1,a:2")]
+	[InlineData("a:16")]
+	[InlineData("a-b:1")]
+	[InlineData("a:1:2")]
+	public void ABadFlagEntryFailsTheWholeParse(string text)
+	{
+		Assert.False(AbilityLookup.TryParseFlags(text, out _));
+	}
+
+	[Fact]
+	public void StreakPointsStepUpAtTheTrackingAndPerfectStreaks()
+	{
+		Assert.Equal([5, 10, 10, 20], new[] { 4, 5, 7, 8 }.Select(AimConfig.PointsForStreak));
+		Assert.Equal([1, 2, 4], new[] { 4, 5, 8 }.Select(AimConfig.StreakMultiplier));
+		Assert.Equal([0, 5], new[] { 7, 8 }.Select(AimConfig.StreakBonus));
+	}
+
+	[Fact]
+	public void CombinedMovesAreOfferedOnlyWhenEveryPartIsAllowed()
+	{
+		Assert.Equal([MovementAbility.Jump, MovementAbility.DoubleJump, MovementAbility.Dash, MovementAbility.AirDash, MovementAbility.DashJump],
+			AimConfig.AllowedMoves(jump: true, dash: true, glide: false));
+		Assert.Equal([MovementAbility.Crouch, MovementAbility.Grapple], AimConfig.AllowedMoves(false, false, true, grapple: true));
+		Assert.Equal([MovementAbility.Dash, MovementAbility.Crouch, MovementAbility.Slide], AimConfig.AllowedMoves(false, true, true));
+	}
+
+	[Fact]
+	public void AnInputScheduleTapsEachPressForThreeTicksInOrder()
+	{
+		var schedule = AimConfig.BuildInputSchedule(MovementAbility.DashJump);
+		Assert.Equal((0, 3, AimConfig.DashKey), schedule[0]);
+		Assert.InRange(schedule[1].Item1, 20, 32);
+		Assert.Equal((schedule[1].Item1 + 3, AimConfig.JumpKeys), (schedule[1].Item2, schedule[1].Item3));
+	}
+}
