@@ -8,8 +8,8 @@ namespace Program.Tests;
 [Collection("Host")]
 public class PluginTests
 {
-	[Fact]
-	public void PosAnswersWithTheHerosPositionAndTheMap()
+	/// <summary>Loads TelvaVia, starts MAP, connects one player and runs the body with the player's slot.</summary>
+	static void WithTelvaVia(string map, Action<List<string>, string> body)
 	{
 		// TelvaVia joins the host's plug-ins folder only for this test, so the other tests run without it.
 		Host.Start(Path.Combine(AppContext.BaseDirectory, "plugins"));
@@ -20,19 +20,10 @@ public class PluginTests
 		{
 			Host.TakeOutput();
 			Host.Run("reload");
-			Host.Run("start pos_test");
+			Host.Run("start " + map);
 			Host.Run("connect pia");
 			var output = Host.TakeOutput();
-			Assert.Contains("log> [Norrarix] loaded _3561_ from TelvaVia", output);
-			Assert.DoesNotContain(output, l => l.Contains(".OnLoad: ") || l.Contains(".OnClientFullConnect: "));
-			var slot = output.Last(l => l.StartsWith("host> slot ") && l.EndsWith(" pia")).Split(' ')[2];
-
-			Host.Run($"move {slot} 120.5 -64 8");
-			Host.Run($"say {slot} /pos");
-			// The texts are hidden: they read as their markers, the numbers in the plug-in's format (marker _1054_).
-			string At(float v) => v.ToString("_1054_");
-			Assert.Contains(Host.TakeOutput(), l => l.StartsWith($"chat> [{slot}] ")
-				&& l.EndsWith($"_3652_{At(120.5f)}_983_{At(-64f)}_983_{At(8f)}_3653_pos_test"));
+			body(output, output.Last(l => l.StartsWith("host> slot ") && l.EndsWith(" pia")).Split(' ')[2]);
 		}
 		finally
 		{
@@ -41,4 +32,43 @@ public class PluginTests
 			Host.TakeOutput();
 		}
 	}
+
+	static List<string> Run(params string[] lines)
+	{
+		foreach (var line in lines) Host.Run(line);
+		return Host.TakeOutput();
+	}
+
+	[Fact]
+	public void PosAnswersWithTheHerosPositionAndTheMap() => WithTelvaVia("pos_test", (output, slot) =>
+	{
+		Assert.Contains("log> [Norrarix] loaded _3561_ from TelvaVia", output);
+		Assert.DoesNotContain(output, l => l.Contains(".OnLoad: ") || l.Contains(".OnClientFullConnect: "));
+
+		// The texts are hidden: they read as their markers, the numbers in the plug-in's format (marker _1054_).
+		string At(float v) => v.ToString("_1054_");
+		Assert.Contains(Run($"move {slot} 120.5 -64 8", $"say {slot} /pos"), l => l.StartsWith($"chat> [{slot}] ")
+			&& l.EndsWith($"_3652_{At(120.5f)}_983_{At(-64f)}_983_{At(8f)}_3653_pos_test"));
+	});
+
+	[Fact]
+	public void TheMenuOpensMovesItsSelectionAndClosesAgain() => WithTelvaVia("menu_test", (_, slot) =>
+	{
+		// An action it does not know gets a reply and draws nothing.
+		var output = Run($"say {slot} /menu sideways");
+		Assert.Single(output, l => l.StartsWith($"chat> [{slot}] "));
+		Assert.DoesNotContain(output, l => l.StartsWith("ent+ ") || l.StartsWith("hud> "));
+
+		// The open and toggle actions are hidden texts: typed as their markers.
+		var opened = Run($"say {slot} /menu _2084_").Where(l => l.StartsWith("ent+ ") && l.EndsWith(" point_worldtext")).ToList();
+		Assert.NotEmpty(opened);
+		var moved = Run($"say {slot} /menu down");
+		Assert.Single(moved, l => l.StartsWith("hud> "));
+		Assert.DoesNotContain(moved, l => l.StartsWith("chat> ") || l.StartsWith("ent+ "));
+		var again = Run($"say {slot} /menu down").Single(l => l.StartsWith("hud> "));
+		Assert.NotEqual(moved.Single(l => l.StartsWith("hud> ")), again);
+
+		var closed = Run($"say {slot} /menu _2027_");
+		Assert.Equal(opened.Select(l => l.Split(' ')[1]).Order(), closed.Where(l => l.EndsWith(" disabled")).Select(l => l.Split(' ')[1]).Order());
+	});
 }
