@@ -29,7 +29,7 @@ internal static class JsonPayloadCache{
         }
     }
 
-    private static readonly string[] TakeFields = ["Cmds", "Anchors", "Frames"];
+    private static readonly string[] TakeFields = ["cmds", "anchors", "frames"];
 
     private sealed record CachedPayload(int Count, byte[] Json);
 
