@@ -1,3 +1,4 @@
+using System.Numerics;
 using Aiming;
 using Geometry;
 using Xunit;
@@ -120,5 +121,53 @@ public class AimingTests
 		Assert.Equal((0, 3, AimConfig.DashKey), schedule[0]);
 		Assert.InRange(schedule[1].Item1, 20, 32);
 		Assert.Equal((schedule[1].Item1 + 3, AimConfig.JumpKeys), (schedule[1].Item2, schedule[1].Item3));
+	}
+
+	static AttackVariant Variant(string id, string hero, bool bait = false, float side = 0) =>
+		new(id, hero, bait, 600, 1500, Enumerable.Range(0, 16).Select(i => new Vector3(side, 1000 - 60 * i, 0)).ToArray());
+
+	static List<PlannedAttack> Plan(int seed, bool bait, int count)
+	{
+		AttackVariant[] variants = [Variant("a", "one"), Variant("b", "one", side: 500), Variant("c", "two", side: -500),
+			Variant("x", "three", true, 300), Variant("y", "four", true, -300)];
+		var planner = new AttackPlanner(seed, SpawnProfile.All[0], variants, Vector3.Zero, [], bait);
+		for (var i = 0; i < count; i++) planner.PlanAttack(0, 0, _ => 0);
+		return planner.Planned;
+	}
+
+	[Fact]
+	public void EarlyRealAttacksNeverOverlapAndKeepTheirGap()
+	{
+		var real = Plan(7, false, 12);
+		Assert.All(real.Zip(real.Skip(1)), p =>
+		{
+			Assert.True(p.Second.StartMs >= p.First.EndMs + 200);
+			Assert.True(p.Second.MomentMs - p.First.MomentMs >= 1300);
+		});
+		// The same seed plans the same schedule.
+		Assert.Equal(real.Select(a => (a.Attack!.Id, a.StartMs)), Plan(7, false, 12).Select(a => (a.Attack!.Id, a.StartMs)));
+	}
+
+	[Fact]
+	public void ABaitLandsBeforeItsRealHitAndOverlapsItAndMarksATrapOutsideTheParryWindow()
+	{
+		var planned = Plan(3, true, 40);
+		var pairs = planned.Zip(planned.Skip(1)).Where(p => !p.First.Attack!.Bait && p.Second.Attack!.Bait).ToList();
+		Assert.NotEmpty(pairs);
+		Assert.All(pairs, p =>
+		{
+			var (real, bait) = p;
+			Assert.True(bait.MomentMs <= real.MomentMs && bait.StartMs < real.EndMs && bait.EndMs > real.StartMs);
+			Assert.Equal(real.MomentMs - bait.MomentMs > AttackPlanner.ParryWindowMs, real.Trap);
+		});
+		Assert.Null(new AttackPlanner(1, SpawnProfile.All[0], [Variant("x", "three", true)], Vector3.Zero, [], true).PlanAttack(0, 0, _ => 0));
+	}
+
+	[Fact]
+	public void AngleBetweenIgnoresHeightAndWrapsAround()
+	{
+		static Vector3 At(float degrees, float z = 0) => new(MathF.Cos(degrees * MathF.PI / 180), MathF.Sin(degrees * MathF.PI / 180), z);
+		Assert.Equal(20f, AttackPlanner.AngleBetween(At(170), At(-170, 50)), 3);
+		Assert.Equal(180f, AttackPlanner.AngleBetween(At(0), At(180)), 3);
 	}
 }
