@@ -1,5 +1,7 @@
+using Aiming;
 using DranoLin.Api;
 using HostStub;
+using TelvaVia;
 using Xunit;
 
 namespace Program.Tests;
@@ -71,4 +73,35 @@ public class PluginTests
 		var closed = Run($"say {slot} /menu _2027_");
 		Assert.Equal(opened.Select(l => l.Split(' ')[1]).Order(), closed.Where(l => l.EndsWith(" disabled")).Select(l => l.Split(' ')[1]).Order());
 	});
+
+	[Fact]
+	public void ADuelIsLeftBaitedHitCounteredOrMissedInThatOrder()
+	{
+		Assert.Equal(DuelOutcome.LeftZone, TelvaViaPlugin.ClassifyOutcome(true, true, true, left: true));
+		Assert.Equal([DuelOutcome.BaitTaken, DuelOutcome.BaitIgnored], [TelvaViaPlugin.ClassifyOutcome(true, true, true), TelvaViaPlugin.ClassifyOutcome(true, true, false)]);
+		Assert.Equal([DuelOutcome.Hit, DuelOutcome.Countered, DuelOutcome.NoContact],
+			[TelvaViaPlugin.ClassifyOutcome(false, true, true), TelvaViaPlugin.ClassifyOutcome(false, false, true), TelvaViaPlugin.ClassifyOutcome(false, false, false)]);
+	}
+
+	[Fact]
+	public void ACounterPressCountsOnlyAfterTheParryAndNotRightAfterARepeatedPress()
+	{
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5f, 4f));
+		Assert.False(TelvaViaPlugin.IsPressWindowOpen(4f, 4f));
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5f, 4f, 4.5f, 1));
+		Assert.False(TelvaViaPlugin.IsPressWindowOpen(5f, 4f, 4f, 2));
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5.5f, 4f, 4f, 2));
+		Assert.Equal([350, 0, 0, 0], [TelvaViaPlugin.CounterPressDelay(1000, 1350), TelvaViaPlugin.CounterPressDelay(0, 350),
+			TelvaViaPlugin.CounterPressDelay(1000, 999), TelvaViaPlugin.CounterPressDelay(1000, 100000)]);
+	}
+
+	[Fact]
+	public void AnAngleIsSaneWithinItsLimitsAndWhenSet()
+	{
+		Assert.True(TelvaViaPlugin.IsSaneAngle(new(-90, 720, 180)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(91, 0, 0)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(0, 0, 90)));
+		Assert.True(TelvaViaPlugin.IsSaneAngle(new(0, 0.01f, 0)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(float.NaN, 10, 0)));
+	}
 }
