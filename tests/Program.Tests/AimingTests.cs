@@ -124,7 +124,7 @@ public class AimingTests
 	}
 
 	static AttackVariant Variant(string id, string hero, bool bait = false, float side = 0) =>
-		new(id, hero, bait, 600, 1500, Enumerable.Range(0, 16).Select(i => new Vector3(side, 1000 - 60 * i, 0)).ToArray());
+		new(id, hero, bait, 600, 5000, Enumerable.Range(0, 16).Select(i => new Vector3(side, 1000 - 60 * i, 0)).ToArray());
 
 	static List<PlannedAttack> Plan(int seed, bool bait, int count)
 	{
@@ -153,7 +153,8 @@ public class AimingTests
 	{
 		var planned = Plan(3, true, 40);
 		var pairs = planned.Zip(planned.Skip(1)).Where(p => !p.First.Attack!.Bait && p.Second.Attack!.Bait).ToList();
-		Assert.NotEmpty(pairs);
+		Assert.Contains(pairs, p => p.First.Trap);
+		Assert.Contains(pairs, p => !p.First.Trap);
 		Assert.All(pairs, p =>
 		{
 			var (real, bait) = p;
