@@ -50,8 +50,8 @@ public class GeometryTests
 	public void RaycastEdgeReportsTheFirstWallHitOrAClearSegment()
 	{
 		var room = Square(10);
-		// Crossing the room from outside: the left wall (edge 3) at a quarter, before the right one.
-		Assert.Equal((3, 0.25f), PolygonMath.RaycastEdge(room, new(-5, 5), new(15, 5)));
+		// Crossing the room from outside: the right wall (edge 1) at a quarter, before the left one.
+		Assert.Equal((1, 0.25f), PolygonMath.RaycastEdge(room, new(15, 5), new(-5, 5)));
 		Assert.Equal((-1, 1f), PolygonMath.RaycastEdge(room, new(5, 5), new(6, 5)));
 	}
 

@@ -56,8 +56,8 @@ public class MenuTests
 		Assert.Equal(2, nav.GetScrollTop(rows.Length));
 		nav.Move(NavCommand.Left, rows);
 		Assert.Equal((1, 0), (nav.Selected, nav.GetScrollTop(rows.Length)));
-		Assert.True(nav.SyncSelection(Rows("x", "b")));
-		Assert.Equal(1, nav.Selected);
+		Assert.True(nav.SyncSelection(Rows("b", "x")));
+		Assert.Equal(0, nav.Selected);
 		nav.Move(NavCommand.Right, Rows("a", "b", "c", "d", "e", "f", "g", "h"));
 		Assert.False(nav.SyncSelection(Rows("x", "y", "z")));
 		Assert.Equal("z", nav.SelectedId);
