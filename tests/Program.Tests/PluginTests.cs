@@ -1,6 +1,8 @@
+using Aiming;
 using DranoLin.Api;
 using HostStub;
 using Microsoft.AspNetCore.Builder;
+using TelvaVia;
 using Xunit;
 
 namespace Program.Tests;
@@ -44,21 +46,82 @@ public sealed class TelvaViaLoaded : IDisposable
 [Collection("Host")]
 public class PluginTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 {
-	[Fact]
-	public void PosAnswersWithTheHerosPositionAndTheMap()
+	/// <summary>Starts MAP with TelvaVia loaded, connects one player and runs the body with the output and the player's slot.</summary>
+	void WithTelvaVia(string map, Action<List<string>, string> body)
 	{
-		Host.Run("start pos_test");
+		Host.Run("start " + map);
 		Host.Run("connect pia");
 		var output = telvaVia.Loaded.Concat(Host.TakeOutput()).ToList();
+		body(output, output.Last(l => l.StartsWith("host> slot ") && l.EndsWith(" pia")).Split(' ')[2]);
+	}
+
+	static List<string> Run(params string[] lines)
+	{
+		foreach (var line in lines) Host.Run(line);
+		return Host.TakeOutput();
+	}
+
+	[Fact]
+	public void PosAnswersWithTheHerosPositionAndTheMap() => WithTelvaVia("pos_test", (output, slot) =>
+	{
 		Assert.Contains("log> [Norrarix] loaded _3561_ from TelvaVia", output);
 		Assert.DoesNotContain(output, l => l.Contains(".OnLoad: ") || l.Contains(".OnClientFullConnect: "));
-		var slot = output.Last(l => l.StartsWith("host> slot ") && l.EndsWith(" pia")).Split(' ')[2];
 
-		Host.Run($"move {slot} 120.5 -64 8");
-		Host.Run($"say {slot} /pos");
 		// The texts are hidden: they read as their markers, the numbers in the plug-in's format (marker _1054_).
 		string At(float v) => v.ToString("_1054_");
-		Assert.Contains(Host.TakeOutput(), l => l.StartsWith($"chat> [{slot}] ")
+		Assert.Contains(Run($"move {slot} 120.5 -64 8", $"say {slot} /pos"), l => l.StartsWith($"chat> [{slot}] ")
 			&& l.EndsWith($"_3652_{At(120.5f)}_983_{At(-64f)}_983_{At(8f)}_3653_pos_test"));
+	});
+
+	[Fact]
+	public void TheMenuOpensMovesItsSelectionAndClosesAgain() => WithTelvaVia("menu_test", (_, slot) =>
+	{
+		// An action it does not know gets a reply and draws nothing.
+		var output = Run($"say {slot} /menu sideways");
+		Assert.Single(output, l => l.StartsWith($"chat> [{slot}] "));
+		Assert.DoesNotContain(output, l => l.StartsWith("ent+ ") || l.StartsWith("hud> "));
+
+		// The open and toggle actions are hidden texts: typed as their markers.
+		var opened = Run($"say {slot} /menu _2084_").Where(l => l.StartsWith("ent+ ") && l.EndsWith(" point_worldtext")).ToList();
+		Assert.NotEmpty(opened);
+		var moved = Run($"say {slot} /menu down");
+		Assert.Single(moved, l => l.StartsWith("hud> "));
+		Assert.DoesNotContain(moved, l => l.StartsWith("chat> ") || l.StartsWith("ent+ "));
+		var again = Run($"say {slot} /menu down").Single(l => l.StartsWith("hud> "));
+		Assert.NotEqual(moved.Single(l => l.StartsWith("hud> ")), again);
+
+		var closed = Run($"say {slot} /menu _2027_");
+		Assert.Equal(opened.Select(l => l.Split(' ')[1]).Order(), closed.Where(l => l.EndsWith(" disabled")).Select(l => l.Split(' ')[1]).Order());
+	});
+
+	[Fact]
+	public void ADuelIsLeftBaitedHitCounteredOrMissedInThatOrder()
+	{
+		Assert.Equal(DuelOutcome.LeftZone, TelvaViaPlugin.ClassifyOutcome(true, true, true, left: true));
+		Assert.Equal([DuelOutcome.BaitTaken, DuelOutcome.BaitIgnored], [TelvaViaPlugin.ClassifyOutcome(true, true, true), TelvaViaPlugin.ClassifyOutcome(true, true, false)]);
+		Assert.Equal([DuelOutcome.Hit, DuelOutcome.Countered, DuelOutcome.NoContact],
+			[TelvaViaPlugin.ClassifyOutcome(false, true, true), TelvaViaPlugin.ClassifyOutcome(false, false, true), TelvaViaPlugin.ClassifyOutcome(false, false, false)]);
+	}
+
+	[Fact]
+	public void ACounterPressCountsOnlyAfterTheParryAndNotRightAfterARepeatedPress()
+	{
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5f, 4f));
+		Assert.False(TelvaViaPlugin.IsPressWindowOpen(4f, 4f));
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5f, 4f, 4.5f, 1));
+		Assert.False(TelvaViaPlugin.IsPressWindowOpen(5f, 4f, 4f, 2));
+		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5.5f, 4f, 4f, 2));
+		Assert.Equal([350, 0, 0, 0], [TelvaViaPlugin.CounterPressDelay(1000, 1350), TelvaViaPlugin.CounterPressDelay(0, 350),
+			TelvaViaPlugin.CounterPressDelay(1000, 999), TelvaViaPlugin.CounterPressDelay(1000, 100000)]);
+	}
+
+	[Fact]
+	public void AnAngleIsSaneWithinItsLimitsAndWhenSet()
+	{
+		Assert.True(TelvaViaPlugin.IsSaneAngle(new(-90, 720, 180)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(91, 0, 0)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(0, 0, 90)));
+		Assert.True(TelvaViaPlugin.IsSaneAngle(new(0, 0.01f, 0)));
+		Assert.False(TelvaViaPlugin.IsSaneAngle(new(float.NaN, 10, 0)));
 	}
 }
