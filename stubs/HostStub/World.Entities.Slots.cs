@@ -22,7 +22,12 @@ public static unsafe partial class World
 
 	static partial void OnDisconnected(int slot) => Disconnect(slot);
 
-	static partial void OnMapStart() => RemoveAllButPlayers();
+	/// <summary>A new map keeps only the players, and has its game rules, reached through the rules proxy entity.</summary>
+	static partial void OnMapStart()
+	{
+		RemoveAllButPlayers();
+		Field<nint>(Create("citadel_gamerules").Ptr, "CCitadelGameRulesProxy", "m_pGameRules") = ObjectBlock();
+	}
 
 	static partial void OnTick()
 	{

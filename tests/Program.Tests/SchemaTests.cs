@@ -116,10 +116,10 @@ public unsafe class SchemaTests
 	{
 		Host.Start(Path.Combine(AppContext.BaseDirectory, "plugins"));
 		Host.Run("start rules_map");
-		Assert.False(DranoLin.Api.GameRules.IsValid);
+		Assert.True(DranoLin.Api.GameRules.IsValid);
 
-		var rules = World.ObjectBlock();
-		World.Field<nint>(World.Create("citadel_gamerules").Ptr, "CCitadelGameRulesProxy", "m_pGameRules") = rules;
+		var proxy = Enumerable.Range(0, 16384).Select(World.At).Single(e => e?.Designer == "citadel_gamerules")!;
+		var rules = World.Field<nint>(proxy.Ptr, "CCitadelGameRulesProxy", "m_pGameRules");
 		World.Field<float>(rules, "CCitadelGameRules", "m_flGameStartTime") = 0.25f;
 		Host.Run("tick 64");
 
