@@ -66,16 +66,7 @@ public static unsafe partial class Host
 	internal static string[] Words(string args) => args.Split(' ', StringSplitOptions.RemoveEmptyEntries);
 
 	/// <summary>A stable UTF-8 copy for native callers; never freed (the host owns its strings).</summary>
-	internal static byte* Intern(string text)
-	{
-		lock (Interned)
-		{
-			if (!Interned.TryGetValue(text, out var p)) Interned[text] = p = Marshal.StringToCoTaskMemUTF8(text);
-			return (byte*)p;
-		}
-	}
-
-	static readonly Dictionary<string, nint> Interned = new();
+	internal static byte* Intern(string text) => (byte*)World.NativeText(text);
 
 	internal static string Text(byte* utf8) => Marshal.PtrToStringUTF8((nint)utf8) ?? "";
 }
