@@ -21,7 +21,10 @@ public static unsafe partial class Host
 	{
 		var w = Words(args);
 		if (World.Controller(int.Parse(w[0])) is { } c && World.Pawn(c) is { } p)
+		{
 			World.Origin(p) = new Vector3(float.Parse(w[1]), float.Parse(w[2]), float.Parse(w[3]));
+			World.Land(p);
+		}
 	}
 
 	/// <summary>damage TARGET ATTACKER AMOUNT: entity indices (-1: no attacker); through the damage hook.</summary>

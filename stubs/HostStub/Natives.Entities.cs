@@ -132,6 +132,8 @@ public static unsafe partial class Natives
 			return;
 		if (position != null)
 			Origin(e) = *(Vector3*)position;
+		if (e.Class == "CCitadelPlayerPawn")
+			Land(e);
 		if (angles != null)
 			Angles(e) = *(Vector3*)angles;
 		if (velocity != null)

@@ -1,7 +1,8 @@
 // Stand-in for the game server's physics: a world of the ground plane z = 0 and axis-aligned boxes
 // that input adds (box X Y Z SX SY SZ: centre and size). The trace function follows the layouts and
 // the signature that DranoLin.Api.Trace fixes; a line hits the nearest solid surface when the
-// filter's InteractsWith has Solid (the stand-in's world is all solid).
+// filter's InteractsWith has Solid (the stand-in's world is all solid). A player's pawn standing on
+// a surface carries the on-ground flag (World.Land: after a move or a teleport, and each tick).
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -27,24 +28,30 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void TraceShapeFn(void* query, Ray_t* ray, Vector3* start, Vector3* end, CTraceFilter* filter, CGameTrace* trace)
 	{
-		var from = *start;
-		var delta = *end - from;
 		float best = 1f;
 		var normal = Vector3.Zero;
-		bool hit = false, inside = false;
-		if (filter->QueryShapeAttributes.InteractsWith.HasFlag(InteractionLayer.Solid))
-		{
-			if (from.Z <= 0) inside = hit = true;
-			else if (delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
-			foreach (var (min, max) in World.Boxes)
-				if (Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
-		}
-		if (inside) (best, normal) = (0f, Vector3.Zero);
-		trace->EndPosition = from + delta * best;
+		bool inside = false;
+		bool hit = filter->QueryShapeAttributes.InteractsWith.HasFlag(InteractionLayer.Solid) && Solid(*start, *end, out best, out normal, out inside);
+		trace->EndPosition = *start + (*end - *start) * best;
 		trace->HitNormal = normal;
-		trace->Fraction = hit ? best : 1f;
+		trace->Fraction = best;
 		trace->Hit = (byte)(hit ? 1 : 0);
 		trace->StartSolid = (byte)(inside ? 1 : 0);
+	}
+
+	/// <summary>The segment against the world: the fraction and normal of the nearest solid surface (1 and zero on a miss; 0 and zero when it starts inside).</summary>
+	internal static bool Solid(Vector3 from, Vector3 to, out float best, out Vector3 normal, out bool inside)
+	{
+		var delta = to - from;
+		best = 1f;
+		normal = Vector3.Zero;
+		bool hit = inside = false;
+		if (from.Z <= 0) inside = hit = true;
+		else if (delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
+		foreach (var (min, max) in World.Boxes)
+			if (Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
+		if (inside) (best, normal) = (0f, Vector3.Zero);
+		return hit;
 	}
 
 	/// <summary>Slab test of the segment against one box; keeps the nearest entry.</summary>
@@ -78,6 +85,14 @@ public static unsafe partial class World
 {
 	/// <summary>The solid boxes input added, as min and max corners.</summary>
 	public static readonly List<(Vector3 Min, Vector3 Max)> Boxes = new();
+
+	/// <summary>A pawn on the ground plane or a box's top (a surface within 2 units below its origin) carries the on-ground flag (bit 1 of m_fFlags); one in the air does not.</summary>
+	public static void Land(Ent pawn)
+	{
+		var at = Origin(pawn);
+		ref var flags = ref Field<uint>(pawn.Ptr, "CBaseEntity", "m_fFlags");
+		flags = Natives.Solid(at, at - 2 * Vector3.UnitZ, out _, out _, out _) ? flags | 1 : flags & ~1u;
+	}
 }
 
 public static partial class Host

@@ -147,6 +147,7 @@ public static unsafe partial class World
 		Field<uint>(pawn.Ptr, "CBasePlayerPawn", "m_hController") = controller.Handle;
 		Field<nint>(pawn.Ptr, "CBasePlayerPawn", "m_pMovementServices") = ObjectBlock();
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
+		Land(pawn);
 		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
 		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
 		Host.EntitySpawned(controller.Ptr);
