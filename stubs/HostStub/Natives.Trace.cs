@@ -2,7 +2,8 @@
 // that input adds (box X Y Z SX SY SZ: centre and size). The trace function follows the layouts and
 // the signature that DranoLin.Api.Trace fixes; a line hits the nearest solid surface when the
 // filter's InteractsWith has Solid (the stand-in's world is all solid). A player's pawn standing on
-// a surface carries the on-ground flag (World.Land: after a move or a teleport, and each tick).
+// a surface carries the on-ground flag (World.Land: after a move or a teleport, and each tick); a
+// walking one in the air falls (World.Fall, each tick).
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -92,6 +93,20 @@ public static unsafe partial class World
 		var at = Origin(pawn);
 		ref var flags = ref Field<uint>(pawn.Ptr, "CBaseEntity", "m_fFlags");
 		flags = Natives.Solid(at, at - 2 * Vector3.UnitZ, out _, out _, out _) ? flags | 1 : flags & ~1u;
+	}
+
+	/// <summary>One tick of a walking pawn in the air: gravity (800 u/s² times its scale) moves it up or down, and a surface below stops its fall.</summary>
+	public static void Fall(Ent pawn)
+	{
+		if (Field<MoveType>(pawn.Ptr, "CBaseEntity", "m_MoveType") != MoveType.Walk || (Field<uint>(pawn.Ptr, "CBaseEntity", "m_fFlags") & 1) != 0)
+			return;
+		ref var velocity = ref Field<Vector3>(pawn.Ptr, "CBaseEntity", "m_vecAbsVelocity");
+		velocity.Z -= 800f * pawn.Gravity / TicksPerSecond;
+		var at = Origin(pawn);
+		var step = Vector3.UnitZ * velocity.Z / TicksPerSecond;
+		if (Natives.Solid(at, at + step, out var fraction, out _, out _))
+			velocity.Z = 0;
+		Origin(pawn) = at + step * fraction;
 	}
 }
 

@@ -1,8 +1,8 @@
 // Stand-in host: joins the entity world (World.Entities.cs) to the host core's slot table, map start
 // and tick: a connect gives the slot its controller and pawn, a disconnect removes them, a new map
-// removes every entity but the players', and each tick sets every player's on-ground flag and runs
-// its move message, user command, buttons and snapshot through the framework's entries, printing
-// what the plug-ins changed.
+// removes every entity but the players', and each tick lets every walking player in the air fall,
+// sets its on-ground flag and runs its move message, user command, buttons and snapshot through the
+// framework's entries, printing what the plug-ins changed.
 using Google.Protobuf;
 using DranoLin.Api;
 
@@ -35,7 +35,10 @@ public static unsafe partial class World
 		foreach (var slot in Slots.Keys.ToList())
 		{
 			if (Controller(slot) is { } c && Pawn(c) is { } p)
+			{
+				Fall(p);
 				Land(p);
+			}
 			var (buttons, ticks) = Pressed.GetValueOrDefault(slot);
 			Pressed[slot] = ticks > 1 ? (buttons, ticks - 1) : default;
 			ulong held = ticks > 0 ? buttons : 0;

@@ -18,6 +18,20 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		Assert.Contains($"chat> [{box}] _1548__5954_", Run("box 2000 0 50 200 200 100", $"move {box} 2000 0 100", $"say {box} /route c"));
 	}
 
+	[Fact]
+	public void ASavedRouteReplaysOnABotOfTheRecordedHero()
+	{
+		Host.Run("start host_replay");
+		var slot = Connect("di");
+		// /rec arms a recording; the use button (8192) starts it and, twelve ticks later, ends it.
+		Run($"say {slot} /rec", $"press {slot} 8192", "tick 12", $"press {slot} 8192", "tick", $"say {slot} /save rb Bot");
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rb_1883_Bot_")));
+		// Running the route takes a bot of the player's hero (Haze, picked on connect); once it has the hero and has landed, it plays the recorded commands.
+		Host.Run($"say {slot} /route rb");
+		var bot = Until(() => { }, l => l.StartsWith("host> slot ") && l.EndsWith(" hero_haze"))!.Split(' ')[2];
+		Assert.NotNull(Until(() => { }, l => l.StartsWith($"log> usercmd {bot} ")));
+	}
+
 	static List<string> Run(params string[] lines)
 	{
 		foreach (var line in lines) Host.Run(line);
@@ -30,17 +44,17 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
 	}
 
-	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s.</summary>
-	static bool Until(Action step, Func<string, bool> match)
+	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s; the line, else null.</summary>
+	static string? Until(Action step, Func<string, bool> match)
 	{
 		for (int i = 0; i < 100; i++)
 		{
 			step();
 			Host.Run("tick");
-			if (Host.TakeOutput().Any(match))
-				return true;
+			if (Host.TakeOutput().FirstOrDefault(match) is { } line)
+				return line;
 			Thread.Sleep(50);
 		}
-		return false;
+		return null;
 	}
 }
