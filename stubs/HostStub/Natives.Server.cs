@@ -41,6 +41,11 @@ public static unsafe partial class Natives
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static ulong GameEventGetUint64(void* ev, byte* key, ulong fallback) => ulong.TryParse(Key(ev, key), out var v) ? v : fallback;
+
+	/// <summary>A player key (userid …) holds the player's slot, as the game's events do; the slot's pawn, else null.</summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+	public static void* GameEventGetPlayerPawn(void* ev, byte* key)
+		=> int.TryParse(Key(ev, key), out var slot) && World.Controller(slot) is { } c && World.Pawn(c) is { } p ? (void*)p.Ptr : null;
 }
 
 public static unsafe partial class World

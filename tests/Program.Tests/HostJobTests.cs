@@ -32,6 +32,19 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		Assert.NotNull(Until(() => { }, l => l.StartsWith($"log> usercmd {bot} ")));
 	}
 
+	[Fact]
+	public void AZiplineRideFromItsAttachToItsDetachIsScoredAsTheRidesExit()
+	{
+		Host.Run("start host_zipline");
+		var slot = Connect("ed");
+		// Movement is tracked once the HUD is loaded and the player is out of the hub.
+		Run($"say {slot} /hud load", "wait 2.5");
+		Host.Run($"event zipline_player_attached userid={slot}");
+		Host.Run("tick 30");
+		Host.Run($"event zipline_player_detached userid={slot}");
+		Assert.Contains(Run("tick 8"), l => l.StartsWith($"plugin> _1548_TelvaVia | e={slot} ") && l.Contains(" kind=ZipDetach ") && l.Contains(" handoff=30t"));
+	}
+
 	static List<string> Run(params string[] lines)
 	{
 		foreach (var line in lines) Host.Run(line);
