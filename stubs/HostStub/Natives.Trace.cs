@@ -40,14 +40,18 @@ public static unsafe partial class Natives
 		trace->StartSolid = (byte)(inside ? 1 : 0);
 	}
 
-	/// <summary>The segment against the world: the fraction and normal of the nearest solid surface (1 and zero on a miss; 0 and zero when it starts inside).</summary>
+	/// <summary>
+	/// The segment against the world: the fraction and normal of the nearest solid surface (1 and zero
+	/// on a miss; 0 and zero when it starts inside). A start on the ground plane is not inside it: the
+	/// segment hits the plane there only when it goes down.
+	/// </summary>
 	internal static bool Solid(Vector3 from, Vector3 to, out float best, out Vector3 normal, out bool inside)
 	{
 		var delta = to - from;
 		best = 1f;
 		normal = Vector3.Zero;
 		bool hit = inside = false;
-		if (from.Z <= 0) inside = hit = true;
+		if (from.Z < 0) inside = hit = true;
 		else if (delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
 		foreach (var (min, max) in World.Boxes)
 			if (Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
@@ -55,7 +59,10 @@ public static unsafe partial class Natives
 		return hit;
 	}
 
-	/// <summary>Slab test of the segment against one box; keeps the nearest entry.</summary>
+	/// <summary>
+	/// Slab test of the segment against one box; keeps the nearest entry. A segment that starts on a
+	/// face hits it only when it goes in, and one that runs along a face does not hit.
+	/// </summary>
 	static bool Clip(Vector3 from, Vector3 delta, Vector3 min, Vector3 max, ref float best, ref Vector3 normal, ref bool inside)
 	{
 		float enter = 0f, exit = 1f;
@@ -65,16 +72,16 @@ public static unsafe partial class Natives
 			float s = from[axis], d = delta[axis], lo = min[axis], hi = max[axis];
 			if (d == 0)
 			{
-				if (s < lo || s > hi) return false;
+				if (s <= lo || s >= hi) return false;
 				continue;
 			}
 			float t0 = (lo - s) / d, t1 = (hi - s) / d;
 			var n = Vector3.Zero;
 			n[axis] = d > 0 ? -1 : 1;
 			if (t0 > t1) (t0, t1) = (t1, t0);
-			if (t0 > enter) (enter, axisNormal) = (t0, n);
+			if (t0 >= enter) (enter, axisNormal) = (t0, n);
 			exit = Math.Min(exit, t1);
-			if (enter > exit) return false;
+			if (enter >= exit) return false;
 		}
 		if (axisNormal == Vector3.Zero) inside = true;
 		else if (enter < best) (best, normal) = (enter, axisNormal);
