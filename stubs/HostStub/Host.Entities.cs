@@ -1,5 +1,5 @@
 // Stand-in host: the input commands of the entity world (see World.Entities.cs): hold buttons,
-// move a player, hurt an entity, grant currency, raise a modifier event.
+// move a player, hurt an entity, fire a shot, grant currency, raise a modifier event.
 using System.Numerics;
 using DranoLin.Api;
 
@@ -38,6 +38,44 @@ public static unsafe partial class Host
 		var info = Natives.NewDamageInfo(0, attacker, 0, float.Parse(w[2]), 0);
 		Natives.Damage(target.Ptr, info);
 		System.Runtime.InteropServices.NativeMemory.Free((void*)info);
+	}
+
+	/// <summary>How far a shot reaches.</summary>
+	const float ShotRange = 8192f;
+
+	/// <summary>
+	/// shoot SLOT [TARGET]: the slot's player fires along its view (its eye angles, first turned to the
+	/// entity of index TARGET when given): every player gets the fire message, then the impact where the
+	/// host's trace hits, at the end of the shot's range when nothing is in the way.
+	/// </summary>
+	[Input("shoot")]
+	static void Shoot(string args)
+	{
+		var w = Words(args);
+		if (World.Controller(int.Parse(w[0])) is not { } c || World.Pawn(c) is not { } p)
+			return;
+		var eye = World.Origin(p) + World.Field<Vector3>(p.Ptr, "CBaseModelEntity", "m_vecViewOffset");
+		ref var view = ref World.Field<Vector3>(p.Ptr, "CCitadelPlayerPawnBase", "m_angEyeAngles");
+		if (w.Length > 1 && World.At(int.Parse(w[1])) is { } target && World.Origin(target) - eye is { } to && to != Vector3.Zero)
+			view = new Vector3(-MathF.Asin(to.Z / to.Length()), MathF.Atan2(to.Y, to.X), 0) * (180f / MathF.PI);
+		float pitch = view.X * MathF.PI / 180f, yaw = view.Y * MathF.PI / 180f;
+		var end = eye + new Vector3(MathF.Cos(pitch) * MathF.Cos(yaw), MathF.Cos(pitch) * MathF.Sin(yaw), -MathF.Sin(pitch)) * ShotRange;
+		Natives.Solid(eye, end, out var fraction, out _, out _);
+		var impact = eye + (end - eye) * fraction;
+		ulong everyone = World.Slots.Keys.Aggregate(0UL, (all, slot) => all | 1UL << slot);
+		Natives.Send(new CMsgFireBullets
+		{
+			Origin = new CMsgVector { X = eye.X, Y = eye.Y, Z = eye.Z },
+			Angles = new CMsgQAngle { X = view.X, Y = view.Y, Z = view.Z },
+			ShooterEntity = (int)p.Handle,
+		}, everyone);
+		Natives.Send(new CMsgBulletImpact
+		{
+			TraceStart = new CMsgVector { X = eye.X, Y = eye.Y, Z = eye.Z },
+			ImpactOrigin = new CMsgVector { X = impact.X, Y = impact.Y, Z = impact.Z },
+			ShooterEhandle = p.Handle,
+			ImpactedEhandle = World.InvalidHandle,
+		}, everyone);
 	}
 
 	/// <summary>currency SLOT AMOUNT SOURCE: gold for the slot's pawn (SOURCE: ECurrencySource name or number), through the currency hook.</summary>

@@ -427,16 +427,31 @@ public static unsafe partial class Natives
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void ApplyDamage(void* entity, void* info) => Damage((nint)entity, (nint)info);
 
-	/// <summary>Asks the framework's damage hook; unless it answers Handled or Stop, health drops (to death at 0).</summary>
+	/// <summary>
+	/// Asks the framework's damage hook; unless it answers Handled or Stop, health drops (to death at 0)
+	/// and a player who dealt it gets the damage message, as the game reports a hit to its attacker.
+	/// </summary>
 	internal static void Damage(nint entity, nint info)
 	{
 		if (Get(entity) is not { } e || Host.TakeDamageHook(e.Ptr, info) != Continue)
 			return;
 		ref var health = ref Field<int>(e.Ptr, "CBaseEntity", "m_iHealth");
-		health = Math.Max(0, health - (int)Field<float>(info, "CTakeDamageInfo", "m_flDamage"));
+		int before = health, damage = (int)Field<float>(info, "CTakeDamageInfo", "m_flDamage");
+		health = Math.Max(0, health - damage);
 		if (health == 0)
 			Field<byte>(e.Ptr, "CBaseEntity", "m_lifeState") = 1;
 		Host.Print($"log> damage #{e.Index} health {health}");
+		if (FromHandle(Field<uint>(info, "CTakeDamageInfo", "m_hAttacker")) is { } attacker && SlotOf(attacker) is >= 0 and var slot)
+			Send(new CCitadelUserMessage_Damage
+			{
+				Damage = damage,
+				EntindexVictim = e.Index,
+				EntindexAttacker = attacker.Index,
+				VictimHealthMax = Field<int>(e.Ptr, "CBaseEntity", "m_iMaxHealth"),
+				VictimHealthNew = health,
+				HealthLost = before - health,
+				ServerTick = Globals->TickCount,
+			}, 1UL << slot);
 	}
 
 	/// <summary>One zeroed record per hero name, made on first ask.</summary>

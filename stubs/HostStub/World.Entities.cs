@@ -175,5 +175,10 @@ public static unsafe partial class World
 
 	public static Ent? Controller(int slot) => slot is >= 0 and < 64 ? At(slot + 1) : null;
 
+	/// <summary>The slot of a player's controller or pawn, else -1.</summary>
+	public static int SlotOf(Ent e)
+		=> e.Class == "CCitadelPlayerController" ? e.Index - 1
+			: e.Class == "CCitadelPlayerPawn" && FromHandle(Field<uint>(e.Ptr, "CBasePlayerPawn", "m_hController")) is { } c ? c.Index - 1 : -1;
+
 	public static Ent? Pawn(Ent controller) => FromHandle(Field<uint>(controller.Ptr, "CBasePlayerController", "m_hPawn"));
 }

@@ -1,3 +1,4 @@
+using DranoLin.Api;
 using HostStub;
 using Xunit;
 
@@ -28,7 +29,7 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rb_1883_Bot_")));
 		// Running the route takes a bot of the player's hero (Haze, picked on connect); once it has the hero and has landed, it plays the recorded commands.
 		Host.Run($"say {slot} /route rb");
-		var bot = Until(() => { }, l => l.StartsWith("host> slot ") && l.EndsWith(" hero_haze"))!.Split(' ')[2];
+		var bot = Until(() => { }, l => l.StartsWith("plugin> _1548_bot slot ") && l.Contains(" replaying 'hero_haze'"))!.Split(' ')[3];
 		Assert.NotNull(Until(() => { }, l => l.StartsWith($"log> usercmd {bot} ")));
 	}
 
@@ -43,6 +44,30 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		Host.Run("tick 30");
 		Host.Run($"event zipline_player_detached userid={slot}");
 		Assert.Contains(Run("tick 8"), l => l.StartsWith($"plugin> _1548_TelvaVia | e={slot} ") && l.Contains(" kind=ZipDetach ") && l.Contains(" handoff=30t"));
+	}
+
+	[Fact]
+	public void AShotAtAFlickBallIsScoredFromTheFireAndImpactMessages()
+	{
+		Host.Run("start host_aim");
+		Host.Run("connect fi 76561190000000777");
+		var slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" fi")).Split(' ')[2];
+		var permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
+		File.WriteAllText(permissions, "76561190000000777 *");
+		try
+		{
+			// The aim mode (_2442_), its flick drill (_1417_ _1253_) started (_1210_): balls around the view of a player on the ground.
+			var balls = Run($"panel {slot} _1545_ _1273_ _2442_", "tick 2", $"panel {slot} _1545_ _1867_ _1417_ _1253_", $"panel {slot} _1545_ _1867_ _1210_", "wait 0.2")
+				.Where(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic_override")).ToList();
+			Assert.NotEmpty(balls);
+			// A shot straight at one: the fire message counts the shot, the impact downs the ball on the shot's line.
+			Assert.Contains(Run($"shoot {slot} {balls[0].Split(' ')[1][1..]}", "tick"), l => l.StartsWith("plugin> _1548_flick: ") && l.Contains(" dist 0/"));
+		}
+		finally
+		{
+			Run($"panel {slot} _1545_ _1273_ bomb", "tick 2");
+			File.Delete(permissions);
+		}
 	}
 
 	static List<string> Run(params string[] lines)
