@@ -1,7 +1,8 @@
 // Stand-in for the plug-in's web API: not the real service. It keeps in memory what the plug-in posts
-// and puts, serves it back, lists and deletes it, on 127.0.0.1 only (port: --port N, else the
-// TELVAVIA_API_PORT variable, else 5080). The plug-in's hidden request paths read as their string-pool
-// markers (`_N_`), so a request is told by the marker it starts with and what the code appends to it.
+// and puts, serves it back, lists and deletes it, and counts a player's progress from the attempts
+// and aim runs they sent, on 127.0.0.1 only (port: --port N, else the TELVAVIA_API_PORT variable,
+// else 5080). The plug-in's hidden request paths read as their string-pool markers (`_N_`), so a
+// request is told by the marker it starts with and what the code appends to it.
 // The numbers below are the pool entries the plug-in's calls use; the shapes are its record types.
 using System.Net;
 using System.Text.Json;
@@ -28,13 +29,19 @@ public static class Api
 	// Map props (MapPair): saved on /map-props/save, read for a map as a list on /map-props?map= and as
 	// Payload on LoadString5790() + map.
 	const int MapProps = 5790;
+	// Route attempts (RouteAttempt): posted on LoadString5809() and answered with their result
+	// (MovementResult); a player's movement progress (MovementSnapshot) read on LoadString5784() + steam id.
+	const int Attempt = 5809, Progress = 5784;
+	// Aim runs (SessionStats): posted on LoadString5786(); a player's aim rank (RankProgress) read on
+	// me() + steam id.
+	const int AimRun = 5786, AimRank = 3022;
 
 	static readonly JsonNodeOptions Names = new() { PropertyNameCaseInsensitive = true };
 	static readonly object Gate = new();
 	// What is put, one document per path; what is posted, a list per path (one entry per "id").
 	static readonly Dictionary<string, JsonNode?> Docs = new();
 	static readonly Dictionary<string, JsonArray> Lists = new();
-	static readonly List<JsonObject> Routes = new(), Anchors = new();
+	static readonly List<JsonObject> Routes = new(), Anchors = new(), Attempts = new();
 	// Aim zones and map props by kind (the field that holds them) and map.
 	static readonly Dictionary<(string Kind, string Map), JsonNode?> ByMap = new();
 	static int _lastAnchor;
@@ -123,6 +130,12 @@ public static class Api
 				return (200, ListAt(path).DeepClone());
 			case ("DELETE", PointDelete):
 				return Remove(ListAt("/" + Mark(Points)), Str(body, "id"));
+			case ("POST", Attempt):
+				return SubmitAttempt(body!.AsObject());
+			case ("GET", Progress):
+				return (200, MovementProgress(arg));
+			case ("GET", AimRank):
+				return (200, AimRankOf(arg));
 		}
 		switch (method)
 		{
@@ -181,6 +194,51 @@ public static class Api
 			return Error(409, "version conflict");
 		Routes.Remove(route);
 		return (200, new JsonObject { ["route"] = route });
+	}
+
+	/// <summary>
+	/// An attempt is kept, and answered with the player's movement progress before and after it, the
+	/// difference as its award, and whether it is their fastest pass of the route.
+	/// </summary>
+	static (int, JsonNode?) SubmitAttempt(JsonObject body)
+	{
+		string steam = Str(body, "steam") ?? "";
+		JsonObject before = MovementProgress(steam);
+		bool passed = (bool?)body["passed"] == true;
+		bool best = passed && !Attempts.Any(a => Str(a, "steam") == steam && Str(a, "route") == Str(body, "route")
+			&& (bool?)a["passed"] == true && (int?)a["ms"] <= (int?)body["ms"]);
+		Attempts.Add(body.DeepClone().AsObject());
+		JsonObject after = MovementProgress(steam);
+		return (200, new JsonObject
+		{
+			["award"] = new JsonObject { ["points"] = (int)after["points"]! - (int)before["points"]!, ["xp"] = (int)after["xp"]! - (int)before["xp"]! },
+			["progress"] = after,
+			["before"] = before,
+			["personalBest"] = best,
+			["resultMs"] = body["ms"]?.DeepClone(),
+		});
+	}
+
+	/// <summary>A player's movement progress over the attempts they sent: a point for each route they passed, experience for each attempt.</summary>
+	static JsonObject MovementProgress(string steam)
+	{
+		List<JsonObject> mine = Attempts.FindAll(a => Str(a, "steam") == steam);
+		return new JsonObject
+		{
+			["points"] = mine.Where(a => (bool?)a["passed"] == true).Select(a => Str(a, "route")).Distinct().Count(),
+			["xp"] = mine.Count,
+		};
+	}
+
+	/// <summary>A player's aim rank over the aim runs they posted: the sum of their points, its tier the highest drill level run (none before a first run).</summary>
+	static JsonObject AimRankOf(string steam)
+	{
+		List<JsonObject> runs = ListAt("/" + Mark(AimRun)).OfType<JsonObject>().Where(r => Str(r, "steamId") == steam).ToList();
+		return new JsonObject
+		{
+			["tier"] = runs.Count == 0 ? null : runs.Max(r => (int?)r["level"] ?? 0).ToString(),
+			["points"] = runs.Sum(r => (int?)r["points"] ?? 0),
+		};
 	}
 
 	static (int, JsonNode?) SetStartView(JsonObject body)

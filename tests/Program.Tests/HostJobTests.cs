@@ -70,6 +70,25 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		}
 	}
 
+	[Fact]
+	public void AFinishedAttemptIsAnsweredWithTheProgressTheHudLoads()
+	{
+		Host.Run("start host_attempt");
+		var slot = Connect("gu");
+		// The HUD loads the player's progress (field _2063_) from the web API: no attempt yet.
+		Host.Run($"say {slot} /hud load");
+		Assert.NotNull(Until(() => { }, l => l.StartsWith($"hud> [{slot}] _1591_ set _2063_ ") && l.Contains("\"xp\":0,")));
+		// A route recorded along x, then run from its start to its end: the web API answers the attempt with the new progress.
+		Run($"move {slot} 0 -3000 0", $"say {slot} /rec", $"press {slot} 8192", "tick 2");
+		for (int x = 0; x <= 600; x += 50)
+			Run($"move {slot} {x} -3000 0", "tick 2");
+		Run($"press {slot} 8192", "tick", $"say {slot} /save ra Run");
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_ra_1883_Run_")));
+		Host.Run($"say {slot} /route ra");
+		int step = 0;
+		Assert.NotNull(Until(() => Host.Run($"move {slot} {step++ * 50 % 650} -3000 0"), l => l.StartsWith($"hud> [{slot}] _1591_ set _2063_ ") && l.Contains("\"xp\":1,"), 400));
+	}
+
 	static List<string> Run(params string[] lines)
 	{
 		foreach (var line in lines) Host.Run(line);
@@ -82,10 +101,10 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
 	}
 
-	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s; the line, else null.</summary>
-	static string? Until(Action step, Func<string, bool> match)
+	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), tries times (5 s); the line, else null.</summary>
+	static string? Until(Action step, Func<string, bool> match, int tries = 100)
 	{
-		for (int i = 0; i < 100; i++)
+		for (int i = 0; i < tries; i++)
 		{
 			step();
 			Host.Run("tick");

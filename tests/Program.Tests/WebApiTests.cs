@@ -31,10 +31,13 @@ public class WebApiTests : IClassFixture<TelvaViaLoaded>
 	[Fact]
 	public void APathTheStandInDoesNotHoldGetsAnErrorThePluginLogs()
 	{
+		// Loading the HUD fetches the player's stats for the map (_5878_ … _5887_ map), which the stand-in does not hold: the plug-in logs the 404.
+		Host.Run("start webapi_stats");
 		var slot = Connect("bo");
-		// Loading the HUD fetches the player's movement progress (_5784_), which nothing stores: the plug-in logs the 404 after _5785_.
 		Host.Run($"say {slot} /hud load");
-		Assert.True(Until(() => { }, l => l.StartsWith("plugin> _5785_") && l.Contains("404")));
+		var seen = new List<string>();
+		Assert.True(Until(() => { }, l => { seen.Add(l); return l == "plugin> Response status code does not indicate success: 404 (Not Found)."; }));
+		Assert.Contains(seen, l => l.StartsWith("plugin> webapi> GET /_5878_") && l.Contains("_5887_webapi_stats_5885_") && l.EndsWith(" 404"));
 	}
 
 	static string Connect(string name)
