@@ -29,6 +29,9 @@ public static class Api
 	// Map props (MapPair): saved on /map-props/save, read for a map as a list on /map-props?map= and as
 	// Payload on LoadString5790() + map.
 	const int MapProps = 5790;
+	// Farm routes (FarmRoute): posted, and deleted by id, on LoadString5762(); read for a map as
+	// RouteFile on LoadString5762() + map.
+	const int FarmRoutes = 5762;
 	// Route attempts (RouteAttempt): posted on LoadString5809() and answered with their result
 	// (MovementResult); a player's movement progress (MovementSnapshot) read on LoadString5784() + steam id.
 	const int Attempt = 5809, Progress = 5784;
@@ -130,6 +133,12 @@ public static class Api
 				return (200, ListAt(path).DeepClone());
 			case ("DELETE", PointDelete):
 				return Remove(ListAt("/" + Mark(Points)), Str(body, "id"));
+			case ("GET", FarmRoutes):
+				return (200, new JsonObject { ["routes"] = OnMap(ListAt("/" + Mark(FarmRoutes)).OfType<JsonObject>().ToList(), arg) });
+			case ("DELETE", FarmRoutes):
+				return Remove(ListAt(path), Str(body, "id"));
+			case ("GET", 0) when path == "/builds":
+				return (200, ListAt(path).DeepClone());
 			case ("POST", Attempt):
 				return SubmitAttempt(body!.AsObject());
 			case ("GET", Progress):
@@ -193,7 +202,9 @@ public static class Api
 		if ((int?)route["version"] != (int?)body["version"])
 			return Error(409, "version conflict");
 		Routes.Remove(route);
-		return (200, new JsonObject { ["route"] = route });
+		// The reply carries what remains of the route's map: its routes and anchors.
+		string map = Str(route, "map") ?? "";
+		return (200, new JsonObject { ["route"] = route, ["routes"] = OnMap(Routes, map), ["routeAnchors"] = OnMap(Anchors, map) });
 	}
 
 	/// <summary>

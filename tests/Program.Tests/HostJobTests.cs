@@ -89,6 +89,24 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		Assert.NotNull(Until(() => Host.Run($"move {slot} {step++ * 50 % 650} -3000 0"), l => l.StartsWith($"hud> [{slot}] _1591_ set _2063_ ") && l.Contains("\"xp\":1,"), 400));
 	}
 
+	[Fact]
+	public void AfterARouteIsDeletedTheRoutesListTheRest()
+	{
+		Host.Run("start host_delete");
+		var slot = Connect("ha");
+		foreach (var (id, x) in new[] { ("da", 0), ("db", 3000) })
+		{
+			Run($"move {slot} {x} 3000 0", $"say {slot} /rec", $"press {slot} 8192", "tick 12", $"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
+			Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_")));
+		}
+		// The delete asks for a confirmation (_2123_ on the panel); the web API's answer is the map's remaining routes.
+		Run($"say {slot} /route d da", $"panel {slot} _1545_ _1272_ _2123_");
+		Assert.NotNull(Until(() => { }, l => l == $"chat> [{slot}] _1548__5953_"));
+		var listed = Run($"say {slot} /routes");
+		Assert.Contains($"chat> [{slot}] _1548_db_1883_Run_982__3650__1003_", listed);
+		Assert.DoesNotContain(listed, l => l.StartsWith($"chat> [{slot}] _1548_da_"));
+	}
+
 	static List<string> Run(params string[] lines)
 	{
 		foreach (var line in lines) Host.Run(line);
