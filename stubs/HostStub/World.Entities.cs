@@ -1,8 +1,8 @@
 // Stand-in for the game server's entity world: not the real server. Entities are zeroed memory blocks
 // registered by index (handle = serial << 15 | index); their fields sit at the offsets the stand-in's
 // GetSchemaField hands out, so the host writes and reads them where the framework does. Each connected
-// player gets a controller (index slot + 1) and a pawn with an ability component, a modifier property and
-// movement services.
+// player gets a controller (index slot + 1) and a pawn with an ability component, a modifier property,
+// movement services and its eye 64 units above its feet.
 using System.Numerics;
 using System.Runtime.InteropServices;
 
@@ -146,6 +146,8 @@ public static unsafe partial class World
 		Field<uint>(pawn.Ptr, "CBasePlayerPawn", "m_hController") = controller.Handle;
 		Field<nint>(pawn.Ptr, "CBasePlayerPawn", "m_pMovementServices") = ObjectBlock();
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
+		// The height the plug-in's camera placement takes off the eye (TelvaViaPlugin.45.cs).
+		Field<Vector3>(pawn.Ptr, "CBaseModelEntity", "m_vecViewOffset") = new Vector3(0, 0, 64);
 		Land(pawn);
 		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
 		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
