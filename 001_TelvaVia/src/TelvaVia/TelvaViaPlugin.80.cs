@@ -21,6 +21,9 @@ public partial class TelvaViaPlugin
         // A new version cancels every timer still pending for the previous attempt.
         st.ActivityVersion++;
         st.Attempt++;
+        // The attempt's path progress starts over from the first sample.
+        st.Progress = 0;
+        st.OffRoute = false;
         EndReplay(st);
         ClearVisuals(st);
         st.StartLook = TeleportToPath(pawn, path, route.StartViewV);
