@@ -2,7 +2,6 @@
 // member reads as its entry's marker _N_ (entries 5855 on). A const holds its marker literal.
 
 using System.Globalization;
-using System.Numerics;
 using Resources;
 
 namespace TelvaVia;
@@ -270,10 +269,4 @@ internal static class Names
 internal static class MenuItemIds
 {
     public static string Choice => StringPool.CachedStrings[6112] ?? StringPool.DecodeString(6112, 0, 0);
-}
-
-// An anchor's game id: the hidden text formats the map and the position.
-internal static class GameIdent
-{
-    public static string A(string map, Vector3 pos) => string.Format(CultureInfo.InvariantCulture, StringPool.CachedStrings[6113] ?? StringPool.DecodeString(6113, 0, 0), map, pos.X, pos.Y, pos.Z);
 }

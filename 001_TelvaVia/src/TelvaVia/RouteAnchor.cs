@@ -43,7 +43,4 @@ public sealed class RouteAnchor {
 
   [JsonIgnore]
   public Vector3 Angles => new(Ang[0], Ang[1], Ang[2]);
-
-  /// <summary>The name a new anchor gets: the number after the anchors there are.</summary>
-  public static string DefaultName(IReadOnlyCollection<RouteAnchor> anchors) => (anchors.Count + 1).ToString();
 }

@@ -136,40 +136,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var map = Server.MapName;
             st.Editor.Busy = true;
             SendChatToSlot(slot, LocalizeText(BK.et, BK.aoX));
-            _ = Task.Run(async () =>
-            {
-                var (code, json) = await _store.A(
-                    new RouteAnchorCreateRequest(new RouteAnchor
-                    {
-                        Id = GameIdent.A(map, pos),
-                        Name = RouteAnchor.DefaultName(_routeAnchors),
-                        Map = map,
-                        Pos = new[] { pos.X, pos.Y, pos.Z },
-                        Ang = new[] { ang.X, ang.Y, 0f },
-                    }),
-                    st.SteamId);
-                RouteAnchor? saved = code == 200
-                    ? CJ.A<RouteAnchorSetResponse>(json)?.RouteAnchor
-                    : null;
-                // Backend work runs on a pool thread; all state changes are queued back to _main
-                // so player and catalog data are only touched there.
-                _main.Enqueue(() =>
-                {
-                    // Busy is cleared before the presence check, so the flag never stays set, even
-                    // if the player left while the request ran.
-                    st.Editor.Busy = false;
-                    if (!_players.ContainsKey(slot)) return;
-                    if (saved == null)
-                    {
-                        SendChatToSlot(slot, LocalizeText(BK.es, BK.ee));
-                        return;
-                    }
-                    if (MergeAnchor(saved))
-                        ActivateAnchor(slot, st, saved);
-                    else
-                        SendChatToSlot(slot, LocalizeText(BK.es, BK.ee));
-                });
-            });
+            _ = Task.Run(() => FetchAnchor(map, pos, ang, st, slot));
         }
     }
 
@@ -192,23 +159,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         }
         st.AnchorNaming = null;
-        _ = Task.Run(async () =>
-        {
-            var (code, response) = await _store.A(anchorId,
-                new RouteAnchorUpdateRequest { Name = trimmed }, st.SteamId);
-            RouteAnchor? saved = code == 200
-                ? CJ.A<RouteAnchorSetResponse>(response)?.RouteAnchor
-                : null;
-            _main.Enqueue(() =>
-            {
-                if (saved == null || !_players.ContainsKey(slot)) return;
-                MergeAnchor(saved);
-                // The menu is reopened only if the player is still editing the renamed anchor; a
-                // failed rename is dropped silently.
-                if (st.Editor.AnchorId == anchorId)
-                    ActivateAnchor(slot, st, saved);
-            });
-        });
+        _ = Task.Run(() => AddNamedAnchor(anchorId, trimmed, slot, st));
     }
 
     void ActivateAnchor(int slot, PlayerState st, RouteAnchor anchor)

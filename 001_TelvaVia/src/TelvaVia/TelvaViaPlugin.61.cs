@@ -578,25 +578,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     #region route store
 
     /// <summary>
-    /// Route and anchor writes to the web API for one access level: the admin store sends manage,
-    /// the player store does not. Each call gives the HTTP status (0 when the request failed) and
-    /// the reply body.
+    /// Route deletes on the web API for one access level: the admin store sends manage, the player
+    /// store does not. Each call gives the HTTP status (0 when the request failed) and the reply
+    /// body.
     /// </summary>
     private sealed class RouteStore(TelvaViaPlugin owner, bool manage)
     {
-        internal Task<(int, string)> A(RouteAnchorCreateRequest request, string steamId) =>
-            SendAsync(HttpMethod.Post, StringPool.LoadString5816(), request, steamId, null);
-
-        internal Task<(int, string)> A(string anchorId, RouteAnchorUpdateRequest request, string steamId) =>
-            SendAsync(HttpMethod.Post, StringPool.LoadString5818(), request, steamId, anchorId);
-
         internal Task<(int, string)> A(string routeId, Route target, string steamId) =>
-            SendAsync(HttpMethod.Delete, StringPool.aIh(), new { id = routeId, version = target.Version }, steamId, null);
+            SendAsync(HttpMethod.Delete, StringPool.aIh(), new { id = routeId, version = target.Version }, steamId);
 
-        private async Task<(int, string)> SendAsync(HttpMethod method, string url, object body, string steamId, string? id)
+        private async Task<(int, string)> SendAsync(HttpMethod method, string url, object body, string steamId)
         {
             var json = JsonSerializer.SerializeToNode(body)!.AsObject();
-            if (id != null) json["id"] = id;
             json["steamId"] = steamId;
             json["manage"] = manage;
             try

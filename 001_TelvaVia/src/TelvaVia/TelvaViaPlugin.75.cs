@@ -20,18 +20,6 @@ public partial class TelvaViaPlugin
     private static bool MatchesEntityIndex(int index, CBaseEntity? entity) => entity != null && entity.IsValid && entity.EntityIndex == index;
 
     /// <summary>
-    /// A stored anchor replaces the local one with its id; an anchor of another map is not kept.
-    /// </summary>
-    private bool MergeAnchor(RouteAnchor anchor)
-    {
-        if (anchor.Map != Server.MapName) return false;
-        _routeAnchors.RemoveAll(a => a.Id == anchor.Id);
-        _routeAnchors.Add(anchor);
-        RefreshAnchors();
-        return true;
-    }
-
-    /// <summary>
     /// Asks the game to move the bot; the team map only records a move the controller shows at
     /// once, so callers retry until it does.
     /// </summary>

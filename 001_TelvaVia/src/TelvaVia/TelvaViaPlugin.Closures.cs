@@ -51,19 +51,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public List<RouteAnchor>? RouteAnchors { get; set; }
     }
 
-    private sealed record RouteAnchorCreateRequest(RouteAnchor RouteAnchor);
-
-    private sealed class RouteAnchorUpdateRequest
-    {
-        public string Name { get; set; }
-    }
-
-    /// <summary>Reply to an anchor create or rename: the anchor as stored.</summary>
-    private sealed class RouteAnchorSetResponse
-    {
-        public RouteAnchor? RouteAnchor { get; set; }
-    }
-
     /// <summary>The ability whose designer name is <see cref="name"/>.</summary>
     private sealed class AbilityNameFilter2
     {
