@@ -3592,4 +3592,7 @@ internal partial class StringPool
 	public static string nZ() => CachedStrings[3454] ?? DecodeString(3454, 0, 0);
 	public static string oZ() => CachedStrings[3455] ?? DecodeString(3455, 0, 0);
 	public static string yA() => CachedStrings[3456] ?? DecodeString(3456, 0, 0);
+	/// <summary>Entries 6200 on: texts of code that no pool entry holds.</summary>
+	public static string UnhandledExceptionContext() => CachedStrings[6200] ?? DecodeString(6200, 0, 0);
+	public static string UnobservedTaskExceptionContext() => CachedStrings[6201] ?? DecodeString(6201, 0, 0);
 }

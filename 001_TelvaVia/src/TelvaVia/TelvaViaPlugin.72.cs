@@ -212,9 +212,19 @@ public partial class TelvaViaPlugin
         TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
     }
 
-    private void OnUnhandledException(object? sender, UnhandledExceptionEventArgs e) => Log(e.ExceptionObject.ToString());
+    // Reported as the main tick's own catch does, not through Log: Log posts to the web API, and a
+    // failing post would raise the next exception.
+    private void OnUnhandledException(object? sender, UnhandledExceptionEventArgs e)
+    {
+        SendErrorReport((Exception)e.ExceptionObject, StringPool.UnhandledExceptionContext());
+        Console.WriteLine($"{StringPool.UnhandledExceptionContext()}{e.ExceptionObject}");
+    }
 
-    private void OnUnobservedTaskException(object? sender, UnobservedTaskExceptionEventArgs e) => Log(e.Exception.ToString());
+    private void OnUnobservedTaskException(object? sender, UnobservedTaskExceptionEventArgs e)
+    {
+        SendErrorReport(e.Exception, StringPool.UnobservedTaskExceptionContext());
+        Console.WriteLine($"{StringPool.UnobservedTaskExceptionContext()}{e.Exception}");
+    }
 
     // ----- Panel events -----
 
