@@ -3595,4 +3595,5 @@ internal partial class StringPool
 	/// <summary>Entries 6200 on: texts of code that no pool entry holds.</summary>
 	public static string UnhandledExceptionContext() => CachedStrings[6200] ?? DecodeString(6200, 0, 0);
 	public static string UnobservedTaskExceptionContext() => CachedStrings[6201] ?? DecodeString(6201, 0, 0);
+	public static string RouteNameRefused() => CachedStrings[6202] ?? DecodeString(6202, 0, 0);
 }

@@ -4,9 +4,9 @@ internal partial class StringPool
 {
 	/// <summary>
 	/// One slot per entry: 0 to 5854 for the pool, 5855 to 6112 for the holder classes (Agi, BK, Cr …), 6114 for the stats request,
-	/// 6200 and 6201 for the exception hooks' report contexts.
+	/// 6200 and 6201 for the exception hooks' report contexts, 6202 for a refused route name.
 	/// </summary>
-	internal static readonly string?[] CachedStrings = new string?[6202];
+	internal static readonly string?[] CachedStrings = new string?[6203];
 
 	/// <summary>
 	/// The pool's data is not part of the project, so nothing is read: an entry is served as its

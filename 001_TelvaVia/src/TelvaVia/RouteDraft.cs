@@ -14,13 +14,16 @@ public class RouteDraft
     /// <summary>Chat lines that are commands, which chat-text input lets through.</summary>
     public static bool IsCommandPrefix(string text) => text.StartsWith('/');
 
-    /// <summary>Sets the trimmed name; a blank name is refused and handed back.</summary>
+    /// <summary>
+    /// Sets the trimmed name; a blank one leaves the route unnamed, as a save from the menu is. A
+    /// name with control characters is refused with the reason.
+    /// </summary>
     public bool TrySetName(string name, out string rejected)
     {
         rejected = null;
-        if (string.IsNullOrWhiteSpace(name))
+        if (name.Any(char.IsControl))
         {
-            rejected = name;
+            rejected = Resources.StringPool.RouteNameRefused();
             return false;
         }
         Name = name.Trim();
