@@ -364,11 +364,19 @@ public partial class TelvaViaPlugin
         return added;
     }
 
-    /// <summary>A menu action on a farm point: the point is picked and the farm command runs on it.</summary>
+    /// <summary>
+    /// An edit of a farm point, which becomes the picked one: the minute command sets its minute,
+    /// the tag command adds the tag or takes it off again. An edited point is saved; any other
+    /// command, or a minute that is no number, changes nothing.
+    /// </summary>
     private string? TagCommand(int slot, PlayerState st, FarmPoint point, string command, string argument)
     {
         st.Farm.Picked = point.Id;
-        return RunFarmCommand(slot, st, command, argument);
+        if (command == StringPool.aaC() && int.TryParse(argument, out int minute)) point.Minute = minute;
+        else if (command == StringPool.aac()) { if (!point.Tags.Remove(argument)) point.Tags.Add(argument); }
+        else return null;
+        SaveFarmPointAsync(slot, st, point);
+        return null;
     }
 
     /// <summary>Places the pawn at the anchor, looking the recording's start view when given, else the anchor's.</summary>
