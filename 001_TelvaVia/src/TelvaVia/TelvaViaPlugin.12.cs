@@ -161,6 +161,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // One line per point as "X Y Z flat|wall". It is written in the current culture, while
             // loading parses with InvariantCulture.
+            Directory.CreateDirectory(ReplayProbeDirectory);
             File.WriteAllLines(ClipWallsFile, _clipPoints.Select(p => $"{p.Value.X} {p.Value.Y} {p.Value.Z} {(p.Key.Item4 ? "flat" : "wall")}"));
             Log($"clipwalls done: {(Environment.TickCount64 - _clipScanStarted) / 1000.0:0.0}s, points {_clipPoints.Count} (everyone mask {_clipEveryone}, traces {_clipTraces}), saved {ClipWallsFile}");
             SendChatToSlot(_clipSlot, $"clipwalls: готово, точек: {_clipPoints.Count} (показываю {500} ближайших, обновление ~500 мс, радиус {ClipWallsShowRange:0}) — scale появится позже");
