@@ -114,6 +114,8 @@ public partial class TelvaViaPlugin
             // before the delete, so the same file is tried again on the next call.
             File.Delete(path);
             var origin = new Vector3(v[0], v[1], v[2]);
+            // The swept spot is where probe_spot brings the player back to; a sweep carries no view.
+            _probeSpot = (origin, null);
             var sweeps = Entities.All.Where(static e => e.DesignerName == "prop_physics")
                                      .Select(e => (e, d: Vector3.Distance(e.AbsOrigin, origin)))
                                      .Where(t => t.d <= v[3])

@@ -233,7 +233,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private string _probeLanesShown;
     private List<CBaseEntity> _probeMarkers;
     private float _probeSpeed;
-    // Origin and view of the last probe teleport; nothing in this build records one yet.
+    // Origin and view of the spot the route-probe tool last swept (ImportProbeSeed).
     private (Vector3 origin, Vector3? angles)? _probeSpot;
     private bool _queuedButtons;
     private Dictionary<Route, List<Action<bool>>> _recordingFetches;
