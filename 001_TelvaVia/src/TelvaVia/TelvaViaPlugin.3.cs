@@ -57,8 +57,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (stray > 0) Log($"flick: removed {stray} stray aim ball prop(s) left over from a previous game");
     }
 
-    /// <summary>The damage hook: the first helper with an opinion decides (null = no opinion).</summary>
-    public override HookResult OnTakeDamage(TakeDamageEvent e) => OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
+    /// <summary>
+    /// The damage hook: a pool bot's hit that the farm ghost rules block is stopped; otherwise the
+    /// first helper with an opinion decides (null = no opinion).
+    /// </summary>
+    public override HookResult OnTakeDamage(TakeDamageEvent e) =>
+        ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
 
     /// <summary>
     /// Damage to a flick ball counts as a hit when the ball's player dealt it. The ball itself
