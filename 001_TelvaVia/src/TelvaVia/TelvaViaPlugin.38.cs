@@ -278,8 +278,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // After the delay, the shells are cleared only if this highlight is still the current
             // one for the slot. A highlight replaced or removed in the meantime is left alone.
-            if (_playerHighlights.TryGetValue(slot, out var current) && ReferenceEquals(current, trial))
-                trial.Dispose();
+            if (_playerHighlights.TryGetValue(slot, out var current) && ReferenceEquals(current, trial) &&
+                trial.RunObstacles.Count == 0 && trial.HasCreatedPoleSlot)
+                trial.ClearPoleShellsKeepOwnership();
         });
     }
     #endregion

@@ -11,6 +11,29 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 {
     private sealed partial class PlayerHighlight : IDisposable
     {
+        /// <summary>
+        /// What keeps the timed clear from running: the pawn, once it is gone or its handle names
+        /// another entity, since the effect then no longer marks the player it was made for.
+        /// </summary>
+        internal List<CCitadelPlayerPawn> RunObstacles => Pawn.IsValid && Pawn.EntityHandle == Handle ? [] : [Pawn];
+
+        /// <summary>Whether the effect is live with its first control point (the pole) on the pawn.</summary>
+        internal bool HasCreatedPoleSlot => Particle is { IsValid: true } particle && HighlightPointEntities.Get(particle.Handle) == Handle;
+
+        /// <summary>
+        /// Stops and removes the effect around the pawn; the highlight stays the slot's own, so
+        /// removing it later still restores the pawn.
+        /// </summary>
+        internal void ClearPoleShellsKeepOwnership()
+        {
+            if (Particle is { IsValid: true } particle)
+            {
+                particle.Stop();
+                particle.Destroy();
+            }
+            Particle = null;
+        }
+
         public void Dispose()
         {
             // Read the particle once into a local so the validity check and the Stop/Destroy calls
