@@ -67,12 +67,17 @@ public partial class TelvaViaPlugin
             if ((abilities & 1 << i) != 0) st.DiagAbilityButtons |= AbilityKey[i];
     }
 
-    /// <summary>A rated attempt's tracker scores the techniques; its marks are kept on the attempt.</summary>
+    /// <summary>
+    /// A rated attempt's tracker follows the player's pawn each run tick; each technique it names
+    /// is kept on the attempt as a mark at the route progress.
+    /// </summary>
     private void TrackTechniques(int slot, PlayerState st, CCitadelPlayerPawn pawn)
     {
         if (st.RatingAttempt is not { } attempt) return;
         var flow = attempt.Tracker;
-        flow.OnTechnique = (move, name) => attempt.Techniques.Add(new RouteMark { I = st.Progress, P = [flow.Pos.X, flow.Pos.Y, flow.Pos.Z], N = name });
+        flow.OnTechnique ??= (move, name) => attempt.Techniques.Add(new RouteMark { I = st.Progress, P = [flow.Pos.X, flow.Pos.Y, flow.Pos.Z], N = name });
+        flow.Held = st.Flow.Held;
+        SampleMovement(slot, flow, pawn, false);
     }
 
     /// <summary>Objects the bot's pawn leaves behind are kept until the bot is judged, then removed.</summary>
@@ -187,8 +192,9 @@ public partial class TelvaViaPlugin
             {
                 if (!link.Warned && now - link.LoadedAt > HudUpWaitMs)
                 {
-                    link.Warned = true;
+                    // The resend restarts the handshake and clears Warned, so it is set after.
                     ResendLinkedFields(slot);
+                    link.Warned = true;
                 }
                 continue;
             }
@@ -244,17 +250,20 @@ public partial class TelvaViaPlugin
         return true;
     }
 
-    /// <summary>The zone of the hideout: a player standing in it is told once, on entering.</summary>
+    /// <summary>The zone of the hideout, around an anchor: the tick notices a player leaving it.</summary>
     private void UpdateHideoutZone(int slot, PlayerState st)
     {
-        bool inside = GetHeroPawnForSlot(slot) is { } pawn && FindAnchorNear(pawn.Position, FinishRadius) != null;
-        if (inside == st.InHideoutZone) return;
-        st.InHideoutZone = inside;
-        if (inside) PushBookPrompt(slot, st);
+        if (st.InHideoutZone && !(GetHeroPawnForSlot(slot) is { } pawn && FindAnchorNear(pawn.Position, FinishRadius) != null))
+            st.InHideoutZone = false;
     }
 
-    /// <summary>The same check on each command packet, so an entry is noticed before the next tick.</summary>
-    private void CheckZoneEntry(int slot, PlayerState st) => UpdateHideoutZone(slot, st);
+    /// <summary>Entering the zone is noticed on the command packet that carries the step; the player is told once.</summary>
+    private void CheckZoneEntry(int slot, PlayerState st)
+    {
+        if (st.InHideoutZone || GetHeroPawnForSlot(slot) is not { } pawn || FindAnchorNear(pawn.Position, FinishRadius) == null) return;
+        st.InHideoutZone = true;
+        PushBookPrompt(slot, st);
+    }
 
     /// <summary>The book prompt of the nearest anchor goes to the player when it changed.</summary>
     private void PushBookPrompt(int slot, PlayerState st)
