@@ -1,0 +1,77 @@
+using HostStub;
+using Xunit;
+
+namespace Program.Tests;
+
+/// <summary>TelvaVia's routes and anchors, played through the stand-in host with the web API stand-in behind it.</summary>
+[Collection("Host")]
+public class RouteTests : IClassFixture<TelvaViaLoaded>
+{
+	[Fact]
+	public void ARestartedAttemptStartsItsPathProgressOver()
+	{
+		Host.Run("start route_restart");
+		var slot = Connect("rex");
+		// A route of 60 samples along x: /rec arms, the use button (8192) starts and ends the capture.
+		Run($"move {slot} 0 0 0", "tick", $"say {slot} /rec", $"press {slot} 8192", "tick");
+		for (int i = 0; i < 60; i++)
+			Run($"move {slot} {i * 50} 0 0", "tick");
+		Run($"press {slot} 8192", "tick", $"say {slot} /save rr Rr");
+		Assert.True(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rr_1883_Rr_")));
+
+		// The first attempt waits for its demo bot; a restart's countdown lasts 200 ms. A finish is told with ✅.
+		void Attempt(params string[] how)
+		{
+			Run(how);
+			Thread.Sleep(300);
+			Run("tick 3");
+		}
+		bool Finished(List<string> output) => output.Any(l => l.StartsWith($"chat> [{slot}] ") && l.Contains(" ✅ "));
+		bool RunAlong() => Enumerable.Range(0, 30).Any(i => Finished(Run($"move {slot} {i * 100} 0 0", "tick")));
+		Attempt($"say {slot} /r rr", $"say {slot} /restart");
+		Assert.True(RunAlong());
+		// After the finish the next attempt is a first one again: a jump from the start to the end does not finish it, the run along the path does.
+		Attempt($"say {slot} /restart", $"say {slot} /restart");
+		Assert.False(Finished(Run($"move {slot} 2950 0 0", "tick 3")));
+		Assert.True(RunAlong());
+	}
+
+	[Fact]
+	public void AnAnchorIsCreatedAtTheWebApiAndRenamed()
+	{
+		Host.Run("start route_anchor");
+		var slot = Connect("ada");
+		// On the ground /route c posts the spot; the stand-in's anchor comes back and is told (_1099_ label _1113_).
+		Run($"move {slot} 40 0 0", "tick", $"say {slot} /route c");
+		Assert.True(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_") && l.EndsWith("_1113_")));
+		// /route n asks for a name in chat; the renamed anchor comes back under it (_989_ name _990_).
+		Run($"say {slot} /route n", $"say {slot} Gate");
+		Assert.True(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__989_Gate_990_")));
+	}
+
+	static List<string> Run(params string[] lines)
+	{
+		foreach (var line in lines) Host.Run(line);
+		return Host.TakeOutput();
+	}
+
+	static string Connect(string name)
+	{
+		Host.Run($"connect {name}");
+		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+	}
+
+	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s.</summary>
+	static bool Until(Action step, Func<string, bool> match)
+	{
+		for (int i = 0; i < 100; i++)
+		{
+			step();
+			Host.Run("tick");
+			if (Host.TakeOutput().Any(match))
+				return true;
+			Thread.Sleep(50);
+		}
+		return false;
+	}
+}
