@@ -125,7 +125,7 @@ def main():
     for path, ns, body, pieces in results:
         if not any(i[0] == 'type' for i in csmerge.tree(body)[1]):
             continue
-        for name, to in moved.items():  # the first commit's type lives in another namespace
+        for name, to in moved.items():  # 003_Api/src holds the type in another namespace
             full = 'global::' + (to + '.' if to else '') + name
             body = re.sub(r'global::(?:DranoLin\.Api\.)?' + name + r'\.(\w+)\b',  # its members may be named otherwise
                           lambda m: '(%s)%s' % (full, values[(name, m.group(1))]) if (name, m.group(1)) in values else m.group(0), body)

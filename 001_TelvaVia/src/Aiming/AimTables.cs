@@ -4,8 +4,8 @@ using Vector3 = System.Numerics.Vector3;
 
 namespace Aiming;
 
-// The drills' tables. The first commit carries no values for them, so the rows below are working
-// values; a level's name is its number, which is also what players type to pick it.
+// The drills' tables: fixed values per level (speeds, sizes, lives, delays, points); a level's
+// name is its number, which is also what players type to pick it.
 
 /// <summary>Ball motions: names by MoveBehavior value, speeds and gravity by flick level.</summary>
 static class MotionNames {

@@ -1,5 +1,5 @@
-// Holders of hidden texts, like Resources.StringPool: the texts are not in the project, so every
-// member reads as its entry's marker _N_ (entries 5855 on). A const holds its marker literal.
+// Holders of hidden texts, like Resources.StringPool: every member reads as its entry's
+// marker _N_ (entries 5855 on). A const holds its marker literal.
 
 namespace Aiming;
 

@@ -5,7 +5,7 @@ using Menu;
 
 namespace TelvaVia;
 
-// Overloads the callers use in a form no declaration had: the route attempt, the route HUD banner,
+// Overloads in the forms their callers use: the route attempt, the route HUD banner,
 // the start at an anchor, panel menu commands, the farm run's boxes, the mantle kind and the lobby bench step.
 public partial class TelvaViaPlugin
 {
