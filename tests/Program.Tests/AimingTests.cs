@@ -6,7 +6,7 @@ using static Aiming.TraversalMove;
 
 namespace Program.Tests;
 
-/// <summary>The plug-in's move naming, ability flags and aim scoring (Aiming).</summary>
+/// <summary>The plug-in's move naming, ability masks, drill moves and attack planning (Aiming).</summary>
 public class AimingTests
 {
 	// The phrase of each move in turn ("" where a move is only recorded).
@@ -73,36 +73,16 @@ public class AimingTests
 	}
 
 	[Fact]
-	public void FlagsParseToSlotMasksThatGateAbilityGroups()
+	public void SlotMasksGateAbilityGroups()
 	{
 		Assert.Equal(5, AbilityLookup.Combine([1, 3, 3, 7]));
-		Assert.True(AbilityLookup.TryParseFlags("dash:5,Hook_2:15,dash2:0", out var flags));
+		var flags = new Dictionary<string, int> { ["dash"] = 5, ["Hook_2"] = 15, ["dash2"] = 0 };
 		Assert.True(AbilityLookup.IsAllowed(flags, "dash", 4));
 		Assert.False(AbilityLookup.IsAllowed(flags, "dash", 6));
 		Assert.False(AbilityLookup.IsAllowed(flags, "dash", 0));
 		Assert.True(AbilityLookup.IsAllowed(flags, "Hook_2", 0));
 		Assert.False(AbilityLookup.IsAllowed(flags, "dash2", 1));
 		Assert.True(AbilityLookup.IsAllowed(flags, "DASH", 2));
-		Assert.True(AbilityLookup.TryParseFlags(Resources.StringPool.jj(), out flags));
-		Assert.Empty(flags);
-	}
-
-	[Theory]
-	[InlineData("a:1,a:2")]
-	[InlineData("a:16")]
-	[InlineData("a-b:1")]
-	[InlineData("a:1:2")]
-	public void ABadFlagEntryFailsTheWholeParse(string text)
-	{
-		Assert.False(AbilityLookup.TryParseFlags(text, out _));
-	}
-
-	[Fact]
-	public void StreakPointsStepUpAtTheTrackingAndPerfectStreaks()
-	{
-		Assert.Equal([5, 10, 10, 20], new[] { 4, 5, 7, 8 }.Select(AimConfig.PointsForStreak));
-		Assert.Equal([1, 2, 4], new[] { 4, 5, 8 }.Select(AimConfig.StreakMultiplier));
-		Assert.Equal([0, 5], new[] { 7, 8 }.Select(AimConfig.StreakBonus));
 	}
 
 	[Fact]

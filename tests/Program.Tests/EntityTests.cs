@@ -56,14 +56,6 @@ public class EntityTests
 	}
 
 	[Fact]
-	public void ConnectedPlayerHasControllerAndPawn()
-	{
-		var pawn = Pawn();
-		Assert.Equal(pawn.EntityHandle, pawn.Controller!.GetHeroPawn()!.EntityHandle);
-		Assert.Equal("Tester", pawn.Controller.PlayerName);
-	}
-
-	[Fact]
 	public void WorldTextSpawnsWithItsMessageAndIsRemoved()
 	{
 		Pawn();
@@ -71,26 +63,6 @@ public class EntityTests
 		Assert.Contains($"hud> #{text.Index} \"hello\"", Host.TakeOutput());
 		text.Remove();
 		Assert.False(text.IsValid);
-	}
-
-	[Fact]
-	public void PawnIsTeleported()
-	{
-		var pawn = Pawn();
-		pawn.Teleport(new Vector3(1, 2, 3));
-		Assert.Equal(new Vector3(1, 2, 3), pawn.Position);
-	}
-
-	[Fact]
-	public void ModifierIsAddedAndRemoved()
-	{
-		var pawn = Pawn();
-		using var kv = new KeyValues3();
-		kv.SetFloat("duration", 2);
-		Assert.NotNull(pawn.AddModifier("modifier_test", kv));
-		Assert.True(pawn.ModifierProp!.HasModifier("modifier_test"));
-		pawn.RemoveModifier("modifier_test");
-		Assert.False(pawn.ModifierProp.HasModifier("modifier_test"));
 	}
 
 	[Fact]
@@ -171,5 +143,71 @@ public class EntityTests
 		Host.Run("tick");
 		Hooks.Hidden = null;
 		Assert.Contains($"log> transmit {slot} hides #{text.Index}", Host.TakeOutput());
+	}
+}
+
+/// <summary>
+/// TelvaVia's hero jobs through the framework: its highlight probe (the hero's embedded glow struct
+/// and a modifier) and its demo course (traces ahead and down, then the teleport to the start).
+/// </summary>
+[Collection("Host")]
+public unsafe class HeroJobTests : IClassFixture<TelvaViaLoaded>, IDisposable
+{
+	const string SteamId = "76561190000000016";
+	readonly string _permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
+
+	// Both commands are for players with the plug-in's content permission.
+	public HeroJobTests() => File.WriteAllText(_permissions, SteamId + " *\n");
+
+	public void Dispose() => File.Delete(_permissions);
+
+	static (int Slot, CCitadelPlayerPawn Pawn) Connect(string map)
+	{
+		Host.Run("start " + map);
+		Host.Run($"connect ida {SteamId}");
+		var slot = int.Parse(Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" ida")).Split(' ')[2]);
+		return (slot, Players.FromSlot(slot)!.GetHeroPawn()!);
+	}
+
+	static List<string> Say(int slot, string text)
+	{
+		Host.Run($"say {slot} {text}");
+		return Host.TakeOutput();
+	}
+
+	[Fact]
+	public void TheHighlightProbeGlowsTheHeroOrGivesItAStatusAndOffPutsItBack()
+	{
+		var (slot, pawn) = Connect("highlight_test");
+		var glow = pawn.Handle + World.FieldOffset("m_Glow");
+		int GlowType() => *(int*)(glow + World.FieldOffset("m_iGlowType"));
+		int Modifiers() => pawn.ModifierProp!.Modifiers.Count();
+		var before = Modifiers();
+
+		Say(slot, "/playerhighlight glow 2 70 180 255");
+		Assert.Equal((2, (byte)1), (GlowType(), *(byte*)(glow + World.FieldOffset("m_bGlowing"))));
+		Say(slot, "/playerhighlight off");
+		Assert.Equal((0, (byte)0), (GlowType(), *(byte*)(glow + World.FieldOffset("m_bGlowing"))));
+
+		Say(slot, "/playerhighlight status");
+		Assert.Equal(before + 1, Modifiers());
+		Say(slot, "/playerhighlight off");
+		Assert.Equal(before, Modifiers());
+	}
+
+	[Fact]
+	public void TheDemoCourseNeedsRoomAheadAndStartsOnTheGround()
+	{
+		var (slot, pawn) = Connect("demo_test");
+		// A wall 600 units ahead (the hero looks along +X) leaves too little room: the reply _3543_.
+		Host.Run("box 20600 0 50 20 400 400");
+		Host.Run($"move {slot} 20000 0 30");
+		Assert.Contains(Say(slot, "/demo"), l => l == $"chat> [{slot}] _1548__3543_");
+		Assert.Equal(new Vector3(20000, 0, 30), pawn.Position);
+
+		// Beside the wall the course runs on: the hero is put on the ground at its start.
+		Host.Run($"move {slot} 20000 3000 30");
+		Assert.DoesNotContain(Say(slot, "/demo"), l => l.EndsWith("_3543_"));
+		Assert.Equal(new Vector3(20000, 3000, 0), pawn.Position);
 	}
 }

@@ -1,4 +1,3 @@
-using System.Numerics;
 using DranoLin.Api;
 using DranoLin.Api.UI;
 using HostStub;
@@ -56,20 +55,6 @@ public class NetTests
 		NetMessages.Send(new CUserMessageCloseCaptionPlaceholder { String = "plain" }, RecipientFilter.Single(slot), true);
 		NetMessages.UnhookOutgoing(hook);
 		Assert.Contains($"net> [{slot}] 142 CUserMessageCloseCaptionPlaceholder 8 {{ \"string\": \"hooked\" }}", Host.TakeOutput());
-	}
-
-	[Fact]
-	public void TraceHitsTheGroundAndABox()
-	{
-		Connect("pia");
-		var ground = Trace.Ray(new Vector3(5000, 0, 10), new Vector3(5000, 0, -10), InteractionLayer.Solid, null);
-		Assert.True(ground.DidHit);
-		Assert.Equal(0.5f, ground.Fraction, 3);
-		Assert.Equal(Vector3.UnitZ, ground.Trace.HitNormal);
-		Host.Run("box 5100 0 50 20 20 100");
-		var box = Trace.Ray(new Vector3(5000, 0, 50), new Vector3(5200, 0, 50), InteractionLayer.Solid, null);
-		Assert.Equal(new Vector3(5090, 0, 50), box.HitPosition);
-		Assert.Equal(-Vector3.UnitX, box.Trace.HitNormal);
 	}
 
 	[Fact]

@@ -6,11 +6,11 @@ using static DranoLin.Game.Schema;
 
 namespace Program.Tests;
 
-/// <summary>The schema views of the first commit reading and writing the stand-in host's memory.</summary>
+/// <summary>The framework's schema views reading and writing the stand-in host's memory.</summary>
 [Collection("Host")]
 public unsafe class SchemaTests
 {
-	/// <summary>Binds the stand-in's slot table once per process (until the host's start-up lands).</summary>
+	/// <summary>Binds the stand-in's slot table once per process, so the views work before a host has started.</summary>
 	static SchemaTests()
 	{
 		var table = (DranoLin.Api.NativeCallbacks)typeof(Host).GetMethod("BuildTable", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, null)!;
@@ -22,18 +22,6 @@ public unsafe class SchemaTests
 	static nint Offset(string field) => World.FieldOffset(field);
 
 	[Fact]
-	public void ValueFieldRoundTripsThroughTheObjectsMemory()
-	{
-		var block = World.ObjectBlock();
-		var node = SchemaObject.At<CCitadelZipLineNode>(block);
-
-		node.m_nRopesParity = 7;
-
-		Assert.Equal(7, SchemaObject.At<CCitadelZipLineNode>(block).m_nRopesParity);
-		Assert.Equal(7, *(short*)(block + Offset("m_nRopesParity")));
-	}
-
-	[Fact]
 	public void NetworkedWriteIsNotifiedWithItsField()
 	{
 		var node = SchemaObject.At<CCitadelZipLineNode>(World.ObjectBlock());
@@ -41,17 +29,6 @@ public unsafe class SchemaTests
 		node.m_eCaptureState = 2;
 
 		Assert.Contains("net> changed m_eCaptureState", Host.TakeOutput());
-	}
-
-	[Fact]
-	public void EmbeddedStructIsViewedInPlace()
-	{
-		var block = World.ObjectBlock();
-
-		SchemaObject.At<CBaseModelEntity>(block).m_Glow.m_iGlowTeam = 3;
-
-		Assert.Equal(3, *(int*)(block + Offset("m_Glow") + Offset("m_iGlowTeam")));
-		Assert.Equal(3, SchemaObject.At<CBaseModelEntity>(block).m_Glow.m_iGlowTeam);
 	}
 
 	[Fact]
