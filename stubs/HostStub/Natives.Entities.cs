@@ -204,11 +204,17 @@ public static unsafe partial class Natives
 			Field<byte>(p.Ptr, "CBaseEntity", "m_iTeamNum") = (byte)team;
 	}
 
+	/// <summary>
+	/// The controller's hero (m_nHeroID of its m_PlayerDataGlobal) becomes the named one. The stand-in's
+	/// heroes are the framework's Heroes by the names it gives them: "hero_" and the member's name, or
+	/// the id for one without a member; any other name changes nothing.
+	/// </summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SelectHero(void* controller, byte* hero)
 	{
-		if (Get((nint)controller) is { } c && Pawn(c) is { } p)
-			p.Hero = Host.Text(hero);
+		var name = Host.Text(hero);
+		if (Get((nint)controller) is { } c && name.StartsWith("hero_") && Enum.TryParse(name[5..], true, out Heroes id))
+			Field<uint>(c.Ptr + Off("CCitadelPlayerController", "m_PlayerDataGlobal"), "PlayerDataGlobal_t", "m_nHeroID") = (uint)id;
 	}
 
 	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>

@@ -22,7 +22,6 @@ public static unsafe partial class World
 		public string Class = "", Designer = "";
 		public string Model = "";
 		public float Scale = 1, Gravity = 1;
-		public string Hero = "";
 		public readonly List<nint> Modifiers = new();
 		public readonly List<uint> Items = new();
 		public readonly int[] Currency = new int[6];
