@@ -3,9 +3,10 @@ namespace Resources;
 internal partial class StringPool
 {
 	/// <summary>
-	/// One slot per entry: 0 to 5854 for the pool, 5855 to 6113 for the holder classes (Agi, BK, Cr …), 6114 for the stats request.
+	/// One slot per entry: 0 to 5854 for the pool, 5855 to 6113 for the holder classes (Agi, BK, Cr …), 6114 for the stats request,
+	/// 6300 to 6394 for the texts of the plug-in's tables (TableTexts).
 	/// </summary>
-	internal static readonly string?[] CachedStrings = new string?[6115];
+	internal static readonly string?[] CachedStrings = new string?[6395];
 
 	/// <summary>
 	/// The pool's data is not part of the project, so nothing is read: an entry is served as its

@@ -440,38 +440,67 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     [
         new(null, 3f, false, 6), new(null, 8f, false, 11), new(null, 12f, false, 15), new(null, 0f, true, 10),
     ];
-    // The texts of these tables are not in the project; they stay empty until their data is.
-    private static readonly (string Name, string Value)[] AimConVars = [];
-    private static readonly string[] AimWorldActions = [];
-    private static readonly string[] CsWorldActions = [];
-    private static readonly string[] CsViewActions = [];
-    private static readonly HashSet<string> CsAimItems = new();
-    private static readonly HashSet<string> CsMoveItems = new();
-    private static readonly Dictionary<string, string> CsItemIcons = new();
-    private static readonly string[] CastTestMethods = [];
-    private static readonly string[] FarmTags = [];
-    private static readonly string[] HiddenBoxModels = [];
-    private static readonly string[] IntroMusic = [];
-    private static readonly string[] LineProbeEffects = [];
-    private static readonly HashSet<string> LinkFields = new();
-    private static readonly HashSet<string> DevLinkFields = new();
-    private static readonly string[] MessageBudgetConVars = [];
-    private static readonly string[] PlayerHighlightEffects = [];
-    private static readonly HashSet<string> SandboxRemoved = new();
-    private static readonly string[] SpawnClasses = [];
-    private static readonly string[] HeroGlowModifiers = [];
-    private static readonly EModifierState[] HeroGlowStates = [];
-    private static readonly EModifierState[] BotHighlightStates = [];
-    private static readonly EModifierState[] KeptApartStates = [];
-    private static readonly Heroes[] BotTestHeroes = [];
-    private static readonly CreepKind[] CreepKinds = [];
-    private static readonly string[] CreepDirections = [];
-    private static readonly (string, string, Func<string[]>)[] MvHudCases = [];
-    private static readonly string[] ZoneEffectCandidates = [""];
+    private static readonly (string Name, string Value)[] AimConVars = [(TableTexts.AimVar1, TableTexts.AimValue1), (TableTexts.AimVar2, TableTexts.AimValue2)];
+    // World actions: starting a round and placing a zone at the hero.
+    private static readonly string[] AimWorldActions = [StringPool.GetString1210(), StringPool.GetString1434()];
+    // World actions: starting a scenario and marking a spot at the hero; view actions: the view and the hero label.
+    private static readonly string[] CsWorldActions = [StringPool.tj(), StringPool.tM()];
+    private static readonly string[] CsViewActions = [StringPool.tg(), StringPool.tK()];
+    private static readonly HashSet<string> CsAimItems = new() { TableTexts.AimItem };
+    private static readonly HashSet<string> CsMoveItems = new() { TableTexts.MoveItem };
+    private static readonly Dictionary<string, string> CsItemIcons = new() { [TableTexts.AimItem] = TableTexts.AimItemIcon, [TableTexts.MoveItem] = TableTexts.MoveItemIcon };
+    // Each kind of input once, and one with the click after it.
+    private static readonly string[] CastTestMethods = ["down", "up", "attempt", "try", "toggle", "down+set"];
+    private static readonly string[] FarmTags = [TableTexts.FarmTag1, TableTexts.FarmTag2];
+    private static readonly string[] HiddenBoxModels = [TableTexts.HiddenBox1, TableTexts.HiddenBox2];
+    private static readonly string[] IntroMusic = [TableTexts.IntroMusic1, TableTexts.IntroMusic2];
+    private static readonly string[] LineProbeEffects = [TableTexts.LineProbe1, TableTexts.LineProbe2, TableTexts.LineProbe3, TableTexts.LineProbe4, TableTexts.LineProbe5, TableTexts.LineProbe6];
+    // Cached and sent again on a reload: the aim and movement progress; dev fields: the dev panel and the dev map.
+    private static readonly HashSet<string> LinkFields = new() { StringPool.mC(), StringPool.aCf() };
+    private static readonly HashSet<string> DevLinkFields = new() { StringPool.DevPanelField(), StringPool.DevMapField() };
+    private static readonly string[] MessageBudgetConVars = [TableTexts.BudgetVar1, TableTexts.BudgetVar2, TableTexts.BudgetVar3, TableTexts.BudgetVar4];
+    private static readonly string[] PlayerHighlightEffects = [TableTexts.HighlightFx1, TableTexts.HighlightFx2];
+    // Troopers and the second entity the prerequisite check names.
+    private static readonly HashSet<string> SandboxRemoved = new() { StringPool.TrooperDesignerName(), StringPool.SecondPrerequisiteDesignerName() };
+    private static readonly string[] SpawnClasses = [TableTexts.SpawnClass1, TableTexts.SpawnClass2];
+    private static readonly string[] HeroGlowModifiers =
+    [
+        TableTexts.GlowModifier1, TableTexts.GlowModifier2, TableTexts.GlowModifier3, TableTexts.GlowModifier4, TableTexts.GlowModifier5, TableTexts.GlowModifier6,
+        TableTexts.GlowModifier7, TableTexts.GlowModifier8, TableTexts.GlowModifier9, TableTexts.GlowModifier10, TableTexts.GlowModifier11, TableTexts.GlowModifier12,
+    ];
+    private static readonly EModifierState[] HeroGlowStates =
+    [
+        EModifierState.GlowThroughWallsToEnemy, EModifierState.GlowThroughWallsToProvider, EModifierState.GlowThroughWallsToEnemyWithinRange,
+        EModifierState.GlowToProvider, EModifierState.GlowInLosToEnemy, EModifierState.GlowInLos,
+    ];
+    private static readonly EModifierState[] BotHighlightStates = HeroGlowStates;
+    private static readonly EModifierState[] KeptApartStates = [EModifierState.Invulnerable];
+    private static readonly Heroes[] BotTestHeroes = [Heroes.Baba, Heroes.Violet, Heroes.DeadmanDanny, Heroes.RatKing, Heroes.NurseHarrow, Heroes.Solomon];
+    // Directional or not, each with and without its idle, takeoff, air and land animations; a walk and a run.
+    private static readonly CreepKind[] CreepKinds =
+    [
+        new(TableTexts.Creep1, TableTexts.Creep1Model, true, [new(TableTexts.Creep1Walk, 150f), new(TableTexts.Creep1Run, 300f)], TableTexts.Creep1Idle, TableTexts.Creep1Takeoff, TableTexts.Creep1Air, TableTexts.Creep1Land),
+        new(TableTexts.Creep2, TableTexts.Creep2Model, false, [new(TableTexts.Creep2Walk, 150f), new(TableTexts.Creep2Run, 300f)]),
+        new(TableTexts.Creep3, TableTexts.Creep3Model, false, [new(TableTexts.Creep3Walk, 150f), new(TableTexts.Creep3Run, 300f)], TableTexts.Creep3Idle, TableTexts.Creep3Takeoff, TableTexts.Creep3Air, TableTexts.Creep3Land),
+        new(TableTexts.Creep4, TableTexts.Creep4Model, true, [new(TableTexts.Creep4Walk, 150f), new(TableTexts.Creep4Run, 300f)]),
+    ];
+    // One per 45° sector, sector 0 straight ahead.
+    private static readonly string[] CreepDirections =
+    [
+        TableTexts.CreepDirection1, TableTexts.CreepDirection2, TableTexts.CreepDirection3, TableTexts.CreepDirection4,
+        TableTexts.CreepDirection5, TableTexts.CreepDirection6, TableTexts.CreepDirection7, TableTexts.CreepDirection8,
+    ];
+    private static readonly (string, string, Func<string[]>)[] MvHudCases =
+    [
+        (TableTexts.HudCase1, TableTexts.HudCase1About, () => [TableTexts.HudCase1Field]), (TableTexts.HudCase2, TableTexts.HudCase2About, () => [TableTexts.HudCase2Field]),
+        (TableTexts.HudCase3, TableTexts.HudCase3About, () => [TableTexts.HudCase3Field]), (TableTexts.HudCase4, TableTexts.HudCase4About, () => [TableTexts.HudCase4Field]),
+        (TableTexts.HudCase5, TableTexts.HudCase5About, () => [TableTexts.HudCase5Field]),
+    ];
+    private static readonly string[] ZoneEffectCandidates = [TableTexts.ZoneFx1, TableTexts.ZoneFx2];
     private static readonly Vector3[] FlagClothRim = [new(0f, 0f, 120f), new(60f, 0f, 110f), new(60f, 0f, 80f), new(0f, 0f, 90f)];
     private static readonly Vector3[] BoldOffsets = [new(1f, 0f, 0f), new(-1f, 0f, 0f), new(0f, 1f, 0f), new(0f, -1f, 0f)];
-    private const string OneClickModifier = "";
-    private const string StatusModifier = "";
+    private const string OneClickModifier = TableTexts.OneClickModifier;
+    private const string StatusModifier = TableTexts.StatusModifier;
 
     // Heroes offered on the route hero menu: the playable ones.
     private static List<Heroes> RouteHeroes => Enum.GetValues<Heroes>()

@@ -282,8 +282,7 @@ public partial class TelvaViaPlugin
 
     // ----- Farm mode -----
 
-    // The texts of this table are not in the project; it stays empty until its data is.
-    private static readonly (string Name, string Value)[] FarmConVars = [];
+    private static readonly (string Name, string Value)[] FarmConVars = [(TableTexts.FarmVar1, TableTexts.FarmValue1), (TableTexts.FarmVar2, TableTexts.FarmValue2)];
 
     /// <summary>Sets the farm mode's console variables, keeping the values they had before, and logs each.</summary>
     private void ApplyFarmConVars()

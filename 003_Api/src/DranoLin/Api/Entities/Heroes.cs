@@ -18,6 +18,12 @@ public enum Heroes
 	TargetDummy,
 	Wraith,
 	Yamato,
+	Baba,
+	Violet,
+	DeadmanDanny,
+	RatKing,
+	NurseHarrow,
+	Solomon,
 }
 
 public static partial class HeroTypeExtensions

@@ -72,4 +72,10 @@ public enum EModifierState : ushort
 	Ability,
 	Morph,
 	Invulnerable,
+	GlowThroughWallsToEnemy,
+	GlowThroughWallsToProvider,
+	GlowThroughWallsToEnemyWithinRange,
+	GlowToProvider,
+	GlowInLosToEnemy,
+	GlowInLos,
 }
