@@ -1,5 +1,5 @@
 // Stand-in host: the input commands of the entity world (see World.Entities.cs): hold buttons,
-// move a player, hurt an entity, grant currency, raise a modifier event.
+// move a player, hurt an entity, grant currency, raise a modifier event, spawn an entity as the game does.
 using System.Numerics;
 using DranoLin.Api;
 
@@ -53,5 +53,17 @@ public static unsafe partial class Host
 		var w = Words(args);
 		nint At(int i) => i < w.Length ? World.At(int.Parse(w[i]))?.Ptr ?? 0 : 0;
 		ModifierEvent(Enum.Parse<EModifierEvent>(w[0], true), At(1), At(2), At(3));
+	}
+
+	/// <summary>spawn CLASS [X Y Z]: the game spawns an entity of the class (designer name) there, as it spawns troopers.</summary>
+	[Input("spawn")]
+	static void Spawn(string args)
+	{
+		var w = Words(args);
+		var e = World.Create(w[0]);
+		if (w.Length > 3)
+			World.Origin(e) = new Vector3(float.Parse(w[1]), float.Parse(w[2]), float.Parse(w[3]));
+		Print($"ent+ #{e.Index} {e.Designer}");
+		EntitySpawned(e.Ptr);
 	}
 }

@@ -102,7 +102,11 @@ public static unsafe partial class Natives
 			case ("enabled", bool b): Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = b; break;
 			case ("color", uint c): Field<uint>(e.Ptr, "CPointWorldText", "m_Color") = c; break;
 			case ("rendercolor", uint c): Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = c; break;
-			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n); break;
+			case ("effect_name", string n):
+				// The named effect is loaded as the game loads it: its resource handle stands for it.
+				Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n);
+				Field<nint>(e.Ptr, "CParticleSystem", "m_iEffectIndex") = n.Length > 0 ? NativeText(n) : 0;
+				break;
 			case ("start_active", bool b): Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = b; break;
 		}
 	}
