@@ -443,9 +443,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private static readonly (string Name, string Value)[] AimConVars = [(TableTexts.AimVar1, TableTexts.AimValue1), (TableTexts.AimVar2, TableTexts.AimValue2)];
     // World actions: starting a round and placing a zone at the hero.
     private static readonly string[] AimWorldActions = [StringPool.GetString1210(), StringPool.GetString1434()];
-    // World actions: starting a scenario and marking a spot at the hero; view actions: the view and the hero label.
+    // World actions: starting a scenario and marking a spot at the hero; view actions: the view and the zone preview.
     private static readonly string[] CsWorldActions = [StringPool.tj(), StringPool.tM()];
-    private static readonly string[] CsViewActions = [StringPool.tg(), StringPool.tK()];
+    private static readonly string[] CsViewActions = [StringPool.tg(), StringPool.tP()];
     private static readonly HashSet<string> CsAimItems = new() { TableTexts.AimItem };
     private static readonly HashSet<string> CsMoveItems = new() { TableTexts.MoveItem };
     private static readonly Dictionary<string, string> CsItemIcons = new() { [TableTexts.AimItem] = TableTexts.AimItemIcon, [TableTexts.MoveItem] = TableTexts.MoveItemIcon };
