@@ -127,8 +127,19 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!ek.Menu.IsOpen) return;
         // The menu is closed as soon as the player becomes busy or the book limit trips.
         // RefreshMenuHud is not reached in that case.
-        if (IsBusy(ek) || LimitBookMenuDistance(ej, ek)) { CloseMenu(ej, ek, true); return; }
+        if (IsBusy(ek) || UpdateBookMenuLimit(ej, ek)) { CloseMenu(ej, ek, true); return; }
         RefreshMenuHud(ej, ek, false);
+    }
+
+    /// <summary>
+    /// Whether the open menu is out of its book's reach: a farm point's menu is held to
+    /// LimitBookMenuDistance; on any other page no limit is set (BookMenuLimit 0).
+    /// </summary>
+    private bool UpdateBookMenuLimit(int ej, PlayerState ek)
+    {
+        if (GetOpenFarmPointMenu(ek) != null) return LimitBookMenuDistance(ej, ek);
+        ek.BookMenuLimit = 0f;
+        return false;
     }
 
     /// <summary>
@@ -213,11 +224,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     }
 
     /// <summary>
-    /// The home menu with the player's key bindings: an item whose id is a bound action shows its
-    /// key as the tip.
+    /// The home menu: the mode's options, then one row for each probe lane, named after it.
     /// </summary>
-    private static List<global::Menu.MenuItem> AppendProbeBinds(PlayerState st, List<global::Menu.MenuItem> items) =>
-        st.Binds == null ? items : items.Select(item => st.Binds.TryGetValue(item.Id, out var key) ? item with { Tip = key } : item).ToList();
+    private List<global::Menu.MenuItem> AppendProbeBinds(PlayerState st, List<global::Menu.MenuItem> items) =>
+        items.Concat(_probeLanes.Keys.Select(DelegateCache.Instance.CreateMenuEntry)).ToList();
 
     /// <summary>The route ids of the runs panel's rows, in row order, as a JSON array.</summary>
     private static string AppendProbeBinds(PlayerState st, List<string> ids) => System.Text.Json.JsonSerializer.Serialize(ids);
