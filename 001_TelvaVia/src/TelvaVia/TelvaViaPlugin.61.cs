@@ -27,7 +27,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private List<AheadBot> _aheadBots;
     private Dictionary<string, string> _aimConVarsBefore;
     private Dictionary<int, int> _aimHitgroups;
-    private Vector3? _aimHubPos;
+    private Vector3? _aimHubPos = Vector3.Zero;
     private Vector3 _aimHubView;
     private (int tick, int victim, int damage, int hitgroup) _aimLastDamageMsg;
     private bool _aimMarksSwept;
@@ -86,7 +86,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private string? _csHubHash;
     private int _csHubLoadGen;
     private bool _csHubLoading;
-    private Vector3? _csHubPos;
+    private Vector3? _csHubPos = Vector3.Zero;
     private long _csHubRefreshAt;
     private int _csHubVersion;
     private Vector3 _csHubView;
@@ -123,7 +123,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private RunTracker? _farmGhostSmokeRun;
     private long _farmGhostSmokeStarted;
     private bool _farmGiving;
-    private Vector3? _farmHubPos;
+    private Vector3? _farmHubPos = Vector3.Zero;
     private Vector3 _farmHubView;
     private Dictionary<string, WaypointMarker> _farmMarks;
     private List<FarmPoint> _farmPoints;
@@ -160,7 +160,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private Dictionary<uint, CBaseEntity> _hiddenBoxes;
     private HttpClient _http;
     private HttpClient _httpBulk;
-    private Vector3? _hubPos;
+    private Vector3? _hubPos = Vector3.Zero;
     private Vector3 _hubView;
     private DateTime _hudLinkEpoch;
     private string _hudLinkRun;
