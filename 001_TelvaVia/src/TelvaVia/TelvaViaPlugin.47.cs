@@ -373,6 +373,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 FromPlayer = false
             };
             NetMessages.Send(closeCaptionPlaceholder, RecipientFilter.Single(run.Slot), true);
+            run.Captions++;
         });
     }
 

@@ -32,16 +32,20 @@ public partial class TelvaViaPlugin
 
     /// <summary>
     /// A free pool bot already on the hero, else a new one while the pool holds fewer than
-    /// maxBots; -1 when neither is possible.
+    /// maxBots; -1 when neither is possible. While the counterspell bench runs, each attack gets a
+    /// new bot in place of the free one, counted for the bench's report.
     /// </summary>
     private int AcquireBotForHero(Heroes hero, int maxBots)
     {
         PruneBotPool();
         if (_botlessHeroes.Contains(hero)) return -1;
         int free = _botPool.FirstOrDefault(slot => !IsBotSlotInUse(slot) && GetBotHero(slot) == hero, -1);
-        if (free >= 0 || _botPool.Count >= maxBots) return free;
+        if (_csBenchChurn && free >= 0) RemoveBot(free);
+        else if (free >= 0 || _botPool.Count >= maxBots) return free;
         _botSlotRefused = false;
-        return SpawnBot(hero);
+        int bot = SpawnBot(hero);
+        if (bot >= 0 && _csBenchChurn) CountCsBot();
+        return bot;
     }
 
     /// <summary>A leaving bot slot drops out of the pool and every per-bot table.</summary>

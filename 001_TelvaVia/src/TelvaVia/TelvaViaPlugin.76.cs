@@ -44,10 +44,14 @@ public partial class TelvaViaPlugin
             if (SpawnBot(hero ?? _poolHero) < 0) break;
     }
 
-    /// <summary>Per-tick housekeeping: one queued bot is spawned while its hero and the pool have room.</summary>
+    /// <summary>
+    /// Per-tick housekeeping: the counterspell pulse (which starts that mode's queued bots), and
+    /// in the other modes one queued bot is spawned while its hero and the pool have room.
+    /// </summary>
     private void RunUpkeep()
     {
-        if (_aheadBots.Count == 0) return;
+        TickCounterspell();
+        if (InCounterspell || _aheadBots.Count == 0) return;
         var next = _aheadBots[0];
         _aheadBots.RemoveAt(0);
         int have = _botPool.Count(new SlotHeroMatch { HeroSlot = next, Plugin63 = this }.IsSlotHero);
