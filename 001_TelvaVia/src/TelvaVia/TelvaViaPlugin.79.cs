@@ -352,9 +352,10 @@ public partial class TelvaViaPlugin
         botPawn.Teleport(FindSafeSpot(pawn.Position, botPawn, pawn), null, Vector3.Zero);
     }
 
-    /// <summary>The gallery page and visitor count show on the player's HUD when they changed.</summary>
+    /// <summary>The player's move layout (gallery, noclip or walk), and the gallery page and visitor count, show on the HUD when they changed.</summary>
     private void UpdateGalleryHud(int slot, PlayerState st)
     {
+        UpdateNoclipHud(slot, st);
         string text = _galleryState is { } state ? $"{state.Map} {_galleryVisitors.Count}" : StringPool.jj();
         if (_galleryHudSent.GetValueOrDefault(slot) == text) return;
         _galleryHudSent[slot] = text;

@@ -89,13 +89,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal bool IsExpired((int, int, InputButton) press) => tick >= press.Item2;
     }
 
-    /// <summary>Applies the fetched API roles on the main thread; a reply without roles grants none.</summary>
+    /// <summary>
+    /// Applies the fetched API roles on the main thread, then the loaded HUDs' dev panels follow
+    /// them; a reply without roles grants none.
+    /// </summary>
     private sealed class ApiRolesSync
     {
         public TelvaViaPlugin Plugin15;
         public RoleSet Source;
 
-        internal void SyncRoles() => Plugin15._apiRoles = Source?.Roles ?? [];
+        internal void SyncRoles()
+        {
+            Plugin15._apiRoles = Source?.Roles ?? [];
+            Plugin15.RefreshPlayerHuds();
+        }
     }
 
     private sealed class ErrorReporter
