@@ -66,7 +66,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         => SaveBotPark(uiEvent.Caller, true);
 
     private void RefreshCallerEvent(UIEvent uiEvent)
-        => HandleCallerUiEvent(uiEvent.Caller, uiEvent);
+        => OnUiAction(uiEvent.Caller, uiEvent);
 
     private void ApplyCallerValues(UIEvent uiEvent)
         => OnChatCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2));

@@ -218,9 +218,6 @@ public partial class TelvaViaPlugin
 
     // ----- Panel events -----
 
-    /// <summary>The panel asks for the caller's HUD again.</summary>
-    private void HandleCallerUiEvent(CCitadelPlayerController caller, UIEvent uiEvent) => LoadHud(caller.Slot, true, 0);
-
     /// <summary>A gallery action from the panel; a refusal goes to the caller's chat.</summary>
     private void HandleGalleryCommand(CCitadelPlayerController caller, string action, string arg)
     {
