@@ -1,0 +1,95 @@
+using System.Text;
+using DranoLin.Api;
+using HostStub;
+using Xunit;
+
+namespace Program.Tests;
+
+/// <summary>
+/// TelvaVia's modes on its hub map (_5884_), for a player with a HUD who may control the gallery. The panel's
+/// hidden names read as their markers: the lobby panel _1545_ raises the events, the HUD's fields are set on _1591_.
+/// </summary>
+[Collection("Host")]
+public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
+{
+	/// <summary>
+	/// The hub map with the aim zone zone1 held by the web API, one player granted every permission, the HUD
+	/// loaded; the mode goes back to movement ("bomb", its mark outlives the plug-in) and the player leaves after.
+	/// </summary>
+	void OnHubMap(string name, string steamId, Action<string, List<string>> body)
+	{
+		_ = telvaVia;
+		string url = Environment.GetEnvironmentVariable("TELVAVIA_API_URL")!;
+		using (var http = new HttpClient())
+			http.PutAsync(url + "_1408_", new StringContent("""{"map":"_5884_","zones":[{"id":"zone1","name":"z","p":[300,0,0],"yaw":90,"r":400}]}""",
+				Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+		string grants = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
+		File.WriteAllText(grants, steamId + " *");
+		Host.Run("start _5884_");
+		Host.Run($"connect {name} {steamId}");
+		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+		try
+		{
+			body(slot, Run($"say {slot} /hud load", "tick 3"));
+		}
+		finally
+		{
+			Run($"panel {slot} _1545_ _1273_ bomb", "tick 3", $"disconnect {slot}");
+			File.Delete(grants);
+		}
+	}
+
+	static List<string> Run(params string[] lines)
+	{
+		foreach (var line in lines) Host.Run(line);
+		return Host.TakeOutput();
+	}
+
+	/// <summary>Whether done comes true within 5 s (the web calls run in the background).</summary>
+	static bool Until(Func<bool> done)
+	{
+		for (int i = 0; i < 50; i++, Thread.Sleep(100))
+			if (done())
+				return true;
+		return false;
+	}
+
+	[Fact]
+	public void TheHubMenuStaysOpenWhileARowPickedOnTheHudActs() => OnHubMap("mia", "76561190000000701", (slot, loaded) =>
+	{
+		// In the hub the menu opens on the HUD (_2348_), Home and then the hub's route list (page title _2321_), and
+		// stays open (_1183_ is not set to _1703_) over the ticks after.
+		string menu = $"hud> [{slot}] _1591_ set _2348_ ", closed = $"hud> [{slot}] _1591_ set _1183_ _1703_";
+		Assert.Contains(loaded, l => l.StartsWith(menu + """{"Title":"_2321_","""));
+		Assert.DoesNotContain(closed, Run("tick 5"));
+		// The Back row (_1679_) picked on the panel (_1272_) goes Home.
+		var picked = Run($"panel {slot} _1545_ _1272_ _1679_", "tick 5");
+		Assert.Contains(picked, l => l.StartsWith(menu + """{"Title":"_1227_","""));
+		Assert.DoesNotContain(closed, picked);
+	});
+
+	[Fact]
+	public void ADrillStartedInTheAimArenasHubEndsWithItsScreenAndResult() => OnHubMap("ari", "76561190000000702", (slot, _) =>
+	{
+		// The aim arena (_2442_) is chosen on the panel (_1273_); /hub puts the player in its hub, where the panel's
+		// aim command (_1865_) starts a timed flick test (_11_ _1924_, level 0) in zone1: its clock (_2966_) counts 180 s.
+		Assert.Contains("plugin> _1548_mode bomb -> _2442_ (slot " + slot + ")", Run($"panel {slot} _1545_ _1273_ _2442_", "tick 3"));
+		var started = Run($"say {slot} /hub", $"panel {slot} _1545_ _1865_ _11_ _1924_ 0 zone1 0,0,0,0,1", "tick 3");
+		Assert.Contains(started, l => l.StartsWith($"hud> [{slot}] _1591_ set _2966_ ") && l.Contains("\"Points\":180,"));
+		// When it runs out, the end screen (_1572_) shows the result and the result goes to the web API (_5786_).
+		Assert.Contains(Run("wait 181"), l => l.StartsWith($"hud> [{slot}] _1591_ set _1572_ {{"));
+		string url = Environment.GetEnvironmentVariable("TELVAVIA_API_URL")! + "_5786_";
+		using var http = new HttpClient();
+		Assert.True(Until(() => http.GetAsync(url).Result is { IsSuccessStatusCode: true } posted
+			&& posted.Content.ReadAsStringAsync().Result.Contains("76561190000000702")));
+	});
+
+	[Fact]
+	public void TheCounterspellModeSendsItsLobbyStateToTheHud() => OnHubMap("cyd", "76561190000000703", (slot, _) =>
+	{
+		// Counterspell (_2438_) ticks: the lobby state (_1896_) and the run queue (_2233_) reach the HUD.
+		var ticks = Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3");
+		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _1896_ {{\"Phase\":\"_1149_\""));
+		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _2233_ "));
+	});
+}
