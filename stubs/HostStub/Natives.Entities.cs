@@ -102,7 +102,11 @@ public static unsafe partial class Natives
 			case ("enabled", bool b): Field<bool>(e.Ptr, "CPointWorldText", "m_bEnabled") = b; break;
 			case ("color", uint c): Field<uint>(e.Ptr, "CPointWorldText", "m_Color") = c; break;
 			case ("rendercolor", uint c): Field<uint>(e.Ptr, "CBaseModelEntity", "m_clrRender") = c; break;
-			case ("effect_name", string n): Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n); break;
+			case ("effect_name", string n):
+				// The named effect is loaded as the game loads it: its resource handle stands for it.
+				Field<nint>(e.Ptr, "CParticleSystem", "m_iszEffectName") = NativeText(n);
+				Field<nint>(e.Ptr, "CParticleSystem", "m_iEffectIndex") = n.Length > 0 ? NativeText(n) : 0;
+				break;
 			case ("start_active", bool b): Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = b; break;
 		}
 	}
@@ -206,11 +210,17 @@ public static unsafe partial class Natives
 			Field<byte>(p.Ptr, "CBaseEntity", "m_iTeamNum") = (byte)team;
 	}
 
+	/// <summary>
+	/// The controller's hero (m_nHeroID of its m_PlayerDataGlobal) becomes the named one. The stand-in's
+	/// heroes are the framework's Heroes by the names it gives them: "hero_" and the member's name, or
+	/// the id for one without a member; any other name changes nothing.
+	/// </summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SelectHero(void* controller, byte* hero)
 	{
-		if (Get((nint)controller) is { } c && Pawn(c) is { } p)
-			p.Hero = Host.Text(hero);
+		var name = Host.Text(hero);
+		if (Get((nint)controller) is { } c && name.StartsWith("hero_") && Enum.TryParse(name[5..], true, out Heroes id))
+			Field<uint>(c.Ptr + Off("CCitadelPlayerController", "m_PlayerDataGlobal"), "PlayerDataGlobal_t", "m_nHeroID") = (uint)id;
 	}
 
 	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>

@@ -228,9 +228,6 @@ public partial class TelvaViaPlugin
 
     // ----- Panel events -----
 
-    /// <summary>The panel asks for the caller's HUD again.</summary>
-    private void HandleCallerUiEvent(CCitadelPlayerController caller, UIEvent uiEvent) => LoadHud(caller.Slot, true, 0);
-
     /// <summary>A gallery action from the panel; a refusal goes to the caller's chat.</summary>
     private void HandleGalleryCommand(CCitadelPlayerController caller, string action, string arg)
     {
@@ -292,8 +289,7 @@ public partial class TelvaViaPlugin
 
     // ----- Farm mode -----
 
-    // The texts of this table are not in the project; it stays empty until its data is.
-    private static readonly (string Name, string Value)[] FarmConVars = [];
+    private static readonly (string Name, string Value)[] FarmConVars = [(TableTexts.FarmVar1, TableTexts.FarmValue1), (TableTexts.FarmVar2, TableTexts.FarmValue2)];
 
     /// <summary>Sets the farm mode's console variables, keeping the values they had before, and logs each.</summary>
     private void ApplyFarmConVars()
