@@ -1,8 +1,7 @@
-// Holders of hidden texts, like Resources.StringPool: the texts are not in the project, so every
-// member reads as its entry's marker _N_ (entries 5855 on). A const holds its marker literal.
+// Holders of hidden texts, like Resources.StringPool: every member reads as its entry's
+// marker _N_ (entries 5855 on). A const holds its marker literal.
 
 using System.Globalization;
-using System.Numerics;
 using Resources;
 
 namespace TelvaVia;
@@ -272,8 +271,102 @@ internal static class MenuItemIds
     public static string Choice => StringPool.CachedStrings[6112] ?? StringPool.DecodeString(6112, 0, 0);
 }
 
-// An anchor's game id: the hidden text formats the map and the position.
-internal static class GameIdent
+// The texts of the plug-in's tables: effects, modifiers, console variables, classes, titles (entries 6300 on).
+internal static class TableTexts
 {
-    public static string A(string map, Vector3 pos) => string.Format(CultureInfo.InvariantCulture, StringPool.CachedStrings[6113] ?? StringPool.DecodeString(6113, 0, 0), map, pos.X, pos.Y, pos.Z);
+    public const string OneClickModifier = "_6300_";
+    public const string StatusModifier = "_6301_";
+    public static string AimVar1 => StringPool.CachedStrings[6302] ?? StringPool.DecodeString(6302, 0, 0);
+    public static string AimValue1 => StringPool.CachedStrings[6303] ?? StringPool.DecodeString(6303, 0, 0);
+    public static string AimVar2 => StringPool.CachedStrings[6304] ?? StringPool.DecodeString(6304, 0, 0);
+    public static string AimValue2 => StringPool.CachedStrings[6305] ?? StringPool.DecodeString(6305, 0, 0);
+    public static string FarmVar1 => StringPool.CachedStrings[6306] ?? StringPool.DecodeString(6306, 0, 0);
+    public static string FarmValue1 => StringPool.CachedStrings[6307] ?? StringPool.DecodeString(6307, 0, 0);
+    public static string FarmVar2 => StringPool.CachedStrings[6308] ?? StringPool.DecodeString(6308, 0, 0);
+    public static string FarmValue2 => StringPool.CachedStrings[6309] ?? StringPool.DecodeString(6309, 0, 0);
+    public static string BudgetVar1 => StringPool.CachedStrings[6310] ?? StringPool.DecodeString(6310, 0, 0);
+    public static string BudgetVar2 => StringPool.CachedStrings[6311] ?? StringPool.DecodeString(6311, 0, 0);
+    public static string BudgetVar3 => StringPool.CachedStrings[6312] ?? StringPool.DecodeString(6312, 0, 0);
+    public static string BudgetVar4 => StringPool.CachedStrings[6313] ?? StringPool.DecodeString(6313, 0, 0);
+    public static string AimItem => StringPool.CachedStrings[6314] ?? StringPool.DecodeString(6314, 0, 0);
+    public static string MoveItem => StringPool.CachedStrings[6315] ?? StringPool.DecodeString(6315, 0, 0);
+    public static string AimItemIcon => StringPool.CachedStrings[6316] ?? StringPool.DecodeString(6316, 0, 0);
+    public static string MoveItemIcon => StringPool.CachedStrings[6317] ?? StringPool.DecodeString(6317, 0, 0);
+    public static string FarmTag1 => StringPool.CachedStrings[6318] ?? StringPool.DecodeString(6318, 0, 0);
+    public static string FarmTag2 => StringPool.CachedStrings[6319] ?? StringPool.DecodeString(6319, 0, 0);
+    public static string HiddenBox1 => StringPool.CachedStrings[6320] ?? StringPool.DecodeString(6320, 0, 0);
+    public static string HiddenBox2 => StringPool.CachedStrings[6321] ?? StringPool.DecodeString(6321, 0, 0);
+    public static string IntroMusic1 => StringPool.CachedStrings[6322] ?? StringPool.DecodeString(6322, 0, 0);
+    public static string IntroMusic2 => StringPool.CachedStrings[6323] ?? StringPool.DecodeString(6323, 0, 0);
+    public static string LineProbe1 => StringPool.CachedStrings[6324] ?? StringPool.DecodeString(6324, 0, 0);
+    public static string LineProbe2 => StringPool.CachedStrings[6325] ?? StringPool.DecodeString(6325, 0, 0);
+    public static string LineProbe3 => StringPool.CachedStrings[6326] ?? StringPool.DecodeString(6326, 0, 0);
+    public static string LineProbe4 => StringPool.CachedStrings[6327] ?? StringPool.DecodeString(6327, 0, 0);
+    public static string LineProbe5 => StringPool.CachedStrings[6328] ?? StringPool.DecodeString(6328, 0, 0);
+    public static string LineProbe6 => StringPool.CachedStrings[6329] ?? StringPool.DecodeString(6329, 0, 0);
+    public static string HighlightFx1 => StringPool.CachedStrings[6330] ?? StringPool.DecodeString(6330, 0, 0);
+    public static string HighlightFx2 => StringPool.CachedStrings[6331] ?? StringPool.DecodeString(6331, 0, 0);
+    public static string SpawnClass1 => StringPool.CachedStrings[6332] ?? StringPool.DecodeString(6332, 0, 0);
+    public static string SpawnClass2 => StringPool.CachedStrings[6333] ?? StringPool.DecodeString(6333, 0, 0);
+    public static string GlowModifier1 => StringPool.CachedStrings[6334] ?? StringPool.DecodeString(6334, 0, 0);
+    public static string GlowModifier2 => StringPool.CachedStrings[6335] ?? StringPool.DecodeString(6335, 0, 0);
+    public static string GlowModifier3 => StringPool.CachedStrings[6336] ?? StringPool.DecodeString(6336, 0, 0);
+    public static string GlowModifier4 => StringPool.CachedStrings[6337] ?? StringPool.DecodeString(6337, 0, 0);
+    public static string GlowModifier5 => StringPool.CachedStrings[6338] ?? StringPool.DecodeString(6338, 0, 0);
+    public static string GlowModifier6 => StringPool.CachedStrings[6339] ?? StringPool.DecodeString(6339, 0, 0);
+    public static string GlowModifier7 => StringPool.CachedStrings[6340] ?? StringPool.DecodeString(6340, 0, 0);
+    public static string GlowModifier8 => StringPool.CachedStrings[6341] ?? StringPool.DecodeString(6341, 0, 0);
+    public static string GlowModifier9 => StringPool.CachedStrings[6342] ?? StringPool.DecodeString(6342, 0, 0);
+    public static string GlowModifier10 => StringPool.CachedStrings[6343] ?? StringPool.DecodeString(6343, 0, 0);
+    public static string GlowModifier11 => StringPool.CachedStrings[6344] ?? StringPool.DecodeString(6344, 0, 0);
+    public static string GlowModifier12 => StringPool.CachedStrings[6345] ?? StringPool.DecodeString(6345, 0, 0);
+    public static string CreepDirection1 => StringPool.CachedStrings[6346] ?? StringPool.DecodeString(6346, 0, 0);
+    public static string CreepDirection2 => StringPool.CachedStrings[6347] ?? StringPool.DecodeString(6347, 0, 0);
+    public static string CreepDirection3 => StringPool.CachedStrings[6348] ?? StringPool.DecodeString(6348, 0, 0);
+    public static string CreepDirection4 => StringPool.CachedStrings[6349] ?? StringPool.DecodeString(6349, 0, 0);
+    public static string CreepDirection5 => StringPool.CachedStrings[6350] ?? StringPool.DecodeString(6350, 0, 0);
+    public static string CreepDirection6 => StringPool.CachedStrings[6351] ?? StringPool.DecodeString(6351, 0, 0);
+    public static string CreepDirection7 => StringPool.CachedStrings[6352] ?? StringPool.DecodeString(6352, 0, 0);
+    public static string CreepDirection8 => StringPool.CachedStrings[6353] ?? StringPool.DecodeString(6353, 0, 0);
+    public static string Creep1 => StringPool.CachedStrings[6354] ?? StringPool.DecodeString(6354, 0, 0);
+    public static string Creep1Model => StringPool.CachedStrings[6355] ?? StringPool.DecodeString(6355, 0, 0);
+    public static string Creep1Walk => StringPool.CachedStrings[6356] ?? StringPool.DecodeString(6356, 0, 0);
+    public static string Creep1Run => StringPool.CachedStrings[6357] ?? StringPool.DecodeString(6357, 0, 0);
+    public static string Creep1Idle => StringPool.CachedStrings[6358] ?? StringPool.DecodeString(6358, 0, 0);
+    public static string Creep1Takeoff => StringPool.CachedStrings[6359] ?? StringPool.DecodeString(6359, 0, 0);
+    public static string Creep1Air => StringPool.CachedStrings[6360] ?? StringPool.DecodeString(6360, 0, 0);
+    public static string Creep1Land => StringPool.CachedStrings[6361] ?? StringPool.DecodeString(6361, 0, 0);
+    public static string Creep2 => StringPool.CachedStrings[6362] ?? StringPool.DecodeString(6362, 0, 0);
+    public static string Creep2Model => StringPool.CachedStrings[6363] ?? StringPool.DecodeString(6363, 0, 0);
+    public static string Creep2Walk => StringPool.CachedStrings[6364] ?? StringPool.DecodeString(6364, 0, 0);
+    public static string Creep2Run => StringPool.CachedStrings[6365] ?? StringPool.DecodeString(6365, 0, 0);
+    public static string Creep3 => StringPool.CachedStrings[6366] ?? StringPool.DecodeString(6366, 0, 0);
+    public static string Creep3Model => StringPool.CachedStrings[6367] ?? StringPool.DecodeString(6367, 0, 0);
+    public static string Creep3Walk => StringPool.CachedStrings[6368] ?? StringPool.DecodeString(6368, 0, 0);
+    public static string Creep3Run => StringPool.CachedStrings[6369] ?? StringPool.DecodeString(6369, 0, 0);
+    public static string Creep3Idle => StringPool.CachedStrings[6370] ?? StringPool.DecodeString(6370, 0, 0);
+    public static string Creep3Takeoff => StringPool.CachedStrings[6371] ?? StringPool.DecodeString(6371, 0, 0);
+    public static string Creep3Air => StringPool.CachedStrings[6372] ?? StringPool.DecodeString(6372, 0, 0);
+    public static string Creep3Land => StringPool.CachedStrings[6373] ?? StringPool.DecodeString(6373, 0, 0);
+    public static string Creep4 => StringPool.CachedStrings[6374] ?? StringPool.DecodeString(6374, 0, 0);
+    public static string Creep4Model => StringPool.CachedStrings[6375] ?? StringPool.DecodeString(6375, 0, 0);
+    public static string Creep4Walk => StringPool.CachedStrings[6376] ?? StringPool.DecodeString(6376, 0, 0);
+    public static string Creep4Run => StringPool.CachedStrings[6377] ?? StringPool.DecodeString(6377, 0, 0);
+    public static string HudCase1 => StringPool.CachedStrings[6378] ?? StringPool.DecodeString(6378, 0, 0);
+    public static string HudCase1About => StringPool.CachedStrings[6379] ?? StringPool.DecodeString(6379, 0, 0);
+    public static string HudCase1Field => StringPool.CachedStrings[6380] ?? StringPool.DecodeString(6380, 0, 0);
+    public static string HudCase2 => StringPool.CachedStrings[6381] ?? StringPool.DecodeString(6381, 0, 0);
+    public static string HudCase2About => StringPool.CachedStrings[6382] ?? StringPool.DecodeString(6382, 0, 0);
+    public static string HudCase2Field => StringPool.CachedStrings[6383] ?? StringPool.DecodeString(6383, 0, 0);
+    public static string HudCase3 => StringPool.CachedStrings[6384] ?? StringPool.DecodeString(6384, 0, 0);
+    public static string HudCase3About => StringPool.CachedStrings[6385] ?? StringPool.DecodeString(6385, 0, 0);
+    public static string HudCase3Field => StringPool.CachedStrings[6386] ?? StringPool.DecodeString(6386, 0, 0);
+    public static string HudCase4 => StringPool.CachedStrings[6387] ?? StringPool.DecodeString(6387, 0, 0);
+    public static string HudCase4About => StringPool.CachedStrings[6388] ?? StringPool.DecodeString(6388, 0, 0);
+    public static string HudCase4Field => StringPool.CachedStrings[6389] ?? StringPool.DecodeString(6389, 0, 0);
+    public static string HudCase5 => StringPool.CachedStrings[6390] ?? StringPool.DecodeString(6390, 0, 0);
+    public static string HudCase5About => StringPool.CachedStrings[6391] ?? StringPool.DecodeString(6391, 0, 0);
+    public static string HudCase5Field => StringPool.CachedStrings[6392] ?? StringPool.DecodeString(6392, 0, 0);
+    public static string ZoneFx1 => StringPool.CachedStrings[6393] ?? StringPool.DecodeString(6393, 0, 0);
+    public static string ZoneFx2 => StringPool.CachedStrings[6394] ?? StringPool.DecodeString(6394, 0, 0);
 }

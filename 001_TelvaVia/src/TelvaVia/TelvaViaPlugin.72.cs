@@ -212,14 +212,21 @@ public partial class TelvaViaPlugin
         TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
     }
 
-    private void OnUnhandledException(object? sender, UnhandledExceptionEventArgs e) => Log(e.ExceptionObject.ToString());
+    // Reported as the main tick's own catch does, not through Log: Log posts to the web API, and a
+    // failing post would raise the next exception.
+    private void OnUnhandledException(object? sender, UnhandledExceptionEventArgs e)
+    {
+        SendErrorReport((Exception)e.ExceptionObject, StringPool.UnhandledExceptionContext());
+        Console.WriteLine($"{StringPool.UnhandledExceptionContext()}{e.ExceptionObject}");
+    }
 
-    private void OnUnobservedTaskException(object? sender, UnobservedTaskExceptionEventArgs e) => Log(e.Exception.ToString());
+    private void OnUnobservedTaskException(object? sender, UnobservedTaskExceptionEventArgs e)
+    {
+        SendErrorReport(e.Exception, StringPool.UnobservedTaskExceptionContext());
+        Console.WriteLine($"{StringPool.UnobservedTaskExceptionContext()}{e.Exception}");
+    }
 
     // ----- Panel events -----
-
-    /// <summary>The panel asks for the caller's HUD again.</summary>
-    private void HandleCallerUiEvent(CCitadelPlayerController caller, UIEvent uiEvent) => LoadHud(caller.Slot, true, 0);
 
     /// <summary>A gallery action from the panel; a refusal goes to the caller's chat.</summary>
     private void HandleGalleryCommand(CCitadelPlayerController caller, string action, string arg)
@@ -282,8 +289,7 @@ public partial class TelvaViaPlugin
 
     // ----- Farm mode -----
 
-    // The texts of this table are not in the project; it stays empty until its data is.
-    private static readonly (string Name, string Value)[] FarmConVars = [];
+    private static readonly (string Name, string Value)[] FarmConVars = [(TableTexts.FarmVar1, TableTexts.FarmValue1), (TableTexts.FarmVar2, TableTexts.FarmValue2)];
 
     /// <summary>Sets the farm mode's console variables, keeping the values they had before, and logs each.</summary>
     private void ApplyFarmConVars()

@@ -5,7 +5,7 @@ using Menu;
 
 namespace TelvaVia;
 
-// Overloads the callers use in a form no declaration had: the route attempt, the route HUD banner,
+// Overloads in the forms their callers use: the route attempt, the route HUD banner,
 // the start at an anchor, panel menu commands, the farm run's boxes, the mantle kind and the lobby bench step.
 public partial class TelvaViaPlugin
 {
@@ -21,6 +21,9 @@ public partial class TelvaViaPlugin
         // A new version cancels every timer still pending for the previous attempt.
         st.ActivityVersion++;
         st.Attempt++;
+        // The attempt's path progress starts over from the first sample.
+        st.Progress = 0;
+        st.OffRoute = false;
         EndReplay(st);
         ClearVisuals(st);
         st.StartLook = TeleportToPath(pawn, path, route.StartViewV);

@@ -51,19 +51,6 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public List<RouteAnchor>? RouteAnchors { get; set; }
     }
 
-    private sealed record RouteAnchorCreateRequest(RouteAnchor RouteAnchor);
-
-    private sealed class RouteAnchorUpdateRequest
-    {
-        public string Name { get; set; }
-    }
-
-    /// <summary>Reply to an anchor create or rename: the anchor as stored.</summary>
-    private sealed class RouteAnchorSetResponse
-    {
-        public RouteAnchor? RouteAnchor { get; set; }
-    }
-
     /// <summary>The ability whose designer name is <see cref="name"/>.</summary>
     private sealed class AbilityNameFilter2
     {
@@ -89,13 +76,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal bool IsExpired((int, int, InputButton) press) => tick >= press.Item2;
     }
 
-    /// <summary>Applies the fetched API roles on the main thread; a reply without roles grants none.</summary>
+    /// <summary>
+    /// Applies the fetched API roles on the main thread, then the loaded HUDs' dev panels follow
+    /// them; a reply without roles grants none.
+    /// </summary>
     private sealed class ApiRolesSync
     {
         public TelvaViaPlugin Plugin15;
         public RoleSet Source;
 
-        internal void SyncRoles() => Plugin15._apiRoles = Source?.Roles ?? [];
+        internal void SyncRoles()
+        {
+            Plugin15._apiRoles = Source?.Roles ?? [];
+            Plugin15.RefreshPlayerHuds();
+        }
     }
 
     private sealed class ErrorReporter
