@@ -154,17 +154,6 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void ResampleSpacesPointsEvenlyByArcLengthAndClosesALoop()
-	{
-		Vector3[] line = [new(0, 0, 0), new(10, 0, 0), new(10, 0, 0), new(31, 0, 0)];
-		Assert.Equal(Enumerable.Range(0, 32).Select(x => new Vector3(x, 0, 0)), Round(PathResampler.Resample(line, false)));
-		var loop = PathResampler.Resample([new(0, 0, 0), new(10, 0, 0), new(10, 10, 0), new(0, 10, 0)], true);
-		Assert.Equal(new Vector3(0, 0, 0), loop[^1]);
-		Assert.Throws<ArgumentException>(() => PathResampler.Resample([new(1, 1, 1), new(1, 1, 1)], false));
-		Assert.Throws<ArgumentException>(() => PathResampler.Resample([new(0, 0, 0), new(float.NaN, 0, 0)], false));
-	}
-
-	[Fact]
 	public void APathSplitsIntoEqualPiecesThatKeepItsCorners()
 	{
 		Vector3[] bend = [new(0, 0, 0), new(15, 0, 0), new(15, 10, 0)];

@@ -169,10 +169,13 @@ public partial class TelvaViaPlugin
         _aheadBots.Add(new AheadBot(hero, want, poolLimit, CurrentMode.Id, note));
     }
 
-    /// <summary>Drives the bot of the player's replay, when there is one.</summary>
+    /// <summary>
+    /// Stages and releases the bot of the player's replay until it is active; the command hook
+    /// drives it from then on.
+    /// </summary>
     private void TickReplay(int slot, PlayerState st)
     {
-        if (st.Replay is not { } replay) return;
+        if (st.Replay is not { Active: false, Done: false } replay) return;
         var bot = Players.FromSlot(replay.BotSlot);
         TickReplayBot(slot, st, replay, bot, bot?.GetHeroPawn()?.As<CCitadelPlayerPawn>());
     }
