@@ -78,10 +78,11 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		// The HUD loads the player's progress (field _2063_) from the web API: no attempt yet.
 		Host.Run($"say {slot} /hud load");
 		Assert.NotNull(Until(() => { }, l => l.StartsWith($"hud> [{slot}] _1591_ set _2063_ ") && l.Contains("\"xp\":0,")));
-		// A route recorded along x, then run from its start to its end: the web API answers the attempt with the new progress.
+		// A route recorded along x (longer than the demo bot's head start), then run from its start to its end: the web
+		// API answers the attempt with the new progress.
 		Run($"move {slot} 0 -3000 0", $"say {slot} /rec", $"press {slot} 8192", "tick 2");
 		for (int x = 0; x <= 600; x += 50)
-			Run($"move {slot} {x} -3000 0", "tick 2");
+			Run($"move {slot} {x} -3000 0", "tick 6");
 		Run($"press {slot} 8192", "tick", $"say {slot} /save ra Run");
 		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_ra_1883_Run_")));
 		Host.Run($"say {slot} /route ra");
