@@ -313,10 +313,13 @@ public partial class TelvaViaPlugin
         else st.BookReplayRetryAt = Environment.TickCount64 + 2000;
     }
 
-    /// <summary>The use key at a book opens its anchor menu; with force it opens even while one is open.</summary>
+    /// <summary>
+    /// The use key at a farm point's book opens the point's menu (farm mode), at an anchor's book its
+    /// anchor menu; with force the anchor menu opens even while one is open.
+    /// </summary>
     private void TryInteractWithBook(int slot, PlayerState st, bool force)
     {
-        if (!force && st.Menu.IsOpen) return;
+        if (TryStartFarming(slot, st, true) || !force && st.Menu.IsOpen) return;
         if (GetHeroPawnForSlot(slot) is not { } pawn || FindAnchorNear(pawn.Position, FinishRadius) is not { } anchor) return;
         ActivateAnchor(slot, st, anchor);
     }
