@@ -132,6 +132,6 @@ static partial class KeyBindings
         [Forward] = "w", [Left] = "a", [Back] = "s", [Right] = "d",
         [Dash] = "b", [Jump] = "space", [Crouch] = "LControl",
         [Melee] = "1", [Reload] = "r",
-        [Resources.StringPool.RM()] = Resources.StringPool.VZ(),
+        [Resources.StringPool.GetString1789()] = Resources.StringPool.VZ(),
     };
 }
