@@ -49,6 +49,40 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 		Assert.True(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__989_Gate_990_")));
 	}
 
+	[Fact]
+	public void AFarmPointsMenuOpensOnTheUseBindAndItsMinuteSliderSavesThePoint()
+	{
+		// A farm point (_2761_) held by the web API, and a player granted every permission.
+		string url = Environment.GetEnvironmentVariable("TELVAVIA_API_URL")! + "_2761_";
+		using var http = new HttpClient();
+		http.PostAsync(url, new StringContent("""{"id":"fp1","map":"farm_point","name":"P1","p":[100,100,0],"minute":3}""",
+			System.Text.Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+		string grants = Path.Combine(DranoLin.Api.Norrarix.PluginsDir, "permissions.txt");
+		File.WriteAllText(grants, "76561190000000720 *");
+		Host.Run("start farm_point");
+		Host.Run("connect fay 76561190000000720");
+		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" fay")).Split(' ')[2];
+		try
+		{
+			// Farm mode (drifter) is chosen on the panel (_1273_), its points are read again by the reload action (_1277_ _1135_).
+			Run($"say {slot} /hud load", "tick 3", $"panel {slot} _1545_ _1273_ drifter", "tick 3", $"panel {slot} _1545_ _1277_ _1135_", $"move {slot} 100 100 0");
+			// At the point the use bind (dw_book_use) opens its menu (minute 3) with the dev panel's minute slider (_2337_).
+			Assert.True(Until(() => Host.Run($"console {slot} dw_book_use"),
+				l => l.StartsWith($"hud> [{slot}] _1591_ set _2348_ {{\"Title\":\"_2358_3_") && l.Contains("{\"Id\":\"_2337_\"")));
+			// Picked on the panel (_1272_), the slider moves the minute on and the point is saved at the web API.
+			Run($"panel {slot} _1545_ _1272_ _2337_", "tick");
+			bool saved = false;
+			for (int i = 0; i < 50 && !(saved = http.GetStringAsync(url).Result.Contains("\"minute\":4")); i++)
+				Thread.Sleep(100);
+			Assert.True(saved);
+		}
+		finally
+		{
+			Run($"panel {slot} _1545_ _1273_ bomb", "tick 3", $"disconnect {slot}");
+			File.Delete(grants);
+		}
+	}
+
 	static List<string> Run(params string[] lines)
 	{
 		foreach (var line in lines) Host.Run(line);
