@@ -1,6 +1,7 @@
 using DranoLin.Api;
 using HostStub;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -106,31 +107,5 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 		var listed = Run($"say {slot} /routes");
 		Assert.Contains($"chat> [{slot}] _1548_db_1883_Run_982__3650__1003_", listed);
 		Assert.DoesNotContain(listed, l => l.StartsWith($"chat> [{slot}] _1548_da_"));
-	}
-
-	static List<string> Run(params string[] lines)
-	{
-		foreach (var line in lines) Host.Run(line);
-		return Host.TakeOutput();
-	}
-
-	static string Connect(string name)
-	{
-		Host.Run($"connect {name}");
-		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
-	}
-
-	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), tries times (5 s); the line, else null.</summary>
-	static string? Until(Action step, Func<string, bool> match, int tries = 100)
-	{
-		for (int i = 0; i < tries; i++)
-		{
-			step();
-			Host.Run("tick");
-			if (Host.TakeOutput().FirstOrDefault(match) is { } line)
-				return line;
-			Thread.Sleep(50);
-		}
-		return null;
 	}
 }

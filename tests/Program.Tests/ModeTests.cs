@@ -2,6 +2,7 @@ using System.Text;
 using DranoLin.Api;
 using HostStub;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -37,12 +38,6 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 			Run($"panel {slot} _1545_ _1273_ bomb", "tick 3", $"disconnect {slot}");
 			File.Delete(grants);
 		}
-	}
-
-	static List<string> Run(params string[] lines)
-	{
-		foreach (var line in lines) Host.Run(line);
-		return Host.TakeOutput();
 	}
 
 	/// <summary>Whether done comes true within 5 s (the web calls run in the background).</summary>

@@ -4,6 +4,7 @@ using HostStub;
 using Microsoft.AspNetCore.Builder;
 using TelvaVia;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -42,6 +43,38 @@ public sealed class TelvaViaLoaded : IDisposable
 	}
 }
 
+/// <summary>Steps the tests with TelvaVia loaded take through the stand-in host.</summary>
+static class HostSteps
+{
+	/// <summary>Runs the input lines and gives what the host printed.</summary>
+	public static List<string> Run(params string[] lines)
+	{
+		foreach (var line in lines) Host.Run(line);
+		return Host.TakeOutput();
+	}
+
+	/// <summary>Connects a player and gives its slot.</summary>
+	public static string Connect(string name)
+	{
+		Host.Run($"connect {name}");
+		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+	}
+
+	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), tries times (5 s); the line, else null.</summary>
+	public static string? Until(Action step, Func<string, bool> match, int tries = 100)
+	{
+		for (int i = 0; i < tries; i++)
+		{
+			step();
+			Host.Run("tick");
+			if (Host.TakeOutput().FirstOrDefault(match) is { } line)
+				return line;
+			Thread.Sleep(50);
+		}
+		return null;
+	}
+}
+
 /// <summary>The plug-in TelvaVia, loaded by the framework through the stand-in host.</summary>
 [Collection("Host")]
 public class PluginTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
@@ -53,12 +86,6 @@ public class PluginTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded
 		Host.Run("connect pia");
 		var output = telvaVia.Loaded.Concat(Host.TakeOutput()).ToList();
 		body(output, output.Last(l => l.StartsWith("host> slot ") && l.EndsWith(" pia")).Split(' ')[2]);
-	}
-
-	static List<string> Run(params string[] lines)
-	{
-		foreach (var line in lines) Host.Run(line);
-		return Host.TakeOutput();
 	}
 
 	[Fact]

@@ -1,5 +1,6 @@
 using HostStub;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -17,7 +18,7 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 		for (int i = 0; i < 60; i++)
 			Run($"move {slot} {i * 50} 0 0", "tick");
 		Run($"press {slot} 8192", "tick", $"say {slot} /save rr Rr");
-		Assert.True(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rr_1883_Rr_")));
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rr_1883_Rr_")));
 
 		// The first attempt waits for its demo bot; a restart's countdown lasts 200 ms. A finish is told with ✅.
 		void Attempt(params string[] how)
@@ -43,10 +44,10 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 		var slot = Connect("ada");
 		// On the ground /route c posts the spot; the stand-in's anchor comes back and is told (_1099_ label _1113_).
 		Run($"move {slot} 40 0 0", "tick", $"say {slot} /route c");
-		Assert.True(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_") && l.EndsWith("_1113_")));
+		Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_") && l.EndsWith("_1113_")));
 		// /route n asks for a name in chat; the renamed anchor comes back under it (_989_ name _990_).
 		Run($"say {slot} /route n", $"say {slot} Gate");
-		Assert.True(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__989_Gate_990_")));
+		Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__989_Gate_990_")));
 	}
 
 	[Fact]
@@ -67,7 +68,7 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 			// Farm mode (drifter) is chosen on the panel (_1273_), its points are read again by the reload action (_1277_ _1135_).
 			Run($"say {slot} /hud load", "tick 3", $"panel {slot} _1545_ _1273_ drifter", "tick 3", $"panel {slot} _1545_ _1277_ _1135_", $"move {slot} 100 100 0");
 			// At the point the use bind (dw_book_use) opens its menu (minute 3) with the dev panel's minute slider (_2337_).
-			Assert.True(Until(() => Host.Run($"console {slot} dw_book_use"),
+			Assert.NotNull(Until(() => Host.Run($"console {slot} dw_book_use"),
 				l => l.StartsWith($"hud> [{slot}] _1591_ set _2348_ {{\"Title\":\"_2358_3_") && l.Contains("{\"Id\":\"_2337_\"")));
 			// Picked on the panel (_1272_), the slider moves the minute on and the point is saved at the web API.
 			Run($"panel {slot} _1545_ _1272_ _2337_", "tick");
@@ -81,31 +82,5 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 			Run($"panel {slot} _1545_ _1273_ bomb", "tick 3", $"disconnect {slot}");
 			File.Delete(grants);
 		}
-	}
-
-	static List<string> Run(params string[] lines)
-	{
-		foreach (var line in lines) Host.Run(line);
-		return Host.TakeOutput();
-	}
-
-	static string Connect(string name)
-	{
-		Host.Run($"connect {name}");
-		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
-	}
-
-	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s.</summary>
-	static bool Until(Action step, Func<string, bool> match)
-	{
-		for (int i = 0; i < 100; i++)
-		{
-			step();
-			Host.Run("tick");
-			if (Host.TakeOutput().Any(match))
-				return true;
-			Thread.Sleep(50);
-		}
-		return false;
 	}
 }

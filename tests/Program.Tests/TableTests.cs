@@ -1,6 +1,7 @@
 using DranoLin.Api;
 using HostStub;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -49,12 +50,6 @@ public class TableTests : IClassFixture<TelvaViaLoaded>
 		{
 			Done(slot);
 		}
-	}
-
-	static List<string> Run(params string[] lines)
-	{
-		foreach (var line in lines) Host.Run(line);
-		return Host.TakeOutput();
 	}
 
 	/// <summary>Connects a player whom permissions.txt allows everything (the gallery jobs ask for it).</summary>

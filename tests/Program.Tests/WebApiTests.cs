@@ -1,5 +1,6 @@
 using HostStub;
 using Xunit;
+using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
@@ -20,12 +21,12 @@ public class WebApiTests : IClassFixture<TelvaViaLoaded>
 		Host.Run("tick");
 		Host.Run($"say {slot} /save r1 Run");
 		bool Listed(string l) => l.StartsWith($"chat> [{slot}] _1548_r1_1883_Run_");
-		Assert.True(Until(() => Host.Run($"say {slot} /routes"), Listed));
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), Listed));
 		// Another map's catalog empties the list (_3648_); back on the first map, only its catalog brings the route back.
 		Host.Run("start webapi_elsewhere");
-		Assert.True(Until(() => Host.Run($"say {slot} /routes"), l => l == $"chat> [{slot}] _1548__3648_"));
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l == $"chat> [{slot}] _1548__3648_"));
 		Host.Run("start webapi_street");
-		Assert.True(Until(() => Host.Run($"say {slot} /routes"), Listed));
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), Listed));
 	}
 
 	[Fact]
@@ -36,27 +37,7 @@ public class WebApiTests : IClassFixture<TelvaViaLoaded>
 		var slot = Connect("bo");
 		Host.Run($"say {slot} /hud load");
 		var seen = new List<string>();
-		Assert.True(Until(() => { }, l => { seen.Add(l); return l == "plugin> Response status code does not indicate success: 404 (Not Found)."; }));
+		Assert.NotNull(Until(() => { }, l => { seen.Add(l); return l == "plugin> Response status code does not indicate success: 404 (Not Found)."; }));
 		Assert.Contains(seen, l => l.StartsWith("plugin> webapi> GET /_5878_") && l.Contains("_5887_webapi_stats_5885_") && l.EndsWith(" 404"));
-	}
-
-	static string Connect(string name)
-	{
-		Host.Run($"connect {name}");
-		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
-	}
-
-	/// <summary>Runs step and a tick until a printed line matches (the web calls run in the background), for up to 5 s.</summary>
-	static bool Until(Action step, Func<string, bool> match)
-	{
-		for (int i = 0; i < 100; i++)
-		{
-			step();
-			Host.Run("tick");
-			if (Host.TakeOutput().Any(match))
-				return true;
-			Thread.Sleep(50);
-		}
-		return false;
 	}
 }
