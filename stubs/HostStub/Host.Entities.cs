@@ -61,7 +61,7 @@ public static unsafe partial class Host
 			view = new Vector3(-MathF.Asin(to.Z / to.Length()), MathF.Atan2(to.Y, to.X), 0) * (180f / MathF.PI);
 		float pitch = view.X * MathF.PI / 180f, yaw = view.Y * MathF.PI / 180f;
 		var end = eye + new Vector3(MathF.Cos(pitch) * MathF.Cos(yaw), MathF.Cos(pitch) * MathF.Sin(yaw), -MathF.Sin(pitch)) * ShotRange;
-		Natives.Solid(eye, end, out var fraction, out _, out _);
+		Natives.Solid(eye, end, InteractionLayer.Solid, out var fraction, out _, out _);
 		var impact = eye + (end - eye) * fraction;
 		ulong everyone = World.Slots.Keys.Aggregate(0UL, (all, slot) => all | 1UL << slot);
 		Natives.Send(new CMsgFireBullets

@@ -249,7 +249,7 @@ public static unsafe partial class Natives
 			Layers(e, which) &= ~layers;
 	}
 
-	static ref ulong Layers(Ent e, byte which)
+	internal static ref ulong Layers(Ent e, byte which)
 		=> ref Field<ulong>(Field<nint>(e.Ptr, "CBaseEntity", "m_pCollision") + Off("CCollisionProperty", "m_collisionAttribute"),
 			"VPhysicsCollisionAttribute_t", which switch { 0 => "m_nInteractsAs", 1 => "m_nInteractsWith", _ => "m_nInteractsExclude" });
 

@@ -1,9 +1,10 @@
 // Stand-in for the game server's physics: a world of the ground plane z = 0 and axis-aligned boxes
-// that input adds (box X Y Z SX SY SZ: centre and size). The trace function follows the layouts and
-// the signature that DranoLin.Api.Trace fixes; a line hits the nearest solid surface when the
-// filter's InteractsWith has Solid (the stand-in's world is all solid). A player's pawn standing on
-// a surface carries the on-ground flag (World.Land: after a move or a teleport, and each tick); a
-// walking one in the air falls (World.Fall, each tick).
+// that input adds (box X Y Z SX SY SZ [LAYER]: centre, size and the box's layer, Solid when not
+// given). The trace function follows the layouts and the signature that DranoLin.Api.Trace fixes; a
+// line hits the nearest surface whose layer the filter's InteractsWith holds (the ground plane is
+// Solid). A player's pawn interacts with Solid (its collision attribute, World.Connect) and walks
+// against Solid surfaces: one standing on a surface carries the on-ground flag (World.Land: after a
+// move or a teleport, and each tick); a walking one in the air falls (World.Fall, each tick).
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -32,7 +33,7 @@ public static unsafe partial class Natives
 		float best = 1f;
 		var normal = Vector3.Zero;
 		bool inside = false;
-		bool hit = filter->QueryShapeAttributes.InteractsWith.HasFlag(InteractionLayer.Solid) && Solid(*start, *end, out best, out normal, out inside);
+		bool hit = Solid(*start, *end, filter->QueryShapeAttributes.InteractsWith, out best, out normal, out inside);
 		trace->EndPosition = *start + (*end - *start) * best;
 		trace->HitNormal = normal;
 		trace->Fraction = best;
@@ -41,20 +42,21 @@ public static unsafe partial class Natives
 	}
 
 	/// <summary>
-	/// The segment against the world: the fraction and normal of the nearest solid surface (1 and zero
-	/// on a miss; 0 and zero when it starts inside). A start on the ground plane is not inside it: the
-	/// segment hits the plane there only when it goes down.
+	/// The segment against the world of the given layers: the fraction and normal of the nearest surface
+	/// (1 and zero on a miss; 0 and zero when it starts inside). A start on the ground plane is not
+	/// inside it: the segment hits the plane there only when it goes down.
 	/// </summary>
-	internal static bool Solid(Vector3 from, Vector3 to, out float best, out Vector3 normal, out bool inside)
+	internal static bool Solid(Vector3 from, Vector3 to, InteractionLayer layers, out float best, out Vector3 normal, out bool inside)
 	{
 		var delta = to - from;
 		best = 1f;
 		normal = Vector3.Zero;
 		bool hit = inside = false;
-		if (from.Z < 0) inside = hit = true;
-		else if (delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
-		foreach (var (min, max) in World.Boxes)
-			if (Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
+		bool ground = layers.HasFlag(InteractionLayer.Solid);
+		if (ground && from.Z < 0) inside = hit = true;
+		else if (ground && delta.Z < 0 && -from.Z / delta.Z <= best) (best, normal, hit) = (-from.Z / delta.Z, Vector3.UnitZ, true);
+		foreach (var (min, max, layer) in World.Boxes)
+			if ((layers & layer) != 0 && Clip(from, delta, min, max, ref best, ref normal, ref inside)) hit = true;
 		if (inside) (best, normal) = (0f, Vector3.Zero);
 		return hit;
 	}
@@ -91,15 +93,15 @@ public static unsafe partial class Natives
 
 public static unsafe partial class World
 {
-	/// <summary>The solid boxes input added, as min and max corners.</summary>
-	public static readonly List<(Vector3 Min, Vector3 Max)> Boxes = new();
+	/// <summary>The boxes input added, as min and max corners and the layer they are.</summary>
+	public static readonly List<(Vector3 Min, Vector3 Max, InteractionLayer Layer)> Boxes = new();
 
 	/// <summary>A pawn on the ground plane or a box's top (a surface within 2 units below its origin) carries the on-ground flag (bit 1 of m_fFlags); one in the air does not.</summary>
 	public static void Land(Ent pawn)
 	{
 		var at = Origin(pawn);
 		ref var flags = ref Field<uint>(pawn.Ptr, "CBaseEntity", "m_fFlags");
-		flags = Natives.Solid(at, at - 2 * Vector3.UnitZ, out _, out _, out _) ? flags | 1 : flags & ~1u;
+		flags = Natives.Solid(at, at - 2 * Vector3.UnitZ, InteractionLayer.Solid, out _, out _, out _) ? flags | 1 : flags & ~1u;
 	}
 
 	/// <summary>One tick of a walking pawn in the air: gravity (800 u/s² times its scale) moves it up or down, and a surface below stops its fall.</summary>
@@ -111,7 +113,7 @@ public static unsafe partial class World
 		velocity.Z -= 800f * pawn.Gravity / TicksPerSecond;
 		var at = Origin(pawn);
 		var step = Vector3.UnitZ * velocity.Z / TicksPerSecond;
-		if (Natives.Solid(at, at + step, out var fraction, out _, out _))
+		if (Natives.Solid(at, at + step, InteractionLayer.Solid, out var fraction, out _, out _))
 			velocity.Z = 0;
 		Origin(pawn) = at + step * fraction;
 	}
@@ -125,7 +127,8 @@ public static partial class Host
 		if (v.Length < 6) return;
 		var centre = new Vector3(v[0], v[1], v[2]);
 		var half = new Vector3(v[3], v[4], v[5]) / 2;
-		World.Boxes.Add((centre - half, centre + half));
-		Print($"host> box {World.Boxes.Count} {centre - half} {centre + half}");
+		var layer = v.Length > 6 ? (InteractionLayer)ulong.Parse(Words(args)[6]) : InteractionLayer.Solid;
+		World.Boxes.Add((centre - half, centre + half, layer));
+		Print($"host> box {World.Boxes.Count} {centre - half} {centre + half} {layer}");
 	}
 }

@@ -2,7 +2,7 @@
 // registered by index (handle = serial << 15 | index); their fields sit at the offsets the stand-in's
 // GetSchemaField hands out, so the host writes and reads them where the framework does. Each connected
 // player gets a controller (index slot + 1) and a pawn with an ability component, a modifier property,
-// movement services and its eye 64 units above its feet.
+// movement services, its eye 64 units above its feet and the Solid layer to interact with.
 using System.Numerics;
 using System.Runtime.InteropServices;
 
@@ -148,6 +148,8 @@ public static unsafe partial class World
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
 		// The height the plug-in's camera placement takes off the eye (TelvaViaPlugin.45.cs).
 		Field<Vector3>(pawn.Ptr, "CBaseModelEntity", "m_vecViewOffset") = new Vector3(0, 0, 64);
+		// The layers a player interacts with: the solid world (the clip layer is not among them).
+		Natives.Layers(pawn, 1) = (ulong)DranoLin.Api.InteractionLayer.Solid;
 		Land(pawn);
 		Host.Print($"ent+ #{controller.Index} citadel_player_controller slot {slot}");
 		Host.Print($"ent+ #{pawn.Index} player slot {slot}");
