@@ -453,6 +453,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // In the hub every held button is blocked.
         if (ps.InHub) { ev.Block(ev.HeldButtons); return; }
         ps.Flow.Held = ev.HeldButtons;
+        // An editor with the dev panel open (as UpdateAllPlayers tests it) clicks with the attack.
+        if (InMapEditor && ps.DevPanel) this.HandleEditorClick(ev, ps);
         // In movement mode abilities are blocked unless the player is recording.
         if (InMovement && !ps.Recording) ev.Block(InputButton.Ability1 | InputButton.Ability2 | InputButton.Ability3 | InputButton.Ability4);
         if (InAimArena) ev.Block(InputButton.Ping | InputButton.AttackWeapon1 | InputButton.UseItem | InputButton.AttackWeapon2 | InputButton.ToggleEmote);

@@ -202,8 +202,16 @@ public partial class TelvaViaPlugin
     private bool InterceptAbilityAttempt2(AbilityAttemptEvent ev)
     {
         if (!_players.TryGetValue(ev.PlayerSlot, out var ps) || !_galleryVisitors.ContainsKey(ps.SteamId)) return false;
+        HandleEditorClick(ev, ps);
         ev.Block(ev.HeldButtons & (InputButton.Attack | InputButton.Ability1 | InputButton.Ability2 | InputButton.Ability3 | InputButton.Ability4));
         return true;
+    }
+
+    /// <summary>The attack press (not its hold) is the map editor's click; its reply goes to the player's chat.</summary>
+    private void HandleEditorClick(AbilityAttemptEvent ev, PlayerState ps)
+    {
+        if (ev.IsHeld(InputButton.Attack) && ev.IsChanged(InputButton.Attack) && ev.Controller is { } caller && HandleEditorInput(caller, ev.PlayerSlot, ps) is { } reply)
+            SendChatToSlot(ev.PlayerSlot, reply);
     }
 
     private void HookExceptionHandlers()

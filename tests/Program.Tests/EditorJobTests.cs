@@ -1,0 +1,62 @@
+using DranoLin.Api;
+using HostStub;
+using Xunit;
+using static Program.Tests.HostSteps;
+
+namespace Program.Tests;
+
+/// <summary>TelvaVia's map editor clicks and route restarts, played through the stand-in host with the web API stand-in behind it.</summary>
+[Collection("Host")]
+public class EditorJobTests : IClassFixture<TelvaViaLoaded>
+{
+	[Fact]
+	public void AnEditorPicksAnAssetInTheGalleryThenPlacesSelectsAndMovesAPropByAttack()
+	{
+		// One saved asset on this map's gallery page of saved assets, and a player granted every permission.
+		string dir = Path.Combine(Norrarix.PluginsDir, "TelvaVia"), grants = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
+		var files = new Dictionary<string, string>
+		{
+			["saved_assets.json"] = """[{"Asset":"models/props/crate.vmdl","Anim":null}]""",
+			["card.json"] = """{"SetId":"saved","Page":0,"Map":"editor_click","X":0,"Y":3000,"Z":0}""",
+			["asset_index.json"] = """{"Sets":[],"Anims":{},"Sounds":[]}""",
+		};
+		foreach (var (name, text) in files)
+			File.WriteAllText(Path.Combine(dir, name), text);
+		File.WriteAllText(grants, "76561190000000902 *");
+		// Reloaded on a running map, the plug-in takes the saved assets as precached by the map's load.
+		Run("start editor_click", "reload");
+		Host.Run("connect edna 76561190000000902");
+		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" edna")).Split(' ')[2];
+		// An attack press (button 1) after a release; the prop the editor has selected, as its HUD shows it (_3092_).
+		List<string> Attack(params string[] before) => Run([.. before, "tick", $"press {slot} 1", "tick 2"]);
+		string? Selected(List<string> output) => output.LastOrDefault(l => l.StartsWith($"hud> [{slot}] _1591_ set _3092_ {{"));
+		try
+		{
+			// The HUD with the dev panel, then the map editor (case1): once the map's props have loaded, an attack with nothing picked is refused in chat.
+			Run($"move {slot} 0 0 0", $"say {slot} /hud load", "tick 3", $"panel {slot} _1545_ _1273_ case1", "tick 3");
+			Assert.NotNull(Until(() => Run("tick", $"press {slot} 1"), l => l == $"chat> [{slot}] _1548_Pick an asset first"));
+			// Picking (_1673_) takes the editor into the gallery; an attack at its item picks the asset and leaves.
+			var item = Run($"panel {slot} _1545_ _24_ _1673_", "tick 3").Single(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic")).Split(' ')[1][1..];
+			Assert.Contains(Attack($"shoot {slot} {item}"), l => l.StartsWith("hud> #") && l.Contains("Asset picked"));
+			// Back on the ground an attack places the prop where the view meets the ground, and selects it.
+			var placed = Selected(Attack());
+			Assert.NotNull(placed);
+			Assert.Contains("\"Name\":\"crate\"", placed);
+			// With the selection cleared (_3060_), the select tool (_3042_ _3044_) selects it by attack.
+			Run($"panel {slot} _1545_ _24_ _3060_", $"panel {slot} _1545_ _24_ _3042_ _3044_", "tick 2");
+			Assert.Equal(placed, Selected(Attack()));
+			// The move tool (_3042_ _3063_) moves it by attack to where the view meets the ground from elsewhere.
+			var moved = Selected(Attack($"panel {slot} _1545_ _24_ _3042_ _3063_", $"move {slot} 200 100 0"));
+			Assert.NotNull(moved);
+			Assert.NotEqual(placed, moved);
+		}
+		finally
+		{
+			Run($"panel {slot} _1545_ _1273_ bomb", "tick 3", $"disconnect {slot}");
+			File.Delete(grants);
+			foreach (var name in files.Keys)
+				File.Delete(Path.Combine(dir, name));
+		}
+	}
+
+}
