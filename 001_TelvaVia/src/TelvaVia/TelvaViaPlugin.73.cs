@@ -89,6 +89,7 @@ public partial class TelvaViaPlugin
         if (st.Route?.Path is not { Count: > 0 } path) return true;
         if (pawn.Position.Z >= path.Min(s => s.P[2]) - 600f) return true;
         BeginAttempt(slot, st, true);
+        PlayRespawnFx(slot, pawn);
         return false;
     }
 
