@@ -4,8 +4,9 @@ internal partial class StringPool
 {
 	/// <summary>
 	/// The entries the code calls beyond the block in StringPool.cs. Each has its own entry number:
-	/// the number in its name where it has one, otherwise the next free one. Their start offsets and
-	/// lengths are not known, so they pass 0, 0.
+	/// the number in its name where it has one, otherwise the next free one; a short name handed to
+	/// a branch keyed on a numbered entry reads that entry. Their start offsets and lengths are not
+	/// known, so they pass 0, 0.
 	/// </summary>
 	public static string Ability() => CachedStrings[0] ?? DecodeString(0, 0, 0);
 	public static string AbilityDesignerNameA() => CachedStrings[1] ?? DecodeString(1, 0, 0);
@@ -2096,7 +2097,7 @@ internal partial class StringPool
 	public static string LogSlotInfix() => CachedStrings[1550] ?? DecodeString(1550, 0, 0);
 	public static string LogTimeFormat() => CachedStrings[1551] ?? DecodeString(1551, 0, 0);
 	public static string Lw() => CachedStrings[1552] ?? DecodeString(1552, 0, 0);
-	public static string MD() => CachedStrings[1553] ?? DecodeString(1553, 0, 0);
+	public static string MD() => CachedStrings[1253] ?? DecodeString(1253, 0, 0);
 	public static string MF() => CachedStrings[1554] ?? DecodeString(1554, 0, 0);
 	public static string MI() => CachedStrings[1555] ?? DecodeString(1555, 0, 0);
 	public static string MJ() => CachedStrings[1556] ?? DecodeString(1556, 0, 0);
@@ -3214,7 +3215,7 @@ internal partial class StringPool
 	public static string jP() => CachedStrings[2943] ?? DecodeString(2943, 0, 0);
 	public static string jQ() => CachedStrings[2944] ?? DecodeString(2944, 0, 0);
 	public static string jR() => CachedStrings[2945] ?? DecodeString(2945, 0, 0);
-	public static string jS() => CachedStrings[2946] ?? DecodeString(2946, 0, 0);
+	public static string jS() => CachedStrings[1024] ?? DecodeString(1024, 0, 0);
 	public static string jX() => CachedStrings[2947] ?? DecodeString(2947, 0, 0);
 	public static string ja() => CachedStrings[2948] ?? DecodeString(2948, 0, 0);
 	public static string jb() => CachedStrings[2949] ?? DecodeString(2949, 0, 0);
@@ -3321,12 +3322,12 @@ internal partial class StringPool
 	public static string nG() => CachedStrings[3178] ?? DecodeString(3178, 0, 0);
 	public static string nI() => CachedStrings[3179] ?? DecodeString(3179, 0, 0);
 	public static string nJ() => CachedStrings[3180] ?? DecodeString(3180, 0, 0);
-	public static string nK() => CachedStrings[3181] ?? DecodeString(3181, 0, 0);
+	public static string nK() => CachedStrings[1424] ?? DecodeString(1424, 0, 0);
 	public static string nL() => CachedStrings[3182] ?? DecodeString(3182, 0, 0);
 	public static string nS() => CachedStrings[3183] ?? DecodeString(3183, 0, 0);
 	public static string na() => CachedStrings[3184] ?? DecodeString(3184, 0, 0);
-	public static string ng() => CachedStrings[3185] ?? DecodeString(3185, 0, 0);
-	public static string nh() => CachedStrings[3186] ?? DecodeString(3186, 0, 0);
+	public static string ng() => CachedStrings[1417] ?? DecodeString(1417, 0, 0);
+	public static string nh() => CachedStrings[1419] ?? DecodeString(1419, 0, 0);
 	public static string ni() => CachedStrings[3187] ?? DecodeString(3187, 0, 0);
 	public static string nj() => CachedStrings[3188] ?? DecodeString(3188, 0, 0);
 	public static string nk() => CachedStrings[3189] ?? DecodeString(3189, 0, 0);
