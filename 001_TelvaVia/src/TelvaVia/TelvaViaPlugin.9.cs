@@ -115,6 +115,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // Only the most recent message is remembered, so a repeat that is not back to back
             // counts again.
             _aimLastDamageMsg = (tick, victim, damage, hitgroup);
+            // The message settles the shot that drew it and counts its hit, as a ball hit does.
+            aim.Hits++;
+            aim.LastHitAt = Environment.TickCount64;
+            if (aim.ShotsWaiting.Count > 0) aim.ShotsWaiting.Dequeue();
+            else aim.HitsWaiting.Enqueue(aim.LastHitAt);
             _aimHitgroups[hitgroup] = _aimHitgroups.GetValueOrDefault(hitgroup) + 1;
             // Hitgroup 1 is the head here; any other hitgroup is tallied above and then ends
             // processing with no chain change.
