@@ -194,6 +194,7 @@ public partial class TelvaViaPlugin
         var start = new Vector3(msg.TraceStart?.X ?? 0f, msg.TraceStart?.Y ?? 0f, msg.TraceStart?.Z ?? 0f);
         var end = new Vector3(msg.ImpactOrigin?.X ?? 0f, msg.ImpactOrigin?.Y ?? 0f, msg.ImpactOrigin?.Z ?? 0f);
         _mainThread.Enqueue(() => ResolveShots(shooter, start, end, struck));
+        _mainThread.Enqueue(() => SweepBallHits(shooter, start, end, struck));
         return HookResult.Continue;
     }
 
