@@ -47,7 +47,7 @@ public static unsafe partial class World
 		if (EngineLog != null) EngineLog(Host.Intern(line));
 	}
 
-	/// <summary>A new map: globals reset, then the framework's map start.</summary>
+	/// <summary>A new map: globals reset, the framework's map start, then its precache (what the map start adds loads with the map).</summary>
 	public static void StartMap(string map)
 	{
 		Map = map;
@@ -55,8 +55,8 @@ public static unsafe partial class World
 		Globals->CurTime = 0;
 		OnMapStart();
 		Host.Print("cmd> map " + map);
-		OnPrecache();
 		if (M.OnStartupServer != 0) ((delegate* unmanaged[Cdecl]<byte*, void>)M.OnStartupServer)(Host.Intern(map));
+		OnPrecache();
 	}
 
 	public static void Tick()
@@ -127,7 +127,7 @@ public static unsafe partial class World
 
 	/// <summary>Before the map start entry (entities: remove non-player entities, new pawns).</summary>
 	static partial void OnMapStart();
-	/// <summary>After OnMapStart, before the map start entry (net: the precache entry).</summary>
+	/// <summary>After the map start entry (net: the precache entry).</summary>
 	static partial void OnPrecache();
 	/// <summary>After each frame entry (usercmds, transmit).</summary>
 	static partial void OnTick();

@@ -23,8 +23,8 @@ public class EditorJobTests : IClassFixture<TelvaViaLoaded>
 		foreach (var (name, text) in files)
 			File.WriteAllText(Path.Combine(dir, name), text);
 		File.WriteAllText(grants, "76561190000000902 *");
-		// Reloaded on a running map, the plug-in takes the saved assets as precached by the map's load.
-		Run("start editor_click", "reload");
+		// The map's start precaches the saved assets.
+		Run("start editor_click");
 		Host.Run("connect edna 76561190000000902");
 		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" edna")).Split(' ')[2];
 		// An attack press (button 1) after a release; the prop the editor has selected, as its HUD shows it (_3092_).

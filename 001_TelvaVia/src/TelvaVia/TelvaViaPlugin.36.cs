@@ -169,6 +169,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     public override void OnStartupServer() {
         ResetZiplineState();
+        ResetGallery();
+        PrecacheMapAssets();
         SyncMapLoadState(true);
         ResetMap(true);
         ResetSandboxState();
