@@ -129,7 +129,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 // The chain advances only if no other action bumped the activity version during
                 // the 2 second pause.
-                if (IsCurrentAttempt(slot, st, act)) { st.ChainIdx++; st.Attempt = 0; st.ActivityVersion++; StartRound(slot, st); }
+                if (IsCurrentAttempt(slot, st, act)) { st.ChainIdx++; st.Attempt = 0; st.ActivityVersion++; BeginAttempt(slot, st, true); }
             });
         }
         else
