@@ -29,6 +29,7 @@ public partial class TelvaViaPlugin
                 Branch = armed?.Branch ?? 0,
                 Save = armed?.Save ?? new RouteDraft(),
                 Meta = armed?.Meta ?? new RouteSettings(),
+                Modifiers = armed?.Modifiers,
             };
             st.RecArmed = false;
             st.Recording = true;
