@@ -144,7 +144,7 @@ public static unsafe partial class Natives
 			Field<Vector3>(e.Ptr, "CBaseEntity", "m_vecAbsVelocity") = *(Vector3*)velocity;
 	}
 
-	/// <summary>The inputs the framework sends: world-text message, enable and colour; particle start and stop.</summary>
+	/// <summary>The inputs the framework sends: world-text message, enable and colour; particle start and stop; any other is printed.</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void AcceptInput(void* entity, byte* input, void* activator, void* caller, byte* value)
 	{
@@ -162,6 +162,9 @@ public static unsafe partial class Natives
 				break;
 			case "Start" or "Stop":
 				Field<bool>(e.Ptr, "CParticleSystem", "m_bActive") = Host.Text(input) == "Start";
+				break;
+			default:
+				Host.Print($"hud> #{e.Index} {Host.Text(input)} \"{Host.Text(value)}\"");
 				break;
 		}
 	}

@@ -33,8 +33,9 @@ public static class Api
 	// RouteFile on LoadString5762() + map.
 	const int FarmRoutes = 5762;
 	// Route attempts (RouteAttempt): posted on LoadString5809() and answered with their result
-	// (MovementResult); a player's movement progress (MovementSnapshot) read on LoadString5784() + steam id.
-	const int Attempt = 5809, Progress = 5784;
+	// (MovementResult); a player's movement progress (MovementSnapshot) read on LoadString5784() + steam id;
+	// a route's result (LoadedRoute in ResultEnvelope) read on LoadString5686() + route id.
+	const int Attempt = 5809, Progress = 5784, Result = 5686;
 	// Aim runs (SessionStats): posted on LoadString5786(); a player's aim rank (RankProgress) read on
 	// me() + steam id.
 	const int AimRun = 5786, AimRank = 3022;
@@ -143,6 +144,8 @@ public static class Api
 				return SubmitAttempt(body!.AsObject());
 			case ("GET", Progress):
 				return (200, MovementProgress(arg));
+			case ("GET", Result):
+				return (200, new JsonObject { ["result"] = RouteResult(arg) });
 			case ("GET", AimRank):
 				return (200, AimRankOf(arg));
 		}
@@ -218,7 +221,9 @@ public static class Api
 		bool passed = (bool?)body["passed"] == true;
 		bool best = passed && !Attempts.Any(a => Str(a, "steam") == steam && Str(a, "route") == Str(body, "route")
 			&& (bool?)a["passed"] == true && (int?)a["ms"] <= (int?)body["ms"]);
-		Attempts.Add(body.DeepClone().AsObject());
+		JsonObject kept = body.DeepClone().AsObject();
+		kept["at"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+		Attempts.Add(kept);
 		JsonObject after = MovementProgress(steam);
 		return (200, new JsonObject
 		{
@@ -240,6 +245,11 @@ public static class Api
 			["xp"] = mine.Count,
 		};
 	}
+
+	/// <summary>A route's result: held or not, and the time the latest attempt at it was sent (0 before one).</summary>
+	static JsonObject RouteResult(string id) => Find(Routes, id) == null
+		? new JsonObject { ["ok"] = false, ["error"] = "no such route" }
+		: new JsonObject { ["ok"] = true, ["at"] = Attempts.Where(a => Str(a, "route") == id).Select(a => (long)a["at"]!).LastOrDefault() };
 
 	/// <summary>A player's aim rank over the aim runs they posted: the sum of their points, its tier the highest drill level run (none before a first run).</summary>
 	static JsonObject AimRankOf(string steam)

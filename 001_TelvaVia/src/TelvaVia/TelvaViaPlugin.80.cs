@@ -29,6 +29,7 @@ public partial class TelvaViaPlugin
         st.StartLook = TeleportToPath(pawn, path, route.StartViewV);
         st.StartLookAt = Environment.TickCount64;
         st.StartLookTaken = false;
+        SpawnRouteBoard(slot, st, route, path[0].V, st.StartLook.Value.Y);
         pawn.SetMoveType(MoveType.Walk);
         ApplyModifiers(pawn, route.Modifiers, route.Id);
         if (IsHintSuppressed(st)) SpawnGhost(st, pawn, path[0]);
