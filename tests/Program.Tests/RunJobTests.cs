@@ -1,0 +1,60 @@
+using HostStub;
+using Xunit;
+using static Program.Tests.HostSteps;
+
+namespace Program.Tests;
+
+/// <summary>TelvaVia's route runs and captures: a chain's next route, a capture's modifiers, the route board.</summary>
+[Collection("Host")]
+public class RunJobTests : IClassFixture<TelvaViaLoaded>
+{
+	/// <summary>A route of 60 samples along x from the player's spot, captured (the use button 8192 starts and ends it) and saved as id.</summary>
+	static void RecordAndSave(string slot, string id, params string[] armed)
+	{
+		Run([$"move {slot} 0 0 0", "tick", $"say {slot} /rec", .. armed, $"press {slot} 8192", "tick"]);
+		for (int i = 0; i < 60; i++)
+			Run($"move {slot} {i * 50} 0 0", "tick");
+		Run($"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_")));
+	}
+
+	[Fact]
+	public void AChainWithoutAHudRunsItsSecondRoute()
+	{
+		Host.Run("start run_chain");
+		var slot = Connect("cha");
+		// /demo chains a sprint and a jump along the view (x); once the sprint is done the jump starts 2 s later, and its finish ends the chain.
+		Run($"move {slot} 0 0 0", "tick", $"say {slot} /demo");
+		int step = 0;
+		Assert.NotNull(Until(() => Host.Run($"move {slot} {step++ * 50 % 2050} 0 0"), l => l == $"chat> [{slot}] _1548_✅ Practice of 2 _6078_", 300));
+	}
+
+	[Fact]
+	public void ACaptureAfterModIsSavedWithItsModifiers()
+	{
+		Host.Run("start run_mod");
+		var slot = Connect("mod");
+		// At an anchor /rec arms its draft, which /mod changes; the saved route comes back from the web API with them.
+		Run($"move {slot} 0 0 0", "tick", $"say {slot} /route c");
+		Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_")));
+		RecordAndSave(slot, "rm", $"say {slot} /mod speed 150");
+		// A run of it puts them on the pawn (_2616_ route id).
+		Host.Run($"say {slot} /route rm");
+		Assert.NotNull(Until(() => { }, l => l.StartsWith("plugin> _1548__2616_rm_") && l.Contains(" speed 150%")));
+	}
+
+	[Fact]
+	public void ARunningRoutesBoardShowsTheBestTimeOnceTheWebApiConfirmsTheRoute()
+	{
+		Host.Run("start run_board");
+		var slot = Connect("boa");
+		RecordAndSave(slot, "bd");
+		// A run along it to its finish (✅ and the time), then a new attempt: its board (input _2426_) shows that best time.
+		Run($"say {slot} /r bd", $"say {slot} /restart");
+		int step = 0;
+		var finish = Until(() => Host.Run($"move {slot} {step++ * 100 % 3000} 0 0"), l => l.StartsWith($"chat> [{slot}] ") && l.Contains(" ✅ "), 300)!;
+		var best = finish.Split(" ✅ ")[1].Split(" · ")[0];
+		Host.Run($"say {slot} /restart");
+		Assert.NotNull(Until(() => { }, l => l.EndsWith($" _2426_ \"{best}\"")));
+	}
+}
