@@ -27,6 +27,7 @@ public partial class TelvaViaPlugin
                 Hero = pawn.HeroID,
                 AnchorId = armed?.AnchorId,
                 Branch = armed?.Branch ?? 0,
+                ExpectedVersion = armed?.ExpectedVersion ?? 0,
                 Save = armed?.Save ?? new RouteDraft(),
                 Meta = armed?.Meta ?? new RouteSettings(),
                 Modifiers = armed?.Modifiers,
