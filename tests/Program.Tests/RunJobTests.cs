@@ -50,15 +50,15 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 		var slot = Connect("aga");
 		Run($"move {slot} 0 0 0", "tick", $"say {slot} /route c");
 		Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_")));
-		RecordAndSave(slot, "ra");
+		RecordAndSave(slot, "rg");
 		// Each save shows its preview (_2628_), which a jump (2) ends with the saved branch in chat (_2551_); a second
 		// capture at the anchor saves over the first.
 		Run($"press {slot} 2", "tick", "wait 3", "tick 3");
 		Run($"move {slot} 0 0 0", "tick", $"say {slot} /rec", $"press {slot} 8192", "tick");
 		for (int i = 0; i < 60; i++)
 			Run($"move {slot} {i * 50} 0 0", "tick");
-		Run($"press {slot} 8192", "tick", $"say {slot} /save ra Run");
-		Assert.NotNull(Until(() => { }, l => l.StartsWith("plugin> _1548__2628_ra_2968_")));
+		Run($"press {slot} 8192", "tick", $"say {slot} /save rg Run");
+		Assert.NotNull(Until(() => { }, l => l.StartsWith("plugin> _1548__2628_rg_2968_")));
 		Assert.NotNull(Until(() => Host.Run($"press {slot} 2"), l => l == $"chat> [{slot}] _1548__2551_1_3243_Run_68_"));
 	}
 
