@@ -65,7 +65,12 @@ public class AimJobTests : IClassFixture<TelvaViaLoaded>
 	{
 		// Extras at level 0 (_1424_ 0): in a tracking round a ball comes up near the bot.
 		Run($"say {slot} /aim _1424_ 0", $"say {slot} /aim");
-		var ball = Until(() => Host.Run("wait 0.1"), l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic_override"))!.Split(' ')[1][1..];
+		// The player's first (_1027_ 1) ball is the prop spawned just before its log line (_1026_), other players' balls aside.
+		List<string> shown = [];
+		for (int i = 0; i < 50 && !shown.Any(l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1034_")); i++)
+			shown = Run("wait 0.1", "tick");
+		var up = shown.FindIndex(l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1034_"));
+		var ball = shown.Take(up).Last(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic_override"))!.Split(' ')[1][1..];
 		// A shot at it with no damage message: the impact's path passes within its radius (_1053_) and downs it.
 		Assert.Contains(Run($"shoot {slot} {ball}", "tick"), l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1058_") && l.Contains("_1059__1053_"));
 	});
