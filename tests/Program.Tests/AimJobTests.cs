@@ -71,7 +71,8 @@ public class AimJobTests : IClassFixture<TelvaViaLoaded>
 			shown = Run("wait 0.1", "tick");
 		var up = shown.FindIndex(l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1034_"));
 		var ball = shown.Take(up).Last(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic_override"))!.Split(' ')[1][1..];
-		// A shot at it with no damage message: the impact's path passes within its radius (_1053_) and downs it.
-		Assert.Contains(Run($"shoot {slot} {ball}", "tick"), l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1058_") && l.Contains("_1059__1053_"));
+		// A shot at it (after the 60 ms a hit needs) with no damage message: the impact's path passes within its radius
+		// (_1053_) and downs it.
+		Assert.Contains(Run("wait 0.1", $"shoot {slot} {ball}", "tick"), l => l.StartsWith($"plugin> _1548__1026_{slot}_1027_1_1058_") && l.Contains("_1059__1053_"));
 	});
 }
