@@ -89,6 +89,17 @@ sealed partial class PlayerState2 {
         _flick.BoostKey = _ballTrack.BoostKey = value ? 1 : 0;
     }
 
+    /// <summary>
+    /// A hit at now: counted and timed. It first settles a shot already queued; otherwise it waits
+    /// in HitsWaiting for its shot.
+    /// </summary>
+    public void CountHit(long now) {
+        Hits++;
+        LastHitAt = now;
+        if (ShotsWaiting.Count > 0) ShotsWaiting.Dequeue();
+        else HitsWaiting.Enqueue(now);
+    }
+
     public readonly List<(int, int, InputButton)> Presses = [];
 
     public float AgreeF, AgreeL;

@@ -132,12 +132,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (!aim.OnBalls || aim.Phase != DeployStage.Live || ball.Shot || now - ball.UpAt < 60 || now - ball.LastHitAt < 40) return;
 
         ball.LastHitAt = now;
-        aim.Hits++;
-        aim.LastHitAt = now;
-        // A hit first settles a shot already queued. Otherwise it waits in HitsWaiting for its
-        // shot.
-        if (aim.ShotsWaiting.Count > 0) aim.ShotsWaiting.Dequeue();
-        else aim.HitsWaiting.Enqueue(now);
+        aim.CountHit(now);
         // In a scenario, hits only feed the streak and never wear a ball down or shoot it.
         if (p.Scenario) { aim.Streak++; UpdateHitStreak(slot, state); return; }
 

@@ -116,10 +116,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // counts again.
             _aimLastDamageMsg = (tick, victim, damage, hitgroup);
             // The message settles the shot that drew it and counts its hit, as a ball hit does.
-            aim.Hits++;
-            aim.LastHitAt = Environment.TickCount64;
-            if (aim.ShotsWaiting.Count > 0) aim.ShotsWaiting.Dequeue();
-            else aim.HitsWaiting.Enqueue(aim.LastHitAt);
+            aim.CountHit(Environment.TickCount64);
             _aimHitgroups[hitgroup] = _aimHitgroups.GetValueOrDefault(hitgroup) + 1;
             // Hitgroup 1 is the head here; any other hitgroup is tallied above and then ends
             // processing with no chain change.
