@@ -18,8 +18,7 @@ public class AimJobTests : IClassFixture<TelvaViaLoaded>
 		var permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
 		File.WriteAllText(permissions, steamId + " *");
 		Host.Run("start " + map);
-		Host.Run($"connect {name} {steamId}");
-		var slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+		var slot = Connect(name, steamId);
 		try
 		{
 			Run($"say {slot} /hud load", "tick 3", $"panel {slot} _1545_ _1273_ _2442_", "tick 2");

@@ -13,8 +13,7 @@ public class ClipJobTests : IClassFixture<TelvaViaLoaded>
 	public void ClipWallsFindsAClipBoxAndCountsAPlainOneAsEveryones()
 	{
 		Host.Run("start clip_walls");
-		Host.Run("connect cw 76561190000000888");
-		var slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" cw")).Split(' ')[2];
+		var slot = Connect("cw", "76561190000000888");
 		var permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
 		File.WriteAllText(permissions, "76561190000000888 *");
 		try

@@ -25,8 +25,7 @@ public class EditorJobTests : IClassFixture<TelvaViaLoaded>
 		File.WriteAllText(grants, "76561190000000902 *");
 		// The map's start precaches the saved assets.
 		Run("start editor_click");
-		Host.Run("connect edna 76561190000000902");
-		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" edna")).Split(' ')[2];
+		string slot = Connect("edna", "76561190000000902");
 		// An attack press (button 1) after a release; the prop the editor has selected, as its HUD shows it (_3092_).
 		List<string> Attack(params string[] before) => Run([.. before, "tick", $"press {slot} 1", "tick 2"]);
 		string? Selected(List<string> output) => output.LastOrDefault(l => l.StartsWith($"hud> [{slot}] _1591_ set _3092_ {{"));

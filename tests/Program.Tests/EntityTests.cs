@@ -164,8 +164,7 @@ public unsafe class HeroJobTests : IClassFixture<TelvaViaLoaded>, IDisposable
 	static (int Slot, CCitadelPlayerPawn Pawn) Connect(string map)
 	{
 		Host.Run("start " + map);
-		Host.Run($"connect ida {SteamId}");
-		var slot = int.Parse(Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" ida")).Split(' ')[2]);
+		var slot = int.Parse(HostSteps.Connect("ida", SteamId));
 		return (slot, Players.FromSlot(slot)!.GetHeroPawn()!);
 	}
 

@@ -51,8 +51,7 @@ public class HostJobTests : IClassFixture<TelvaViaLoaded>
 	public void AShotAtAFlickBallIsScoredFromTheFireAndImpactMessages()
 	{
 		Host.Run("start host_aim");
-		Host.Run("connect fi 76561190000000777");
-		var slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" fi")).Split(' ')[2];
+		var slot = Connect("fi", "76561190000000777");
 		var permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
 		File.WriteAllText(permissions, "76561190000000777 *");
 		try

@@ -27,8 +27,7 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 		string grants = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
 		File.WriteAllText(grants, steamId + " *");
 		Host.Run("start _5884_");
-		Host.Run($"connect {name} {steamId}");
-		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+		string slot = Connect(name, steamId);
 		try
 		{
 			body(slot, Run($"say {slot} /hud load", "tick 3"));

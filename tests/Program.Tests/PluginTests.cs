@@ -53,10 +53,10 @@ static class HostSteps
 		return Host.TakeOutput();
 	}
 
-	/// <summary>Connects a player and gives its slot.</summary>
-	public static string Connect(string name)
+	/// <summary>Connects a player (with the steam id when given) and gives its slot.</summary>
+	public static string Connect(string name, string? steamId = null)
 	{
-		Host.Run($"connect {name}");
+		Host.Run($"connect {name} {steamId}");
 		return Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
 	}
 

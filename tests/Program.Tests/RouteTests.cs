@@ -61,8 +61,7 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 		string grants = Path.Combine(DranoLin.Api.Norrarix.PluginsDir, "permissions.txt");
 		File.WriteAllText(grants, "76561190000000720 *");
 		Host.Run("start farm_point");
-		Host.Run("connect fay 76561190000000720");
-		string slot = Host.TakeOutput().Last(l => l.StartsWith("host> slot ") && l.EndsWith(" fay")).Split(' ')[2];
+		string slot = Connect("fay", "76561190000000720");
 		try
 		{
 			// Farm mode (drifter) is chosen on the panel (_1273_), its points are read again by the reload action (_1277_ _1135_).

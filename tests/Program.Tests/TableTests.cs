@@ -57,7 +57,7 @@ public class TableTests : IClassFixture<TelvaViaLoaded>
 	{
 		File.WriteAllText(Path.Combine(Norrarix.PluginsDir, "permissions.txt"), $"{steamId} *\n");
 		Host.Run("start table_test");
-		return Run($"connect {name} {steamId}").Last(l => l.StartsWith("host> slot ") && l.EndsWith(" " + name)).Split(' ')[2];
+		return HostSteps.Connect(name, $"{steamId}");
 	}
 
 	static void Done(string slot)
