@@ -8,13 +8,19 @@ namespace Program.Tests;
 [Collection("Host")]
 public class RunJobTests : IClassFixture<TelvaViaLoaded>
 {
-	/// <summary>A route of 60 samples along x from the player's spot, captured (the use button 8192 starts and ends it) and saved as id.</summary>
-	static void RecordAndSave(string slot, string id, params string[] armed)
+	/// <summary>A route of 60 samples along x from the player's spot, captured (the use button 8192 starts and ends it) and sent to be saved as id.</summary>
+	static void CaptureAndSave(string slot, string id, params string[] armed)
 	{
 		Run([$"move {slot} 0 0 0", "tick", $"say {slot} /rec", .. armed, $"press {slot} 8192", "tick"]);
 		for (int i = 0; i < 60; i++)
 			Run($"move {slot} {i * 50} 0 0", "tick");
 		Run($"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
+	}
+
+	/// <summary>The route captured and saved as id, once the routes list it.</summary>
+	static void RecordAndSave(string slot, string id, params string[] armed)
+	{
+		CaptureAndSave(slot, id, armed);
 		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_")));
 	}
 
@@ -54,10 +60,7 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 		// Each save shows its preview (_2628_), which a jump (2) ends with the saved branch in chat (_2551_); a second
 		// capture at the anchor saves over the first.
 		Run($"press {slot} 2", "tick", "wait 3", "tick 3");
-		Run($"move {slot} 0 0 0", "tick", $"say {slot} /rec", $"press {slot} 8192", "tick");
-		for (int i = 0; i < 60; i++)
-			Run($"move {slot} {i * 50} 0 0", "tick");
-		Run($"press {slot} 8192", "tick", $"say {slot} /save rg Run");
+		CaptureAndSave(slot, "rg");
 		Assert.NotNull(Until(() => { }, l => l.StartsWith("plugin> _1548__2628_rg_2968_")));
 		Assert.NotNull(Until(() => Host.Run($"press {slot} 2"), l => l == $"chat> [{slot}] _1548__2551_1_3243_Run_68_"));
 	}
