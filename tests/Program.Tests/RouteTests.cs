@@ -35,6 +35,12 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 		Attempt($"say {slot} /restart", $"say {slot} /restart");
 		Assert.False(Finished(Run($"move {slot} 2950 0 0", "tick 3")));
 		Assert.True(RunAlong());
+		// A route started after another one left unfinished, here the /demo chain's first after /r, counts its attempts
+		// from 1: its end (⏭️) tells the attempt.
+		Run($"say {slot} /r rr", "tick", $"move {slot} 0 0 0", "tick", $"say {slot} /demo");
+		int step = 0;
+		var next = Until(() => Host.Run($"move {slot} {step++ * 50 % 3000} 0 0"), l => l.StartsWith($"chat> [{slot}] ") && l.Contains(" ⏭️ "), 300);
+		Assert.Contains(" · attempt 1 · ", next);
 	}
 
 	[Fact]

@@ -258,6 +258,7 @@ public partial class TelvaViaPlugin
         if (!_players.TryGetValue(slot, out var st) || routes.Count == 0) return;
         st.Chain = routes;
         st.ChainIdx = Math.Clamp(index, 0, routes.Count - 1);
+        st.Attempt = 0;
         BeginAttempt(slot, st, true);
     }
 
