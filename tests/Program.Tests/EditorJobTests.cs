@@ -63,12 +63,7 @@ public class EditorJobTests : IClassFixture<TelvaViaLoaded>
 	{
 		Host.Run("start editor_respawn");
 		var slot = Connect("rae");
-		// A route of 60 samples along x: /rec arms, the use button (8192) starts and ends the capture.
-		Run($"move {slot} 0 0 0", "tick", $"say {slot} /rec", $"press {slot} 8192", "tick");
-		for (int i = 0; i < 60; i++)
-			Run($"move {slot} {i * 50} 0 0", "tick");
-		Run($"press {slot} 8192", "tick", $"say {slot} /save rf Rf");
-		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rf_1883_Rf_")));
+		RecordAndSave(slot, "rf");
 		// The effect on (_6009_) and the route run: a fall 600 units below its path puts the player back at its start
 		// with the effect on the pawn and its sound (_6029_).
 		Run($"say {slot} /respawnfx _6009_", $"say {slot} /r rf", $"say {slot} /restart", "wait 0.3", "tick 3");

@@ -73,6 +73,22 @@ static class HostSteps
 		}
 		return null;
 	}
+
+	/// <summary>A route of 60 samples along x from (0, 0, 0), captured (/rec arms, the use button 8192 starts and ends it) and sent to be saved as id, named Run.</summary>
+	public static void CaptureAndSave(string slot, string id, params string[] armed)
+	{
+		Run([$"move {slot} 0 0 0", "tick", $"say {slot} /rec", .. armed, $"press {slot} 8192", "tick"]);
+		for (int i = 0; i < 60; i++)
+			Run($"move {slot} {i * 50} 0 0", "tick");
+		Run($"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
+	}
+
+	/// <summary>The route captured and saved as id, once the routes list it under its name.</summary>
+	public static void RecordAndSave(string slot, string id, params string[] armed)
+	{
+		CaptureAndSave(slot, id, armed);
+		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_Run_")));
+	}
 }
 
 /// <summary>The plug-in TelvaVia, loaded by the framework through the stand-in host.</summary>

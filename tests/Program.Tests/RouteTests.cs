@@ -13,12 +13,7 @@ public class RouteTests : IClassFixture<TelvaViaLoaded>
 	{
 		Host.Run("start route_restart");
 		var slot = Connect("rex");
-		// A route of 60 samples along x: /rec arms, the use button (8192) starts and ends the capture.
-		Run($"move {slot} 0 0 0", "tick", $"say {slot} /rec", $"press {slot} 8192", "tick");
-		for (int i = 0; i < 60; i++)
-			Run($"move {slot} {i * 50} 0 0", "tick");
-		Run($"press {slot} 8192", "tick", $"say {slot} /save rr Rr");
-		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_rr_1883_Rr_")));
+		RecordAndSave(slot, "rr");
 
 		// The first attempt waits for its demo bot; a restart's countdown lasts 200 ms. A finish is told with ✅.
 		void Attempt(params string[] how)

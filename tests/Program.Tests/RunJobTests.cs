@@ -8,22 +8,6 @@ namespace Program.Tests;
 [Collection("Host")]
 public class RunJobTests : IClassFixture<TelvaViaLoaded>
 {
-	/// <summary>A route of 60 samples along x from the player's spot, captured (the use button 8192 starts and ends it) and sent to be saved as id.</summary>
-	static void CaptureAndSave(string slot, string id, params string[] armed)
-	{
-		Run([$"move {slot} 0 0 0", "tick", $"say {slot} /rec", .. armed, $"press {slot} 8192", "tick"]);
-		for (int i = 0; i < 60; i++)
-			Run($"move {slot} {i * 50} 0 0", "tick");
-		Run($"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
-	}
-
-	/// <summary>The route captured and saved as id, once the routes list it.</summary>
-	static void RecordAndSave(string slot, string id, params string[] armed)
-	{
-		CaptureAndSave(slot, id, armed);
-		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_")));
-	}
-
 	[Fact]
 	public void AChainWithoutAHudRunsItsSecondRoute()
 	{
