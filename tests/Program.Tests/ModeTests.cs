@@ -86,4 +86,29 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _1896_ {{\"Phase\":\"_1149_\""));
 		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _2233_ "));
 	});
+
+	[Fact]
+	public void AFarmHubsTourRunsThePickedRoutesOfAPointOneAfterTheOther()
+	{
+		// A farm point (_2761_) at the hub map's origin and two routes from it (_5762_) along x, held by the web API.
+		string url = Environment.GetEnvironmentVariable("TELVAVIA_API_URL")!;
+		string Route(string id, int y) => $$"""{"id":"{{id}}","map":"_5884_","point":"tourpt","name":"{{id}}","path":[{"t":0,"p":[0,{{y}},0]},{"t":1000,"p":[500,{{y}},0]}]}""";
+		using (var http = new HttpClient())
+			foreach (var (path, body) in new[] { ("_2761_", """{"id":"tourpt","map":"_5884_","name":"P1","p":[0,0,0]}"""), ("_5762_", Route("TourA", 0)), ("_5762_", Route("TourB", 300)) })
+				http.PostAsync(url + path, new StringContent(body, Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+		OnHubMap("tia", "76561190000000726", (slot, _) =>
+		{
+			// In farm mode (drifter, its points read again) the hub event (_22_) takes the point's place and its route
+			// numbers: one the point lacks is told in chat (_2751_); 1 and 2 start the tour.
+			Run($"panel {slot} _1545_ _1273_ drifter", "tick 3", $"panel {slot} _1545_ _1277_ _1135_", "wait 1", $"say {slot} /hub", "tick 5");
+			Assert.Contains($"chat> [{slot}] _1548__2751_", Run($"panel {slot} _1545_ _22_ 1 3", "tick"));
+			Host.Run($"panel {slot} _1545_ _22_ 1 1,2");
+			// Each route in turn: the HUD's run shows its place in the chain (_1592_), and a run to its end finishes it (_3418_).
+			foreach (var (route, y, place) in new[] { ("TourA", 0, 1), ("TourB", 300, 2) })
+			{
+				Assert.NotNull(HostSteps.Until(() => { }, l => l.StartsWith($"hud> [{slot}] _1591_ set _2348_ ") && l.Contains($"\"Chain\":\"{place}_1592_2\""), 200));
+				Assert.NotNull(HostSteps.Until(() => Host.Run($"move {slot} 500 {y} 0"), l => l.StartsWith($"chat> [{slot}] _1548_{route}_3418_"), 200));
+			}
+		});
+	}
 }

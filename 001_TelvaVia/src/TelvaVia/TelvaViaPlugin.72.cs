@@ -245,11 +245,13 @@ public partial class TelvaViaPlugin
     /// <summary>
     /// A counterspell run started from the hub: heroes, mode flags and spot, then an optional
     /// comma-separated tour of spot ids and a JSON map of ability levels; the hub's published
-    /// catalogue is played.
+    /// catalogue is played. In the farm hub the first two values start a tour: the point's place
+    /// and its route numbers.
     /// </summary>
     private void HandleHubCommand(CCitadelPlayerController caller, string pick, string mode, string spot, string tour, string abilities)
     {
         if (!_players.TryGetValue(caller.Slot, out var st)) return;
+        if (InFarm) { StartFarmChain(caller.Slot, st, int.TryParse(pick, out int run) ? run : 0, mode); return; }
         var spots = tour.Length == 0 ? null : tour.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).ToList();
         var levels = abilities.Length == 0 ? null : JsonSerializer.Deserialize<Dictionary<string, int>>(abilities);
         if (StartPlay(caller.Slot, st, pick, mode, spot, spots, levels, CsHubMap) is { } error) SendChatToSlot(caller.Slot, error);
