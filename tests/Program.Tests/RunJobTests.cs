@@ -63,4 +63,18 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 		Host.Run($"say {slot} /restart");
 		Assert.NotNull(Until(() => { }, l => l.EndsWith($" _2426_ \"{best}\"")));
 	}
+
+	[Fact]
+	public void AChainsNextAndPreviousStepToTheirRouteAndNotPastTheEnd()
+	{
+		Host.Run("start run_step");
+		var slot = Connect("ste");
+		// The /demo chain's next and previous on the route panel (_1270_ _1655_, _1779_) log their step (📍) with the route's
+		// place and id: the jump (_3548_) is the last, a next past it does nothing, the sprint (_3545_) is the first.
+		Run($"move {slot} 0 0 0", "tick", $"say {slot} /demo", "tick 5");
+		string Step(string action) => Run($"panel {slot} _1545_ _1270_ {action}", "tick 5").SingleOrDefault(l => l.StartsWith($"plugin> _1548_📍 {slot} ")) ?? "";
+		Assert.EndsWith(" 2/2 _3548_", Step("_1655_"));
+		Assert.Equal("", Step("_1655_"));
+		Assert.EndsWith(" 1/2 _3545_", Step("_1779_"));
+	}
 }

@@ -165,7 +165,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The restart is delayed one tick; the version check drops it if a newer step came first.
         Timer.Once(1.Ticks(), () =>
         {
-            if (IsCurrentAttempt(slot, st, act)) { st.Phase = Phase.Idle; ResetToStart(slot, st); st.Phase = Phase.Demo; TryStartReplay(slot, st, st.Route!, GetHeroPawnForSlot(slot)!, true); }
+            if (IsCurrentAttempt(slot, st, act)) { st.Phase = Phase.Idle; ResetToStart(slot, st); st.ChainIdx = idx; st.Phase = Phase.Demo; TryStartReplay(slot, st, st.Route!, GetHeroPawnForSlot(slot)!, true); }
         });
     }
 
