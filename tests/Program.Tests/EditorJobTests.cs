@@ -59,6 +59,47 @@ public class EditorJobTests : IClassFixture<TelvaViaLoaded>
 	}
 
 	[Fact]
+	public void AnEditorInTheGalleryChoosesASetTurnsToPage2ThenSavesAndStepsTheItemInView()
+	{
+		// A set of 61 models, the last with one pose, precached by the map start from a card.json of another map.
+		string dir = Path.Combine(Norrarix.PluginsDir, "TelvaVia"), card = Path.Combine(dir, "card.json"), saved = Path.Combine(dir, "saved_assets.json");
+		var assets = string.Join(",", Enumerable.Range(1, 61).Select(i => $"\"models/gt/m{i}.vmdl\""));
+		File.WriteAllText(Path.Combine(dir, "asset_index.json"), $$"""{"Sets":[{"Id":"gt","Kind":"models","Title":"GT","Assets":[{{assets}}]}],"Anims":{"models/gt/m61.vmdl":["a"]},"Sounds":[]}""");
+		File.WriteAllText(card, """{"SetId":"gt","Page":0,"Map":"elsewhere","X":0,"Y":0,"Z":0}""");
+		// The index is read again 2 s after its last read.
+		Run("wait 2", "start editor_gallery");
+		string slot = Connect("gale");
+		List<string> Gallery(params string[] action) => Run([$"panel {slot} _1545_ _1276_ {string.Join(' ', action)}", "tick 3"]);
+		try
+		{
+			// In the gallery, choosing the set keeps it for this map; an unknown set changes nothing.
+			Gallery("gallery");
+			Gallery("set", "gt");
+			string chosen = File.ReadAllText(card);
+			Assert.Contains("\"Map\": \"editor_gallery\"", chosen);
+			Gallery("set", "nosuch");
+			Assert.Equal(chosen, File.ReadAllText(card));
+			// Page 2 lays out item 61; saving it in view writes it and stars its label, stepping shows its pose.
+			var page = Gallery("page", "1");
+			Assert.Contains(page, l => l.Contains("\"61. m61"));
+			string item = page.Single(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic")).Split(' ')[1][1..];
+			Run($"shoot {slot} {item}", "tick");
+			Assert.Contains(Gallery("save"), l => l.Contains("\"★ 61. m61"));
+			Assert.Contains("models/gt/m61.vmdl", File.ReadAllText(saved));
+			Assert.Contains(Gallery("step", "1"), l => l.EndsWith("анимация: a\""));
+			Assert.Contains(Gallery("save"), l => l.Contains("\"61. m61"));
+			Assert.DoesNotContain("m61", File.ReadAllText(saved));
+		}
+		finally
+		{
+			Gallery("leave");
+			Run($"disconnect {slot}");
+			foreach (var name in new[] { "asset_index.json", "card.json", "saved_assets.json" })
+				File.Delete(Path.Combine(dir, name));
+		}
+	}
+
+	[Fact]
 	public void APlayerWhoFallsOffARouteWithTheRespawnEffectOnGetsItAtTheStart()
 	{
 		Host.Run("start editor_respawn");

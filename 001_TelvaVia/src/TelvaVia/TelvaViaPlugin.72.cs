@@ -265,7 +265,10 @@ public partial class TelvaViaPlugin
 
     /// <summary>
     /// Enters or leaves the asset gallery (the action, or the argument of a "gallery" action).
-    /// A visitor's place is kept and restored on leaving. Null on success, else the refusal.
+    /// A visitor's place is kept and restored on leaving. In the gallery, "set" chooses a set by
+    /// id, "page" turns by the argument's count of pages, "save" saves or unsaves the item in view
+    /// and "step" steps it one pose forward (back on a negative argument). Null on success, else
+    /// the refusal.
     /// </summary>
     private string? ExecuteGalleryCommand(CCitadelPlayerController caller, string action, string arg)
     {
@@ -285,6 +288,28 @@ public partial class TelvaViaPlugin
         {
             _galleryVisitors[ps.SteamId] = (pawn.EyePosition, pawn.Position);
             _gallerySpawnDue = true;
+        }
+        if (step == "set" && FindAssetSet(arg) is { } set)
+        {
+            // A set this map load did not precache needs the reload; the page is laid out after it.
+            SaveGalleryState(new GalleryState(set.Id, 0, Server.MapName, GallerySpot.X, GallerySpot.Y, GallerySpot.Z));
+            if (set.Id != _galleryPrecachedSet && set.Id != "saved") ScheduleGalleryReload();
+            else _gallerySpawnDue = true;
+        }
+        else if (step == "page" && _galleryState is { } state && FindAssetSet(state.SetId) is { } shown)
+        {
+            SaveGalleryState(state with { Page = Math.Clamp(state.Page + (int)ParseFloat(arg, 1f), 0, GetPageCount(shown) - 1) });
+            _gallerySpawnDue = true;
+        }
+        else if ((step == "save" || step == "step") && FindGalleryItemInView(pawn) is { } item)
+        {
+            if (step == "step") ShiftGalleryItem(item, ParseFloat(arg, 1f) < 0f ? -1 : 1);
+            else
+            {
+                if (GallerySaved.RemoveAll(r => r.Asset == item.Asset) == 0) GallerySaved.Add(new RecentMap(item.Asset, item.Anim >= 0 ? item.Anims[item.Anim] : null!));
+                SaveAssets();
+            }
+            item.Label?.SetMessage(BuildLabelText(item, item.Entity is not null, IsAssetPrecached(item.Asset)));
         }
         return null;
     }
