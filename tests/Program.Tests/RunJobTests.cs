@@ -1,10 +1,11 @@
+using System.Text.Json;
 using HostStub;
 using Xunit;
 using static Program.Tests.HostSteps;
 
 namespace Program.Tests;
 
-/// <summary>TelvaVia's route runs and captures: a chain's next route, a capture's modifiers, the route board.</summary>
+/// <summary>TelvaVia's route runs and captures: a chain's next route, a capture's modifiers, the route board, a probe lane's replay.</summary>
 [Collection("Host")]
 public class RunJobTests : IClassFixture<TelvaViaLoaded>
 {
@@ -62,5 +63,31 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 		var best = finish.Split(" ✅ ")[1].Split(" · ")[0];
 		Host.Run($"say {slot} /restart");
 		Assert.NotNull(Until(() => { }, l => l.EndsWith($" _2426_ \"{best}\"")));
+	}
+
+	[Fact]
+	public void AProbeLaneRequestPlayedByItsOwnerWritesAllItsSamples()
+	{
+		string queue = Directory.CreateTempSubdirectory().FullName, results = Directory.CreateTempSubdirectory().FullName;
+		Environment.SetEnvironmentVariable("TELVAVIA_REPLAY_PROBE_QUEUE", queue);
+		Environment.SetEnvironmentVariable("TELVAVIA_REPLAY_PROBES", results);
+		try
+		{
+			Host.Run("start run_probe");
+			var slot = Connect("lan");
+			// A request for lane pl: 16 commands at 64 Hz, a reference frame before each and one after the last.
+			File.WriteAllText(Path.Combine(queue, "replay_probe_lane_pl.json"), JsonSerializer.Serialize(new { version = 1, hz = 64, source = new { }, hero = "Haze",
+				commands = Enumerable.Repeat(new { held = new[] { "W" } }, 16), reference = Enumerable.Range(0, 17).Select(i => new { t = i * 1000 / 64, p = new[] { i * 4f, 0, 0 } }) }));
+			// Read within a poll (250 ms), played by its owner through the lane action (_1270_ _1521_ + lane): its result is written.
+			Run("wait 0.5", $"panel {slot} _1545_ _1270_ _1521_pl");
+			Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__5992_pl_")));
+			var result = JsonDocument.Parse(File.ReadAllText(Directory.GetFiles(results).Single())).RootElement;
+			Assert.Equal((17, true, JsonValueKind.Null), (result.GetProperty("samples").GetArrayLength(), result.GetProperty("complete").GetBoolean(), result.GetProperty("failure").ValueKind));
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("TELVAVIA_REPLAY_PROBE_QUEUE", null);
+			Environment.SetEnvironmentVariable("TELVAVIA_REPLAY_PROBES", null);
+		}
 	}
 }

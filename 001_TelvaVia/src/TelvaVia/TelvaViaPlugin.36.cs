@@ -131,6 +131,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Timer.Every(10.Seconds(), RunFrameUpdate);
         Timer.Every(2.Seconds(), RunLateUpdate);
         Timer.Every(1.Seconds(), RunSecondaryTick);
+        Timer.Every(1.Seconds(), TickLobby);
         // Each listed delay schedules one run of the tertiary tick, so a check happens at several
         // fixed points after load instead of on a repeating timer.
         foreach (int sec in TelvaViaPlugin.StrayBookChecksSec) {
@@ -391,6 +392,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 UpdateViewPick(slot, ps);
                 mark = RecordPerf(StringPool.GetString3622(), mark);
                 TickReplay(slot, ps);
+                TickProbeLanes(slot);
                 mark = RecordPerf(StringPool.GetString3623(), mark);
                 TickPov(slot, ps);
                 mark = RecordPerf(StringPool.GetString3624(), mark);

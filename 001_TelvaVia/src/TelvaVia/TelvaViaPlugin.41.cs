@@ -42,6 +42,14 @@ public partial class TelvaViaPlugin
         _probeLaneIdleSince.Clear();
     }
 
+    /// <summary>The lanes the owner plays are staged and released like the owner's own replay.</summary>
+    private void TickProbeLanes(int slot)
+    {
+        if (slot != _probeLaneOwner) return;
+        foreach (string lane in _probeLanesShown.Split(',', StringSplitOptions.RemoveEmptyEntries))
+            if (_probeLanes.TryGetValue(lane, out PlayerState? f)) TickReplay(slot, f);
+    }
+
     private void ApplyProbeSpeed()
     {
         string path = Path.Combine(ReplayProbeQueue, "replay_probe_speed");
@@ -126,6 +134,35 @@ public partial class TelvaViaPlugin
             File.WriteAllText(Path.Combine(ReplayProbeQueue, "replay_probe_engulf"), JsonSerializer.Serialize(sweeps));
         }
         catch (Exception ex) when (ex is IOException or UnauthorizedAccessException or FormatException or IndexOutOfRangeException) { Log(Cr.Replica.QMessageBudgetIncomplete + ex.Message); }
+    }
+
+    /// <summary>
+    /// Each request replay_probe_lane_NAME.json becomes lane NAME: a bot of its hero that replays its
+    /// commands once the owner plays it. A request BuildRecording refuses is logged; either way
+    /// the file is deleted, unless it cannot be read yet.
+    /// </summary>
+    private void ImportProbeLanes()
+    {
+        if (!Directory.Exists(ReplayProbeQueue)) return;
+        foreach (string path in Directory.GetFiles(ReplayProbeQueue, "replay_probe_lane_*.json"))
+        {
+            string lane = DelegateCache.Instance.LaneNameOf(path);
+            try
+            {
+                var p = JsonSerializer.Deserialize<ReplayProbeInput>(File.ReadAllText(path), JsonWeb)!;
+                Recording rec = BuildRecording(p);
+                int bot = AcquireBotForHero(rec.Hero, int.MaxValue);
+                // A bot counts as in use only while it plays, and its commands go to the first replay
+                // that holds it: a bot another replay still holds is not taken, the lane gets its own.
+                if (GetAllLanes().Any(f => f.Replay?.BotSlot == bot)) bot = SpawnBot(rec.Hero);
+                _probeLanes[lane] = new PlayerState { Replay = new Replay { Rec = rec, BotSlot = bot, SettleMs = p.Start.SettleMs, KeepCooldowns = p.Start.KeepCooldowns,
+                    Probe = new global::Menu.ReplayWriteSession { Source = p.Source, Hz = p.Hz, Id = lane, Reference = p.Reference, Marks = p.Marks ?? new(), CaptureGeometry = p.CaptureGeometry } } };
+                _probeLaneRoutes[lane] = p.Reference;
+            }
+            catch (Exception ex) when (ex is JsonException or ArgumentException) { Log(Path.GetFileName(path) + Resources.StringPool.jX() + ex.Message); }
+            catch (Exception ex) when (ex is IOException or UnauthorizedAccessException) { continue; }
+            File.Delete(path);
+        }
     }
 
     // ------------------------------------------------------------------ строитель дорожек

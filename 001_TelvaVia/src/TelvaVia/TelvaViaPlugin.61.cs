@@ -657,12 +657,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private static bool HasHero(CCitadelBaseAbility ability) => ability != null;
 
-    // Reads the probe requests the queue directory holds: speed, finished lanes, sweeps.
+    // Reads the probe requests the queue directory holds: speed, finished lanes, sweeps, lane requests.
     private void PollReplayProbeQueue()
     {
         ApplyProbeSpeed();
         DeleteProbeRequest();
         ImportProbeSeed();
+        ImportProbeLanes();
     }
 
     #endregion

@@ -255,6 +255,7 @@ public partial class TelvaViaPlugin
             lane = _probeLanes.Values.FirstOrDefault(p => p.Replay?.BotSlot == e.PlayerSlot);
         }
         if (lane?.Replay is not { Active: true, Done: false } r || GetHeroPawnForSlot(e.PlayerSlot) is not { } pawn) return;
+        r.MaxBotBatch = Math.Max(r.MaxBotBatch, e.Usercmds.Count);
         foreach (CCitadelUserCmdPB step in e.Usercmds)
         {
             if (r.CmdIdx >= r.Rec.Cmds.Count)
@@ -262,6 +263,8 @@ public partial class TelvaViaPlugin
                 r.Active = false;
                 if (r.ForBook) { r.Lap++; r.CmdIdx = 0; r.Staged = false; r.Wait.Restart(); }
                 else r.Done = true;
+                // A probe lane takes its final sample, after the last command, and writes its result.
+                if (r.Probe is not null) { ApplyReplayFrame(r, pawn); WriteProbe(owner, r); }
                 break;
             }
             ApplyReplayFrame(r, pawn);

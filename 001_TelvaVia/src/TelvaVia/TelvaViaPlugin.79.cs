@@ -385,7 +385,8 @@ public partial class TelvaViaPlugin
     {
         if (!_probeLanes.TryGetValue(lane, out var laneState) || laneState.Replay is not { } replay) return;
         _probeLaneOwner = slot;
-        replay.Active = true;
+        RunBotServerCommands();
+        replay.Wait.Restart();
         _probeLanesShown = string.Join(',', _probeLanesShown.Split(',', StringSplitOptions.RemoveEmptyEntries).Append(lane).Distinct());
     }
 
