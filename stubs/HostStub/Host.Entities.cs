@@ -1,6 +1,6 @@
 // Stand-in host: the input commands of the entity world (see World.Entities.cs): hold buttons,
-// move a player, hurt an entity, fire a shot, grant currency, raise a modifier event, spawn an entity as the
-// game does.
+// move a player, hurt an entity, fire a shot, grant currency, raise a modifier event, mantle, spawn an entity as
+// the game does.
 using System.Numerics;
 using DranoLin.Api;
 
@@ -28,7 +28,7 @@ public static unsafe partial class Host
 		}
 	}
 
-	/// <summary>damage TARGET ATTACKER AMOUNT: entity indices (-1: no attacker); through the damage hook.</summary>
+	/// <summary>damage TARGET ATTACKER AMOUNT [HITGROUP]: entity indices (-1: no attacker), the hit group struck (0); through the damage hook.</summary>
 	[Input("damage")]
 	static void Damage(string args)
 	{
@@ -37,6 +37,7 @@ public static unsafe partial class Host
 			return;
 		var attacker = World.At(int.Parse(w[1]))?.Ptr ?? 0;
 		var info = Natives.NewDamageInfo(0, attacker, 0, float.Parse(w[2]), 0);
+		if (w.Length > 3) World.Field<int>(info, "CTakeDamageInfo", "m_iHitGroupId") = int.Parse(w[3]);
 		Natives.Damage(target.Ptr, info);
 		System.Runtime.InteropServices.NativeMemory.Free((void*)info);
 	}
@@ -95,6 +96,20 @@ public static unsafe partial class Host
 		var w = Words(args);
 		nint At(int i) => i < w.Length ? World.At(int.Parse(w[i]))?.Ptr ?? 0 : 0;
 		ModifierEvent(Enum.Parse<EModifierEvent>(w[0], true), At(1), At(2), At(3));
+	}
+
+	/// <summary>
+	/// mantle SLOT ABILITY: the slot's pawn mantles: its mantle ability (ABILITY, the ability's designer name, in the
+	/// pawn's ability list from its first mantle on) starts at the server's time.
+	/// </summary>
+	[Input("mantle")]
+	static void Mantle(string args)
+	{
+		var w = Words(args);
+		if (World.Controller(int.Parse(w[0])) is not { } c || World.Pawn(c) is not { } p)
+			return;
+		var ability = p.Items.Select(World.FromHandle).FirstOrDefault(i => i?.Designer == w[1]) ?? Natives.GiveItem(p, w[1]);
+		World.Field<float>(ability.Ptr, "CCitadel_Ability_Mantle", "m_flStartTime") = World.Globals->CurTime;
 	}
 
 	/// <summary>spawn CLASS [X Y Z]: the game spawns an entity of the class (designer name) there, as it spawns troopers.</summary>

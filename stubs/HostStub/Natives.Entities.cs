@@ -347,15 +347,16 @@ public static unsafe partial class Natives
 	/// <summary>An item is an ability entity of that name in the pawn's ability list.</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void* AddItem(void* pawn, byte* name, int enhanced)
+		=> Get((nint)pawn) is { } p ? (void*)GiveItem(p, Host.Text(name)).Ptr : null;
+
+	internal static Ent GiveItem(Ent p, string name)
 	{
-		if (Get((nint)pawn) is not { } p)
-			return null;
-		var item = Create(Host.Text(name));
+		var item = Create(name);
 		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
 		Field<uint>(item.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
 		p.Items.Add(item.Handle);
 		WriteAbilities(p);
-		return (void*)item.Ptr;
+		return item;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -457,6 +458,7 @@ public static unsafe partial class Natives
 				VictimHealthMax = Field<int>(e.Ptr, "CBaseEntity", "m_iMaxHealth"),
 				VictimHealthNew = health,
 				HealthLost = before - health,
+				HitgroupId = Field<int>(info, "CTakeDamageInfo", "m_iHitGroupId"),
 				ServerTick = Globals->TickCount,
 			}, 1UL << slot);
 	}

@@ -66,12 +66,18 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 	public void ADrillStartedInTheAimArenasHubEndsWithItsScreenAndResult() => OnHubMap("ari", "76561190000000702", (slot, _) =>
 	{
 		// The aim arena (_2442_) is chosen on the panel (_1273_); /hub puts the player in its hub, where the panel's
-		// aim command (_1865_) starts a timed flick test (_11_ _1924_, level 0) in zone1: its clock (_2966_) counts 180 s.
+		// aim command (_1865_) starts a timed tracking test (_11_ _1014_, level 0) in zone1 against a bot (its slot after
+		// _1369_): its clock (_2966_) counts 180 s.
 		Assert.Contains("plugin> _1548_mode bomb -> _2442_ (slot " + slot + ")", Run($"panel {slot} _1545_ _1273_ _2442_", "tick 3"));
-		var started = Run($"say {slot} /hub", $"panel {slot} _1545_ _1865_ _11_ _1924_ 0 zone1 0,0,0,0,1", "tick 3");
+		var started = Run($"say {slot} /hub", $"panel {slot} _1545_ _1865_ _11_ _1014_ 0 zone1 0,0,0,0,1", "tick 3");
 		Assert.Contains(started, l => l.StartsWith($"hud> [{slot}] _1591_ set _2966_ ") && l.Contains("\"Points\":180,"));
-		// When it runs out, the end screen (_1572_) shows the result and the result goes to the web API (_5786_).
-		Assert.Contains(Run("wait 181"), l => l.StartsWith($"hud> [{slot}] _1591_ set _1572_ {{"));
+		var bot = started.Single(l => l.StartsWith($"plugin> _1548__1368_{slot}_1369_")).Split("_1369_")[1].Split('_')[0];
+		int PawnOf(string s) => World.Pawn(World.Controller(int.Parse(s))!)!.Index;
+		// Once the round is live, a head hit (hit group 1) on the bot.
+		Run("tick 5", "wait 2", $"damage {PawnOf(bot)} {PawnOf(slot)} 10 1", "tick");
+		// When it runs out, the end screen (_1572_) shows the result, its head share 100% (Shots), and the result goes
+		// to the web API (_5786_).
+		Assert.Contains(Run("wait 181"), l => l.StartsWith($"hud> [{slot}] _1591_ set _1572_ {{") && l.Contains("\"Shots\":100,"));
 		string url = Environment.GetEnvironmentVariable("TELVAVIA_API_URL")! + "_5786_";
 		using var http = new HttpClient();
 		Assert.True(Until(() => http.GetAsync(url).Result is { IsSuccessStatusCode: true } posted

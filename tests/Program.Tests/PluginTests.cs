@@ -75,18 +75,24 @@ static class HostSteps
 	}
 
 	/// <summary>A route of 60 samples along x from (0, 0, 0), captured (/rec arms, the use button 8192 starts and ends it) and sent to be saved as id, named Run.</summary>
-	public static void CaptureAndSave(string slot, string id, params string[] armed)
+	public static void CaptureAndSave(string slot, string id, params string[] armed) => CaptureAndSave(slot, id, armed, _ => []);
+
+	/// <summary>The same capture, with the lines along gives for a sample (its number) run before its tick.</summary>
+	public static void CaptureAndSave(string slot, string id, string[] armed, Func<int, string[]> along)
 	{
 		Run([$"move {slot} 0 0 0", "tick", $"say {slot} /rec", .. armed, $"press {slot} 8192", "tick"]);
 		for (int i = 0; i < 60; i++)
-			Run($"move {slot} {i * 50} 0 0", "tick");
+			Run([$"move {slot} {i * 50} 0 0", .. along(i), "tick"]);
 		Run($"press {slot} 8192", "tick", $"say {slot} /save {id} Run");
 	}
 
 	/// <summary>The route captured and saved as id, once the routes list it under its name.</summary>
-	public static void RecordAndSave(string slot, string id, params string[] armed)
+	public static void RecordAndSave(string slot, string id, params string[] armed) => RecordAndSave(slot, id, armed, _ => []);
+
+	/// <summary>The same, with the lines along gives for a sample run before its tick.</summary>
+	public static void RecordAndSave(string slot, string id, string[] armed, Func<int, string[]> along)
 	{
-		CaptureAndSave(slot, id, armed);
+		CaptureAndSave(slot, id, armed, along);
 		Assert.NotNull(Until(() => Host.Run($"say {slot} /routes"), l => l.StartsWith($"chat> [{slot}] _1548_{id}_1883_Run_")));
 	}
 }

@@ -360,7 +360,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Points are base plus the speed bonus scaled by the clamped fraction, then multiplied by
         // the streak multiplier. With Hits (10, 20), a lifetime of 1000 ms and a hit at 250 ms,
         // that is 10 + round(20 * 0.75) = 25 before the streak multiplier and the boost scaling.
-        int steps = ScaleForBoost(d, num4 * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)arg / (float)arg2, 0f, 1f))));
+        int steps = d.LastHitPoints = ScaleForBoost(d, num4 * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)arg / (float)arg2, 0f, 1f))));
         bool step = d.Chain.RegisterHit(steps);
         state.Flow.Stack.Register(rules.Item6 ? StringPool.GetString1057() : StringPool.GetString1056(), steps, step, d.Chain.Raw, 1f);
         if (!rules.Item6) {

@@ -148,7 +148,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         // Base 5, plus up to 10 for speed that falls linearly to 0 at LifeMs, plus 5 while
         // sliding. A ball downed at half its life while sliding gives 5 + 5 + 5 = 15 before the
         // boost.
-        var earned = ScaleForBoost(aim, 5 + (int)MathF.Round(10 * Math.Max(0, 1 - (float)ms / p.LifeMs)) + (sliding ? 5 : 0));
+        var earned = aim.LastHitPoints = ScaleForBoost(aim, 5 + (int)MathF.Round(10 * Math.Max(0, 1 - (float)ms / p.LifeMs)) + (sliding ? 5 : 0));
         var extended = aim.Chain.RegisterHit(earned);
         state.Flow.Stack.Register(p.Track ? "track" : sliding ? "base target" : "flick", earned, extended, aim.Chain.Raw, 1f);
         PlaySoundSafe(slot, state.Flow, "flick.hit", extended ? 1f : 0.5f);

@@ -96,11 +96,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         aim.Since = Environment.TickCount64;
         // Every round counter starts at zero here so statistics from a previous round never carry
         // over.
-        aim.Shots = aim.Hits = aim.Heads = aim.HeadHits = aim.Misses = aim.Streak = aim.Total = aim.LiveTicks = aim.FireTicks = 0;
+        aim.Shots = aim.Hits = aim.Heads = aim.HeadHits = aim.Misses = aim.Streak = aim.Total = aim.LiveTicks = aim.FireTicks = aim.OutTicks = 0;
         aim.ShotsWaiting.Clear();
         aim.HitsWaiting.Clear();
         aim.Forgiven.Clear();
-        aim.Damage = 0f;
+        aim.Damage = aim.OutMost = 0f;
         aim.Chain.EndStreak();
         ResetExtras(aim.Extras, aim.Since);
         ResetBoost(aim.Boost);

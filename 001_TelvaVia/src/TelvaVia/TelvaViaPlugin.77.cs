@@ -27,16 +27,12 @@ public partial class TelvaViaPlugin
         events.Add(new FunnelEntry(name, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), source, target, st.Plan));
     }
 
-    /// <summary>While recording, each technique the tracker reports becomes a mark at the current frame.</summary>
+    /// <summary>While recording, the capture's mark tracker follows the player's pawn each tick.</summary>
     private void RecordMarkFlow(int slot, PlayerState st)
     {
-        if (!st.Recording || st.Rec is not { } rec)
-        {
-            st.Flow.OnTechnique = null;
-            return;
-        }
-        var flow = st.Flow;
-        flow.OnTechnique = (move, name) => rec.Marks.Add(new RouteMark { I = rec.Frames.Count, P = [flow.Pos.X, flow.Pos.Y, flow.Pos.Z], N = name });
+        if (!st.Recording || st.Rec?.MarkFlow is not { } flow || GetHeroPawnForSlot(slot) is not { } pawn) return;
+        flow.Held = st.Flow.Held;
+        SampleMovement(slot, flow, pawn, false);
     }
 
     /// <summary>Numbered storage is chosen once, when the first packet arrives with real command numbers.</summary>

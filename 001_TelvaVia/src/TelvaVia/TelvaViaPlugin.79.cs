@@ -22,7 +22,7 @@ public partial class TelvaViaPlugin
         {
             if (GetHeroPawnForSlot(slot) is not { } pawn) return false;
             var armed = st.ArmedRecording;
-            st.Rec = new Recording
+            var rec = st.Rec = new Recording
             {
                 Hero = pawn.HeroID,
                 AnchorId = armed?.AnchorId,
@@ -32,6 +32,9 @@ public partial class TelvaViaPlugin
                 Meta = armed?.Meta ?? new RouteSettings(),
                 Modifiers = armed?.Modifiers,
             };
+            // Each technique the capture's tracker names becomes a mark at the current frame.
+            var flow = rec.MarkFlow = new MovementTracker();
+            flow.OnTechnique = (move, name) => (rec.Marks ??= []).Add(new RouteMark { I = rec.Frames.Count, P = [flow.Pos.X, flow.Pos.Y, flow.Pos.Z], N = name });
             st.RecArmed = false;
             st.Recording = true;
             ClearRecordingHud(slot, st);

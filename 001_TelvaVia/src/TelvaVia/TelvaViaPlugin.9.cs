@@ -117,6 +117,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             _aimLastDamageMsg = (tick, victim, damage, hitgroup);
             // The message settles the shot that drew it and counts its hit, as a ball hit does.
             aim.CountHit(Environment.TickCount64);
+            aim.HeadHits++;
+            aim.Damage += damage;
             _aimHitgroups[hitgroup] = _aimHitgroups.GetValueOrDefault(hitgroup) + 1;
             // Hitgroup 1 is the head here; any other hitgroup is tallied above and then ends
             // processing with no chain change.

@@ -322,9 +322,15 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 			: PadRise;
 		Vector3 center = aim.Zone.Center is Vector3 zoneCenter && aim.Zone.Set ? zoneCenter : aim.Spot;
 		Vector3 botPos = botPawn.Position;
-		// Only horizontal distance counts, so jumps and grapples never trip this; 400 units of
-		// slack let tricks carry the bot just past the rim.
-		if (Vector2.Distance(new Vector2(botPos.X, botPos.Y), new Vector2(center.X, center.Y)) > reach + 400f)
+		// Only horizontal distance counts, so jumps and grapples never trip this. A tick past the
+		// rim counts as out; 400 units of slack let tricks carry the bot just past it.
+		float outside = Vector2.Distance(new Vector2(botPos.X, botPos.Y), new Vector2(center.X, center.Y)) - reach;
+		if (outside > 0f)
+		{
+			aim.OutTicks++;
+			aim.OutMost = MathF.Max(aim.OutMost, outside);
+		}
+		if (outside > 400f)
 		{
 			Log($"{StringPool.NI()}{slot}{StringPool.jt()}{Vector3.Distance(botPos, center).ToString(StringPool.Jr())}{StringPool.oC()}");
 			aim.Phase = DeployStage.Staging;
