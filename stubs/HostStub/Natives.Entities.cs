@@ -1,7 +1,9 @@
 // Stand-in for the game server's entity, player, hero, modifier, currency and damage slots: not the
 // real server. Plain behaviour over World (World.Entities.cs); currency and damage ask the framework's
-// hooks first as the server does and apply only what they let through; an executed ability's
-// modifier events go to the framework; printing uses the "ent+ ", "ent- ", "hud> " and "log> " prefixes.
+// hooks first as the server does and apply only what they let through; a hero's pawn carries the
+// hero's four signature abilities, and a cast (executed, or its button held) starts the ability's
+// cooldown and sends its modifier events to the framework; printing uses the "ent+ ", "ent- ", "hud> "
+// and "log> " prefixes.
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -216,14 +218,36 @@ public static unsafe partial class Natives
 	/// <summary>
 	/// The controller's hero (m_nHeroID of its m_PlayerDataGlobal) becomes the named one. The stand-in's
 	/// heroes are the framework's Heroes by the names it gives them: "hero_" and the member's name, or
-	/// the id for one without a member; any other name changes nothing.
+	/// the id for one without a member; any other name changes nothing. Its pawn gets the hero's four
+	/// signature abilities in place of any it had.
 	/// </summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static void SelectHero(void* controller, byte* hero)
 	{
 		var name = Host.Text(hero);
-		if (Get((nint)controller) is { } c && name.StartsWith("hero_") && Enum.TryParse(name[5..], true, out Heroes id))
-			Field<uint>(c.Ptr + Off("CCitadelPlayerController", "m_PlayerDataGlobal"), "PlayerDataGlobal_t", "m_nHeroID") = (uint)id;
+		if (Get((nint)controller) is not { } c || !name.StartsWith("hero_") || !Enum.TryParse(name[5..], true, out Heroes id))
+			return;
+		Field<uint>(c.Ptr + Off("CCitadelPlayerController", "m_PlayerDataGlobal"), "PlayerDataGlobal_t", "m_nHeroID") = (uint)id;
+		if (Pawn(c) is { } p)
+			GiveSignatureAbilities(p, name[5..].ToLowerInvariant());
+	}
+
+	/// <summary>Abilities citadel_ability_HERO_1 to _4 in the signature slots 0 to 3, ready to cast.</summary>
+	static void GiveSignatureAbilities(Ent p, string hero)
+	{
+		foreach (var old in p.Items.Select(FromHandle).OfType<Ent>().Where(a => Field<short>(a.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") < 4).ToList())
+		{
+			p.Items.Remove(old.Handle);
+			Remove(old);
+		}
+		for (short slot = 0; slot < 4; slot++)
+		{
+			var ability = Create($"citadel_ability_{hero}_{slot + 1}");
+			Field<short>(ability.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = slot;
+			Field<uint>(ability.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
+			p.Items.Insert(slot, ability.Handle);
+		}
+		WriteAbilities(p);
 	}
 
 	/// <summary>Respawns the pawn where it stands: alive, at full health.</summary>
@@ -373,14 +397,29 @@ public static unsafe partial class Natives
 		=> WriteVector(p.Ptr + Off("CCitadelPlayerPawnBase", "m_CCitadelAbilityComponent") + Off("CCitadelAbilityComponent", "m_vecAbilities"),
 			p.Items.Select(h => (nint)h).ToList(), sizeof(uint));
 
-	/// <summary>Casts at once: the modifier events of a cast (before and after it) go to the framework.</summary>
+	/// <summary>Casts at once unless the ability is on cooldown (1 when it cast).</summary>
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	public static int ExecuteAbility(void* pawn, void* ability, byte alt, byte flags)
+		=> Get((nint)ability) is { } a && Cast((nint)pawn, a) ? 1 : 0;
+
+	/// <summary>How long an ability stays on cooldown after a cast, in seconds of game time.</summary>
+	const float Cooldown = 10f;
+
+	/// <summary>
+	/// A cast of an ability off cooldown: its cooldown starts now, and the modifier events of the cast
+	/// (before and after it) go to the framework.
+	/// </summary>
+	internal static bool Cast(nint pawn, Ent ability)
 	{
-		Host.Print($"log> execute ability #{Get((nint)ability)?.Index} by #{Get((nint)pawn)?.Index}");
-		Host.ModifierEvent(EModifierEvent.AbilityPreExecuted, (nint)pawn, 0, (nint)ability);
-		Host.ModifierEvent(EModifierEvent.AbilityExecuted, (nint)pawn, 0, (nint)ability);
-		return 1;
+		ref var end = ref Field<float>(ability.Ptr, "CCitadelBaseAbility", "m_flCooldownEnd");
+		if (end > Globals->CurTime)
+			return false;
+		Field<float>(ability.Ptr, "CCitadelBaseAbility", "m_flCooldownStart") = Globals->CurTime;
+		end = Globals->CurTime + Cooldown;
+		Host.Print($"log> execute ability #{ability.Index} by #{Get(pawn)?.Index}");
+		Host.ModifierEvent(EModifierEvent.AbilityPreExecuted, pawn, 0, ability.Ptr);
+		Host.ModifierEvent(EModifierEvent.AbilityExecuted, pawn, 0, ability.Ptr);
+		return true;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]

@@ -2,7 +2,8 @@
 // and tick: a connect gives the slot its controller and pawn, a disconnect removes them, a new map
 // removes every entity but the players', and each tick lets every walking player in the air fall,
 // sets its on-ground flag and runs its move message, user command, buttons and snapshot through the
-// framework's entries, printing what the plug-ins changed.
+// framework's entries, printing what the plug-ins changed; the hero casts each ability or item whose
+// button it then holds.
 using Google.Protobuf;
 using DranoLin.Api;
 
@@ -42,8 +43,7 @@ public static unsafe partial class World
 			var (buttons, ticks) = Pressed.GetValueOrDefault(slot);
 			Pressed[slot] = ticks > 1 ? (buttons, ticks - 1) : default;
 			ulong held = ticks > 0 ? buttons : 0;
-			Usercmds(slot, held);
-			AbilityAttempt(slot, held);
+			AbilityAttempt(slot, held | Usercmds(slot, held));
 			CheckTransmit(slot);
 		}
 	}
@@ -51,11 +51,12 @@ public static unsafe partial class World
 	/// <summary>
 	/// One user command with the held buttons, first in the client's move message with its number (as
 	/// the client sends it), then to the user command entry; printed again when the plug-ins changed it.
+	/// Gives the buttons the command holds as the plug-ins sent it back.
 	/// </summary>
-	static void Usercmds(int slot, ulong held)
+	static ulong Usercmds(int slot, ulong held)
 	{
 		if (M.OnProcessUsercmds == 0)
-			return;
+			return held;
 		var command = new CCitadelUserCmdPB { Base = new CBaseUserCmdPB { ClientTick = Globals->TickCount, ButtonsPb = new CInButtonStatePB { Buttonstate1 = held } } };
 		var stream = new MemoryStream();
 		command.WriteDelimitedTo(stream);
@@ -65,9 +66,12 @@ public static unsafe partial class World
 		int length = back.Length;
 		fixed (byte* i = sent, o = back)
 			((delegate* unmanaged[Cdecl]<int, byte*, int, byte*, int*, void>)M.OnProcessUsercmds)(slot, i, sent.Length, o, &length);
-		if (!back.AsSpan(0, length).SequenceEqual(sent))
-			foreach (var changed in Parse(back, length))
-				Host.Print($"log> usercmd {slot} {changed}");
+		if (back.AsSpan(0, length).SequenceEqual(sent))
+			return held;
+		var commands = Parse(back, length);
+		foreach (var changed in commands)
+			Host.Print($"log> usercmd {slot} {changed}");
+		return commands.LastOrDefault()?.Base?.ButtonsPb?.Buttonstate1 ?? held;
 	}
 
 	static List<CCitadelUserCmdPB> Parse(byte[] data, int length)
@@ -79,16 +83,33 @@ public static unsafe partial class World
 		return list;
 	}
 
-	/// <summary>The held buttons and their changes since the last tick; printed when the plug-ins blocked or forced some.</summary>
+	/// <summary>
+	/// The held buttons (the client's and those of its command as the plug-ins sent it back) and their
+	/// changes since the last tick go to the pawn's button state (held,
+	/// changed, scroll in its movement services), where the ability-attempt entry reads and writes them;
+	/// printed when the plug-ins blocked or forced some. Then the hero casts what it holds the button
+	/// of: a signature ability by Ability1 to Ability4, an item (slots 4 to 7) by One to Four.
+	/// </summary>
 	static void AbilityAttempt(int slot, ulong held)
 	{
-		ulong changed = held ^ LastHeld.GetValueOrDefault(slot), scroll = 0, result = held;
+		ulong changed = held ^ LastHeld.GetValueOrDefault(slot);
 		LastHeld[slot] = held;
+		var pawn = Controller(slot) is { } c ? Pawn(c) : null;
+		ulong* own = stackalloc ulong[3], state = pawn != null ? ButtonState(pawn) : own;
+		(state[0], state[1], state[2]) = (held, changed, 0);
 		if (M.OnAbilityAttempt != 0)
-			((delegate* unmanaged[Cdecl]<int, ulong*, ulong*, ulong*, void>)M.OnAbilityAttempt)(slot, &result, &changed, &scroll);
-		if (result != held)
-			Host.Print($"log> buttons {slot} {held:X} -> {result:X}");
+			((delegate* unmanaged[Cdecl]<int, ulong*, ulong*, ulong*, void>)M.OnAbilityAttempt)(slot, state, state + 1, state + 2);
+		if (state[0] != held)
+			Host.Print($"log> buttons {slot} {held:X} -> {state[0]:X}");
+		foreach (var ability in pawn?.Items.Select(FromHandle).OfType<Ent>() ?? [])
+			if (Field<short>(ability.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") is >= 0 and < 8 and var key
+				&& (state[0] & (ulong)InputButton.Ability1 << key) != 0)
+				Natives.Cast(pawn!.Ptr, ability);
 	}
+
+	/// <summary>The pawn's button state: m_pButtonStates of m_nButtons in its movement services.</summary>
+	static ulong* ButtonState(Ent pawn)
+		=> (ulong*)(Field<nint>(pawn.Ptr, "CBasePlayerPawn", "m_pMovementServices") + Off("CPlayer_MovementServices", "m_nButtons") + Off("CInButtonState", "m_pButtonStates"));
 
 	/// <summary>Every live entity goes to the player unless the plug-ins hide it; the hidden list is printed when it changes.</summary>
 	static void CheckTransmit(int slot)

@@ -22,8 +22,9 @@ public static class Api
 	// Aim zones (MapZones): put on GetString1408() or GetString1409() + steam id + GetString1410() +
 	// name, read for a map as AimZoneResponse on LoadString5807() + map.
 	const int ZonesSave = 1408, ZonesSaveBy = 1409, Zones = 5807;
-	// Content (map data by map name): put on tf() or tF() + steam id + nD() + name, read on tf().
-	const int Content = 3312, ContentBy = 3288;
+	// Content (map data by map name): put on tf() or tF() + steam id + nD() + name, read on tf(); the
+	// published catalogue the hub reads on LoadString5851() is that same content.
+	const int Content = 3312, ContentBy = 3288, HubCatalog = 5851;
 	// Farm points (FarmPoint): posted and listed on GetString2761(), deleted by id on GetString2771().
 	const int Points = 2761, PointDelete = 2771;
 	// Map props (MapPair): saved on /map-props/save, read for a map as a list on /map-props?map= and as
@@ -130,6 +131,8 @@ public static class Api
 				break;
 			case ("GET", Content):
 				return (200, Docs.GetValueOrDefault(path)?.DeepClone() ?? new JsonObject());
+			case ("GET", HubCatalog):
+				return (200, Docs.GetValueOrDefault("/" + Mark(Content))?.DeepClone() ?? new JsonObject());
 			case ("GET", Points):
 				return (200, ListAt(path).DeepClone());
 			case ("DELETE", PointDelete):
