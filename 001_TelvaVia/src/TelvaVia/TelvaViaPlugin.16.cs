@@ -37,6 +37,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 if (castRun != null)
                 {
                     MarkParried(castRun, false);
+                    // The press: its game time and count feed IsPressWindowOpen, and each bot in
+                    // play keeps its first press, which the reaction to its counter is taken from.
+                    castRun.PressTime = GlobalVars.CurTime;
+                    castRun.PressCounters++;
+                    foreach (var bot in castRun.Bots.Where(b => (b.Active || b.Over) && b.CounterPressAt == 0))
+                    {
+                        bot.CounterPressAt = Environment.TickCount64;
+                    }
                 }
             }
             return;
@@ -45,7 +53,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (run != null)
         {
             Log(StringPool.GetString2194() + kind);
-            MarkParried(run, true, ResolveCounterCast(run, e));
+            var countered = ResolveCounterCast(run, e);
+            MarkParried(run, true, countered);
+            // The counter the press brought: its entry goes to the history with the time from
+            // the press.
+            if (countered is { Countered: true })
+            {
+                RecordCounterPress(run, countered, countered.CounteredAt);
+            }
             // Opens a 1500 ms window in which ReconcileCooldowns clears cooldowns instead of
             // copying them from source to mirror.
             run.RefreshUntil = Environment.TickCount64 + 1500;
@@ -92,6 +107,36 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     bot.StruckAt = now;
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// Damage from a run's bot on the run's player: the bot's cast landed, with the ability it cast
+    /// last. A blow that takes the player down is a hit, and one before the bot's judge time ends a
+    /// hub play at once.
+    /// </summary>
+    private void MarkBotDamage(TakeDamageEvent e)
+    {
+        foreach (var (slot, st) in _players)
+        {
+            if (st.Cs.Run is not { } run || e.Entity is not { } player || GetHeroPawnForSlot(slot)?.EntityIndex != player.EntityIndex)
+            {
+                continue;
+            }
+            var bot = run.Bots.FirstOrDefault(b => GetHeroPawnForSlot(b.BotSlot) is { } pawn
+                && (pawn.EntityIndex == e.Info.Attacker?.EntityIndex || pawn.EntityIndex == e.Info.Originator?.EntityIndex));
+            if (bot == null)
+            {
+                return;
+            }
+            bot.Landed = true;
+            bot.HitAbility = bot.LastCastAbility;
+            if (e.Info.Damage >= player.Health)
+            {
+                bot.Hit = true;
+                bot.Smoked = Environment.TickCount64 < bot.JudgeAt;
+            }
+            return;
         }
     }
 

@@ -417,6 +417,7 @@ public partial class TelvaViaPlugin
         if (!bot.ItemsSynced)
         {
             bot.ItemsSynced = true;
+            bot.OwnItemKeys = GetAimInputButtons(bot.Items);
             if (SyncBotItems(pawn, bot))
                 bot.UpgradedAt = Environment.TickCount64;
         }

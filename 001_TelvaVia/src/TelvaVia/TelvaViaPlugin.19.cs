@@ -127,6 +127,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             q.LastCastAbility = ability;
             q.LastCastAt = Environment.TickCount64;
         }
+        // The first cast opens the window of a second tact.
+        q.FirstTactAt = q.LastCastAt;
         Log($"fenrivio bot{q.BotSlot} cast {ability} @cmd {q.CmdIdx}{note}");
     }
 

@@ -58,11 +58,15 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     }
 
     /// <summary>
-    /// The damage hook: a pool bot's hit that the farm ghost rules block is stopped; otherwise the
-    /// first helper with an opinion decides (null = no opinion).
+    /// The damage hook: the cast test and a counterspell run see every damage; a pool bot's hit that
+    /// the farm ghost rules block is stopped; otherwise the first helper with an opinion decides
+    /// (null = no opinion).
     /// </summary>
-    public override HookResult OnTakeDamage(TakeDamageEvent e) =>
-        ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
+    public override HookResult OnTakeDamage(TakeDamageEvent e) {
+        CheckLanding(e.Info.Attacker, e.Entity, nameof(OnTakeDamage));
+        MarkBotDamage(e);
+        return ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
+    }
 
     /// <summary>
     /// Damage to a flick ball counts as a hit when the ball's player dealt it. The ball itself

@@ -28,7 +28,7 @@ public partial class TelvaViaPlugin
         _players.Values.Any(p => p.Cs.Run is { } run && run.Bots.Any(b => b.BotSlot == slot));
 
     private bool IsBotSlotInUse(int slot) =>
-        IsBotSlotClaimed(slot) || IsBotSlotTracked(slot) || FindReplayForSlot(slot) is { Active: true };
+        IsBotSlotClaimed(slot) || IsBotSlotTracked(slot) || IsCastTestSlot(slot) || FindReplayForSlot(slot) is { Active: true };
 
     /// <summary>
     /// A free pool bot already on the hero, else a new one while the pool holds fewer than

@@ -233,7 +233,11 @@ public partial class TelvaViaPlugin
             Bait = action.Bait,
             Approach = approach,
             Items = action.Items?.ToList() ?? [],
+            Casts = CollectAbilityCasts(rec, action.Items),
+            RunSpeed = HeroStats.GetStats(GetHeroName(rec.Hero)).Item1,
             StartedAt = Environment.TickCount64,
+            // Not judged until JudgeBotCast sets the judge time.
+            JudgeAt = long.MaxValue,
         };
     }
 
