@@ -1,5 +1,7 @@
 using System.Text;
+using System.Text.RegularExpressions;
 using DranoLin.Api;
+using Google.Protobuf;
 using HostStub;
 using Xunit;
 using static Program.Tests.HostSteps;
@@ -38,6 +40,30 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 			File.Delete(grants);
 		}
 	}
+
+	/// <summary>
+	/// The hub map's counterspell content at the web API, loaded by the plug-in as it loads again: spot sp29 (zone 400),
+	/// scenario sc29 there and three Haze actions of 64 commands holding Ability1 from command 10 to 12.
+	/// </summary>
+	static void SeedCounterspell()
+	{
+		string Cmd(int i) => Convert.ToBase64String(new CCitadelUserCmdPB { Base = new CBaseUserCmdPB { ButtonsPb = new CInButtonStatePB
+		{
+			Buttonstate1 = i is >= 10 and <= 12 ? (ulong)InputButton.Ability1 : 0, Buttonstate2 = i is 10 or 13 ? (ulong)InputButton.Ability1 : 0,
+		} } }.ToByteArray());
+		string cmds = string.Join(",", Enumerable.Range(0, 64).Select(i => $"\"{Cmd(i)}\""));
+		string actions = string.Join(",", Enumerable.Range(1, 3).Select(n => $$$"""{"id":"act9{{{n}}}","name":"Haze {{{n}}}","spot":"sp29","drill":"sc29","hero":"hero_haze","catch":5,"to":64,"cmds":[{{{cmds}}}],"frames":[{"p":[300,{{{n * 40}}},0]}]}"""));
+		using (var http = new HttpClient())
+			http.PutAsync(Environment.GetEnvironmentVariable("TELVAVIA_API_URL") + "_3312_", new StringContent($$$"""{"_5884_":{"spots":[{"id":"sp29","p":[0,0,0],"zoneR":400}],"drills":[{"id":"sc29","spot":"sp29"}],"scenarios":[{{{actions}}}]}}""",
+				Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+		Host.Run("reload");
+	}
+
+	/// <summary>Waits for a cast by a pawn other than the player's (a bot's, as the host logs it) and gives that pawn's index.</summary>
+	static string BotCast(int player) =>
+		HostSteps.Until(() => Host.Run("wait 0.1"), l => l.StartsWith("log> execute ability #") && !l.EndsWith($" by #{player}"))!.Split('#')[^1];
+
+	static CCitadelPlayerPawn PawnOf(string slot) => Players.FromSlot(int.Parse(slot))!.GetHeroPawn()!;
 
 	/// <summary>Whether done comes true within 5 s (the web calls run in the background).</summary>
 	static bool Until(Func<bool> done)
@@ -86,4 +112,53 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _1896_ {{\"Phase\":\"_1149_\""));
 		Assert.Contains(ticks, l => l.StartsWith($"hud> [{slot}] _1591_ set _2233_ "));
 	});
+
+	[Fact]
+	public void AScenarioRunScoresTheCounteredBotWithItsReactionAndTheBotThatHit()
+	{
+		SeedCounterspell();
+		OnHubMap("cal", "76561190000000704", (slot, _) =>
+		{
+			int pawn = PawnOf(slot).EntityIndex;
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
+			int counter = PawnOf(slot).AbilityComponent!.Abilities.First(a => a.AbilityName == "_2216_").EntityIndex;
+			// The first bot's cast is countered: the player's counter cast (AbilityPreExecuted, 37 as the plug-in reads it),
+			// then the attack reflected (59); the second bot's cast lands on the player.
+			string bot = BotCast(pawn);
+			Run($"modifier 37 {pawn} -1 {counter}", "wait 0.2", $"modifier 59 {bot} {pawn}");
+			Run($"damage {pawn} {BotCast(pawn)} 30");
+			// The run ends with one countered (_2395_) and one hit (_2396_); the countered entry shows a reaction above 0.
+			var seen = new List<string>();
+			Assert.NotNull(HostSteps.Until(() => Host.Run("wait 0.2"), l => { seen.Add(l); return l.Contains("_1016__2395_1_2396_1_"); }, 150));
+			Assert.Contains(seen, l => Regex.IsMatch(l, "_2233_ .*\"_1240_\",[1-9]"));
+		});
+	}
+
+	[Fact]
+	public void AHubPlayFromThePublishedCatalogueEndsAsAHitWhenABotsCastTakesThePlayerDown()
+	{
+		SeedCounterspell();
+		OnHubMap("hal", "76561190000000705", (slot, _) =>
+		{
+			int pawn = PawnOf(slot).EntityIndex;
+			// Haze at sp29 from the catalogue the web API publishes (the first ask starts its load).
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3");
+			Assert.NotNull(HostSteps.Until(() => Host.Run($"panel {slot} _1545_ _22_ hero_haze 1 sp29 , {{}}"), l => l.StartsWith($"plugin> _1548_Attempt for {slot}: #1")));
+			Assert.Contains(Run($"damage {pawn} {BotCast(pawn)} 100", "tick"), l => l.Contains("I took one as drawn: Citadel Ability Haze 1"));
+		});
+	}
+
+	[Fact]
+	public void TheCastTestListsTheCastThatStartedAndTheHitsOnItsBot()
+	{
+		SeedCounterspell();
+		OnHubMap("kat", "76561190000000706", (slot, _) =>
+		{
+			int owner = PawnOf(slot).EntityIndex;
+			// The test's bot casts ability 1 at the owner (its first way, held down), and the owner hits it meanwhile.
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3293_ act91 1");
+			Run($"damage {BotCast(owner)} {owner} 5");
+			Assert.NotNull(HostSteps.Until(() => Host.Run("wait 0.1"), l => l.Contains("[Cast] down — started in ") && l.EndsWith("; hits on bot: OnTakeDamage")));
+		});
+	}
 }
