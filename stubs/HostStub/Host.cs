@@ -16,7 +16,12 @@ public static partial class Host
 		{
 			Output.Add(line);
 		}
-		Stdout.WriteLine(line);
+		// Plug-ins print from other threads too (a finalizer's report), and the writer is not thread-safe. The lock is
+		// Console.Out's, which a plug-in's Console.WriteLine already holds and the console stream takes for each write.
+		lock (Console.Out)
+		{
+			Stdout.WriteLine(line);
+		}
 	}
 
 	/// <summary>The process's standard output, apart from Console.Out (which PluginOutput takes over).</summary>
