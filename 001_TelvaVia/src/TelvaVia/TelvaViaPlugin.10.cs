@@ -499,9 +499,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             _ => "ресурсы",
         };
         var title = $"{set.Title}\n{kindLabel}, стр. {state.Page + 1}/{GetPageCount(set)}, всего {set.Assets.Length}";
-        // Only the set precached for this map load, or the saved pseudo-set, can spawn; any other
-        // set just shows a notice because its resources were not precached.
-        if (set.Id != _galleryPrecachedSet && set.Id != "saved")
+        // A set that cannot spawn just shows a notice because its resources were not precached.
+        if (!CanSpawnGallerySet(set))
         {
             CreateLabel(title + "\nнабор не загружен — нужна перезагрузка карты", state.Spot + new Vector3(160f, 0f, 150f), 255, 120, 120, 52f);
             return;
@@ -696,6 +695,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         return best;
     }
+
+    /// <summary>Only the set precached for this map load, or the saved pseudo-set, can spawn.</summary>
+    private bool CanSpawnGallerySet(AssetSet set) => set.Id == _galleryPrecachedSet || set.Id == "saved";
 
     private void ShiftGalleryItem(GalleryItem item, int step)
     {

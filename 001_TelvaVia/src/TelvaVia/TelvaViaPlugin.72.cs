@@ -295,7 +295,7 @@ public partial class TelvaViaPlugin
         {
             // A set this map load did not precache needs the reload; the page is laid out after it.
             SaveGalleryState(new GalleryState(set.Id, 0, Server.MapName, GallerySpot.X, GallerySpot.Y, GallerySpot.Z));
-            if (set.Id != _galleryPrecachedSet && set.Id != "saved") ScheduleGalleryReload();
+            if (!CanSpawnGallerySet(set)) ScheduleGalleryReload();
             else _gallerySpawnDue = true;
         }
         else if (step == "page" && _galleryState is { } state && FindAssetSet(state.SetId) is { } shown)
