@@ -241,12 +241,7 @@ public static unsafe partial class Natives
 			Remove(old);
 		}
 		for (short slot = 0; slot < 4; slot++)
-		{
-			var ability = Create($"citadel_ability_{hero}_{slot + 1}");
-			Field<short>(ability.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = slot;
-			Field<uint>(ability.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
-			p.Items.Insert(slot, ability.Handle);
-		}
+			p.Items.Insert(slot, NewAbility(p, $"citadel_ability_{hero}_{slot + 1}", slot).Handle);
 		WriteAbilities(p);
 	}
 
@@ -375,12 +370,19 @@ public static unsafe partial class Natives
 
 	internal static Ent GiveItem(Ent p, string name)
 	{
-		var item = Create(name);
-		Field<short>(item.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = (short)(4 + p.Items.Count % 4);
-		Field<uint>(item.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
+		var item = NewAbility(p, name, (short)(4 + p.Items.Count % 4));
 		p.Items.Add(item.Handle);
 		WriteAbilities(p);
 		return item;
+	}
+
+	/// <summary>An ability entity of that name in the slot, owned by the pawn (not yet in its list).</summary>
+	static Ent NewAbility(Ent p, string name, short slot)
+	{
+		var ability = Create(name);
+		Field<short>(ability.Ptr, "CCitadelBaseAbility", "m_eAbilitySlot") = slot;
+		Field<uint>(ability.Ptr, "CBaseEntity", "m_hOwnerEntity") = p.Handle;
+		return ability;
 	}
 
 	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
