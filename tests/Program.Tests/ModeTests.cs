@@ -153,10 +153,10 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 			int pawn = PawnOf(slot).EntityIndex;
 			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
 			int counter = PawnOf(slot).AbilityComponent!.Abilities.First(a => a.AbilityName == "_2216_").EntityIndex;
-			// The first bot's cast is countered: the player's counter cast (AbilityPreExecuted, 37 as the plug-in reads it),
-			// then the attack reflected (59); the second bot's cast lands on the player.
+			// The first bot's cast is countered: the player's counter cast, then the attack reflected; the second bot's cast
+			// lands on the player.
 			string bot = BotCast(pawn);
-			Run($"modifier 37 {pawn} -1 {counter}", "wait 0.2", $"modifier 59 {bot} {pawn}");
+			Run($"modifier AbilityPreExecuted {pawn} -1 {counter}", "wait 0.2", $"modifier AttackReflected {bot} {pawn}");
 			Run($"damage {pawn} {BotCast(pawn)} 30");
 			// The run ends with one countered (_2395_) and one hit (_2396_); the countered entry shows a reaction above 0.
 			var seen = new List<string>();
@@ -172,9 +172,9 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 		OnHubMap("hal", "76561190000000705", (slot, _) =>
 		{
 			int pawn = PawnOf(slot).EntityIndex;
-			// Haze at sp29 from the catalogue the web API publishes (the first ask starts its load).
+			// Haze at sp29 from the catalogue the web API publishes (the first ask starts its load), with no tour or levels.
 			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3");
-			Assert.NotNull(HostSteps.Until(() => Host.Run($"panel {slot} _1545_ _22_ hero_haze 1 sp29 , {{}}"), l => l.StartsWith($"plugin> _1548_Attempt for {slot}: #1")));
+			Assert.NotNull(HostSteps.Until(() => Host.Run($"panel {slot} _1545_ _22_ hero_haze 1 sp29"), l => l.StartsWith($"plugin> _1548_Attempt for {slot}: #1")));
 			Assert.Contains(Run($"damage {pawn} {BotCast(pawn)} 100", "tick"), l => l.Contains("I took one as drawn: Citadel Ability Haze 1"));
 		});
 	}

@@ -30,13 +30,15 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 		// At an anchor /rec arms its draft, which /mod changes; the saved route comes back from the web API with them.
 		Run($"move {slot} 0 0 0", "tick", $"say {slot} /route c");
 		Assert.NotNull(Until(() => { }, l => l.StartsWith($"chat> [{slot}] _1548__1099_")));
-		// While capturing, the player dashes (the plug-in's event 60, a ground dash) and mantles (its mantle ability,
-		// _1574_, held from before the capture): the route is saved at the web API with those technique marks.
-		RecordAndSave(slot, "rm", [$"say {slot} /mod speed 150", $"mantle {slot} _1574_"],
-			i => i == 10 ? [$"modifier 60 {pawn} -1"] : i == 30 ? [$"mantle {slot} _1574_"] : []);
+		// While capturing, the player makes a ground dash, a dash jump and a mantle (its mantle ability, _1574_, held
+		// from before the capture): the route is saved at the web API with those technique marks.
+		RecordAndSave(slot, "rm", [$"say {slot} /mod speed 150", $"mantle {slot} _1574_"], i => i switch
+		{
+			10 => [$"modifier PlayerGroundDashStarted {pawn} -1"], 20 => [$"modifier DashJumpExecuted {pawn} -1"], 30 => [$"mantle {slot} _1574_"], _ => [],
+		});
 		using var http = new HttpClient();
 		var saved = JsonNode.Parse(http.GetStringAsync(Environment.GetEnvironmentVariable("TELVAVIA_API_URL") + "_5828_rm_5831_").Result)!;
-		Assert.Equal(["_6049_", "_6051_"], saved["marks"]?.AsArray().Select(m => (string)m!["n"]!) ?? []);
+		Assert.Equal(["_6049_", "_6048_", "_6051_"], saved["marks"]?.AsArray().Select(m => (string)m!["n"]!) ?? []);
 		// A run of it puts its modifiers on the pawn (_2616_ route id).
 		Host.Run($"say {slot} /route rm");
 		Assert.NotNull(Until(() => { }, l => l.StartsWith("plugin> _1548__2616_rm_") && l.Contains(" speed 150%")));

@@ -252,8 +252,8 @@ public partial class TelvaViaPlugin
     {
         if (!_players.TryGetValue(caller.Slot, out var st)) return;
         if (InFarm) { StartFarmChain(caller.Slot, st, int.TryParse(pick, out int run) ? run : 0, mode); return; }
-        var spots = tour.Length == 0 ? null : tour.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).ToList();
-        var levels = abilities.Length == 0 ? null : JsonSerializer.Deserialize<Dictionary<string, int>>(abilities);
+        var spots = tour == StringPool.EmptyText() ? null : tour.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).ToList();
+        var levels = abilities == StringPool.EmptyText() ? null : JsonSerializer.Deserialize<Dictionary<string, int>>(abilities);
         if (StartPlay(caller.Slot, st, pick, mode, spot, spots, levels, CsHubMap) is { } error) SendChatToSlot(caller.Slot, error);
     }
 

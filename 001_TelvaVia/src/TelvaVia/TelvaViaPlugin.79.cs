@@ -140,7 +140,12 @@ public partial class TelvaViaPlugin
         if (flow.Riding && flow.RideModifierSeen && !riding) EndRide(flow, tick, speed, 1, StringPool.RideEnd());
     }
 
-    private static GameEventType ToModifierEventType(EModifierEvent e) => (GameEventType)(int)e;
+    /// <summary>
+    /// The framework's event as the plug-in's member of the same name; the two enums number their
+    /// events differently, and an event the plug-in does not name gives the unnamed value 0.
+    /// </summary>
+    private static GameEventType ToModifierEventType(EModifierEvent e) =>
+        Enum.TryParse(e.ToString(), out GameEventType type) ? type : default;
 
     /// <summary>Movement events of the modifier system as traversal moves; other events give false.</summary>
     private static bool TryMapModifierEvent(ModifierEvent e, out TraversalMove flow, out int source, out string via)

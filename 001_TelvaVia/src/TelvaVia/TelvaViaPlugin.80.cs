@@ -101,7 +101,7 @@ public partial class TelvaViaPlugin
 
     /// <summary>
     /// The lobby tick's bench step: with the probe bench on, its actor is kept in the game, a bot
-    /// that plays Haze and is recorded like a player who controls the gallery.
+    /// that joins the game and picks Haze.
     /// </summary>
     private void RunBenchStep()
     {
