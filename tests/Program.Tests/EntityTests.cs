@@ -19,7 +19,10 @@ public class EntityTests
 		public readonly List<object> Seen = new();
 
 		public override HookResult OnModifyCurrency(ModifyCurrencyEvent e) { Seen.Add(e); return Answer; }
-		public override HookResult OnTakeDamage(TakeDamageEvent e) { Seen.Add(e); return Answer; }
+		/// <summary>The last damage record's damage and attacker, read in the hook: the record is freed once the damage is dealt.</summary>
+		public (float Damage, uint? Attacker) Hurt;
+
+		public override HookResult OnTakeDamage(TakeDamageEvent e) { Seen.Add(e); Hurt = (e.Info.Damage, e.Info.Attacker?.EntityHandle); return Answer; }
 		public override void OnModifierEvent(ModifierEvent e) => Seen.Add(e);
 		public override void OnAbilityAttempt(AbilityAttemptEvent e) => e.Block(Blocked);
 
@@ -90,8 +93,8 @@ public class EntityTests
 		var attacker = CBaseEntity.CreateByName("prop_dynamic")!;
 		pawn.Hurt(30, null, attacker, null, 0);
 		Assert.Equal(70, pawn.Health);
-		var seen = Assert.IsType<TakeDamageEvent>(Assert.Single(Hooks.Seen));
-		Assert.Equal((30f, attacker.EntityHandle), (seen.Info.Damage, seen.Info.Attacker!.EntityHandle));
+		Assert.IsType<TakeDamageEvent>(Assert.Single(Hooks.Seen));
+		Assert.Equal((30f, attacker.EntityHandle), (Hooks.Hurt.Damage, Hooks.Hurt.Attacker!.Value));
 	}
 
 	[Fact]
