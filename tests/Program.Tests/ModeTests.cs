@@ -180,6 +180,42 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 	}
 
 	[Fact]
+	public void APoolBotKeepsItsPawnAfterARunAndCastsInTheNextWhileWhatItsPawnLeftIsRemoved()
+	{
+		SeedCounterspell();
+		OnHubMap("pol", "76561190000000707", (slot, _) =>
+		{
+			int pawn = PawnOf(slot).EntityIndex;
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
+			// The bot's pawn leaves an object behind, as a cast does: an entity it owns.
+			string bot = BotCast(pawn);
+			var left = World.Create("prop_dynamic");
+			World.Field<uint>(left.Ptr, "CBaseEntity", "m_hOwnerEntity") = World.At(int.Parse(bot))!.Handle;
+			// Over 10 s after the run ended (_1016_) the object is gone, the bot's pawn is not.
+			Assert.NotNull(HostSteps.Until(() => Host.Run("wait 0.2"), l => l.Contains("_1016_"), 150));
+			Assert.DoesNotContain($"ent- #{bot} player", Run("wait 11"));
+			Assert.NotSame(left, World.At(left.Index));
+			// The pool hands the same bot out again, and it casts.
+			Run($"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
+			Assert.Equal(bot, BotCast(pawn));
+		});
+	}
+
+	[Fact]
+	public void WalkingOutOfTheSpotWhileABotPlaysEndsItLeftZone()
+	{
+		SeedCounterspell();
+		OnHubMap("lea", "76561190000000708", (slot, _) =>
+		{
+			int pawn = PawnOf(slot).EntityIndex;
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
+			BotCast(pawn);
+			// The spot is at the origin with a zone of 400.
+			Assert.NotNull(HostSteps.Until(() => Host.Run($"move {slot} 3000 3000 0"), l => l.Contains("_2017_LeftZone_")));
+		});
+	}
+
+	[Fact]
 	public void TheCastTestListsTheCastThatStartedAndTheHitsOnItsBot()
 	{
 		SeedCounterspell();

@@ -465,6 +465,7 @@ public partial class TelvaViaPlugin
         }
 
         bot.CmdIdx = 0;
+        bot.Start = bot.CmdIdx;
         bot.Active = true;
         bot.StartedAt = Environment.TickCount64;
         List<CCitadelBaseAbility> abilities = GetOrderedAbilities(pawn);

@@ -100,7 +100,7 @@ public partial class TelvaViaPlugin
         r.Actions.RemoveAt(index);
     }
 
-    /// <summary>Bot objects of ended runs older than ten seconds are removed from the world.</summary>
+    /// <summary>Objects bots left behind are removed from the world ten seconds after their bot was judged, once no run holds it.</summary>
     private void RemoveExpiredObjects()
     {
         long now = Environment.TickCount64;

@@ -85,11 +85,17 @@ public partial class TelvaViaPlugin
         SampleMovement(slot, flow, pawn, false);
     }
 
-    /// <summary>Objects the bot's pawn leaves behind are kept until the bot is judged, then removed.</summary>
+    /// <summary>
+    /// Objects the bot's pawn leaves behind (the entities it owns, other than its abilities and items) are kept until
+    /// the bot is judged, then removed; the pawn and its controller stay.
+    /// </summary>
     private void TrackPawnBotObjects(BotState bot, CCitadelPlayerPawn pawn, long until)
     {
-        if (_csBotObjects.Any(o => o.Slot == bot.BotSlot)) return;
-        _csBotObjects.Add((pawn.EntityHandle, pawn.DesignerName, bot.BotSlot, until));
+        if (pawn == null) return;
+        var own = pawn.AbilityComponent?.Abilities.Select(a => a.EntityHandle).ToHashSet() ?? [];
+        foreach (var e in Entities.All.Where(e => !own.Contains(e.EntityHandle) && _csBotObjects.All(o => o.Handle != e.EntityHandle)
+                     && e.AsSchema<DranoLin.Game.Schema.CBaseEntity>().m_hOwnerEntity?.EntityHandle == pawn.EntityHandle).ToList())
+            _csBotObjects.Add((e.EntityHandle, e.DesignerName, bot.BotSlot, until));
     }
 
     /// <summary>The replay's drift at this anchor is logged when it passes the correction tolerance.</summary>
