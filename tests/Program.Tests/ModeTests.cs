@@ -43,14 +43,15 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 
 	/// <summary>
 	/// The hub map's counterspell content at the web API, loaded by the plug-in as it loads again: spot sp29 (zone 400),
-	/// scenario sc29 there and three Haze actions of 64 commands holding Ability1 from command 10 to 12.
+	/// scenario sc29 there and three Haze actions of 64 commands holding Ability1 from command 10 to 12, looking
+	/// along yaw when given.
 	/// </summary>
-	static void SeedCounterspell()
+	static void SeedCounterspell(float? yaw = null)
 	{
 		string Cmd(int i) => Convert.ToBase64String(new CCitadelUserCmdPB { Base = new CBaseUserCmdPB { ButtonsPb = new CInButtonStatePB
 		{
 			Buttonstate1 = i is >= 10 and <= 12 ? (ulong)InputButton.Ability1 : 0, Buttonstate2 = i is 10 or 13 ? (ulong)InputButton.Ability1 : 0,
-		} } }.ToByteArray());
+		}, Viewangles = yaw is { } y ? new CMsgQAngle { Y = y } : null } }.ToByteArray());
 		string cmds = string.Join(",", Enumerable.Range(0, 64).Select(i => $"\"{Cmd(i)}\""));
 		string actions = string.Join(",", Enumerable.Range(1, 3).Select(n => $$$"""{"id":"act9{{{n}}}","name":"Haze {{{n}}}","spot":"sp29","drill":"sc29","hero":"hero_haze","catch":5,"to":64,"cmds":[{{{cmds}}}],"frames":[{"p":[300,{{{n * 40}}},0]}]}"""));
 		using (var http = new HttpClient())
@@ -162,6 +163,25 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 			var seen = new List<string>();
 			Assert.NotNull(HostSteps.Until(() => Host.Run("wait 0.2"), l => { seen.Add(l); return l.Contains("_1016__2395_1_2396_1_"); }, 150));
 			Assert.Contains(seen, l => Regex.IsMatch(l, "_2233_ .*\"_1240_\",[1-9]"));
+		});
+	}
+
+	[Fact]
+	public void AScenarioBotCastsWithItsRecordedViewTurnedTowardThePlayer()
+	{
+		SeedCounterspell(0);
+		OnHubMap("aya", "76561190000000707", (slot, _) =>
+		{
+			// The recording looks along yaw 0; the player stands at sp29, to the bot's side.
+			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
+			// The command the host gets for the first bot on its cast (Ability1 held, as the host prints it) looks from
+			// the bot toward the player.
+			string cast = HostSteps.Until(() => Host.Run("wait 0.1"), l => l.StartsWith("log> usercmd ") && !l.StartsWith($"log> usercmd {slot} ")
+				&& l.Contains($"\"buttonstate1\": \"{(ulong)InputButton.Ability1}\""))!;
+			var bot = PawnOf(cast.Split(' ')[2]).Position;
+			var player = PawnOf(slot).Position;
+			float yaw = JsonParser.Default.Parse<CCitadelUserCmdPB>(cast[cast.IndexOf('{')..]).Base.Viewangles.Y;
+			Assert.Equal(MathF.Atan2(player.Y - bot.Y, player.X - bot.X) * 180f / MathF.PI, yaw, 0.5f);
 		});
 	}
 

@@ -223,6 +223,7 @@ public partial class TelvaViaPlugin
             SendChatToSlot(slot, BuildHeroRefusalMessage(rec.Hero));
             return null;
         }
+        var casts = CollectAbilityCasts(rec, action.Items);
         return new BotState
         {
             Rec = rec,
@@ -231,9 +232,12 @@ public partial class TelvaViaPlugin
             BotSlot = botSlot,
             TargetSlot = targetSlot,
             Bait = action.Bait,
+            Aimed = action.Aimed,
             Approach = approach,
             Items = action.Items?.ToList() ?? [],
-            Casts = CollectAbilityCasts(rec, action.Items),
+            Casts = casts,
+            Aim = BuildBlendWeights(rec.Cmds.Count, casts),
+            ItemView = BuildCommandMask(rec, action.Items),
             RunSpeed = HeroStats.GetStats(GetHeroName(rec.Hero)).Item1,
             StartedAt = Environment.TickCount64,
             // Not judged until JudgeBotCast sets the judge time.
