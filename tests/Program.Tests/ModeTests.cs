@@ -203,7 +203,7 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 	public void APoolBotKeepsItsPawnAfterARunAndCastsInTheNextWhileWhatItsPawnLeftIsRemoved()
 	{
 		SeedCounterspell();
-		OnHubMap("pol", "76561190000000707", (slot, _) =>
+		OnHubMap("pol", "76561190000000709", (slot, _) =>
 		{
 			int pawn = PawnOf(slot).EntityIndex;
 			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3316_ 2 x m sc29", "tick");
