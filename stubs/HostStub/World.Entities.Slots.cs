@@ -1,9 +1,10 @@
 // Stand-in host: joins the entity world (World.Entities.cs) to the host core's slot table, map start
 // and tick: a connect gives the slot its controller and pawn, a disconnect removes them, a new map
-// removes every entity but the players', and each tick lets every walking player in the air fall,
-// sets its on-ground flag and runs its move message, user command, buttons and snapshot through the
-// framework's entries, printing what the plug-ins changed; the hero casts each ability or item whose
-// button it then holds.
+// removes every entity but the players', and each tick moves every flying entity by its velocity,
+// lets every walking player in the air fall, sets its on-ground flag and runs its move message, user
+// command, buttons and snapshot through the framework's entries, printing what the plug-ins changed;
+// the hero casts each ability or item whose button it then holds.
+using System.Numerics;
 using Google.Protobuf;
 using DranoLin.Api;
 
@@ -33,6 +34,9 @@ public static unsafe partial class World
 
 	static partial void OnTick()
 	{
+		foreach (var e in ByIndex)
+			if (e != null && Field<MoveType>(e.Ptr, "CBaseEntity", "m_MoveType") == MoveType.Fly)
+				Origin(e) += Field<Vector3>(e.Ptr, "CBaseEntity", "m_vecAbsVelocity") / TicksPerSecond;
 		foreach (var slot in Slots.Keys.ToList())
 		{
 			if (Controller(slot) is { } c && Pawn(c) is { } p)

@@ -111,6 +111,28 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 	});
 
 	[Fact]
+	public void ABallTrackRoundsBallMovesFromTickToTickInsideItsZone() => OnHubMap("bel", "76561190000000727", (slot, _) =>
+	{
+		// In the aim arena's hub the panel's aim command starts a ball-track round (_11_ _1923_, level 0) in zone1
+		// (400 either side of 300,0) with the default motion, which ball tracking makes Steady; its ball is the prop
+		// it spawns.
+		Run($"panel {slot} _1545_ _1273_ _2442_", "tick 3");
+		var started = Run($"say {slot} /hub", $"panel {slot} _1545_ _1865_ _11_ _1923_ 0 zone1 0,0,0,0,0", "tick");
+		var ball = World.At(int.Parse(started.Last(l => l.StartsWith("ent+ #") && l.EndsWith(" prop_dynamic_override")).Split(' ')[1][1..]))!;
+		// Each tick (well within the ball's 1.4 s life) it moves, and stays inside the zone (a unit spared for
+		// rounding at its wall).
+		var before = World.Origin(ball);
+		for (int i = 0; i < 5; i++)
+		{
+			Run("tick");
+			var now = World.Origin(ball);
+			Assert.NotEqual(before, now);
+			Assert.True(Math.Abs(now.X - 300) <= 401 && Math.Abs(now.Y) <= 401, $"{now} is outside zone1");
+			before = now;
+		}
+	});
+
+	[Fact]
 	public void TheCounterspellModeSendsItsLobbyStateToTheHud() => OnHubMap("cyd", "76561190000000703", (slot, _) =>
 	{
 		// Counterspell (_2438_) ticks: the lobby state (_1896_) and the run queue (_2233_) reach the HUD.

@@ -134,6 +134,7 @@ public partial class TelvaViaPlugin
             Hp = hp,
             MaxHp = hp,
         });
+        ConfigureBallMotion(flick, flick.Balls[^1], eye, RightFromYaw(angles.Y));
     }
 
     /// <summary>A boost ring that went off is cleared and placed anew once it is back.</summary>

@@ -353,7 +353,7 @@ public partial class TelvaViaPlugin
     /// <summary>The aim hit streak shows on the player's stack HUD.</summary>
     private void UpdateHitStreak(int slot, PlayerState state) => UpdateStackHud(slot, state);
 
-    /// <summary>Flick balls whose time ran out count as missed and are replaced.</summary>
+    /// <summary>Flick balls whose time ran out count as missed and are replaced; the balls up are steered by their motion.</summary>
     private void UpdateFlick(int slot, PlayerState state, long now)
     {
         var flick = state.Aim.Flick;
@@ -365,6 +365,8 @@ public partial class TelvaViaPlugin
         }
         foreach (var ball in flick.Balls.Where(b => b.Shot).ToList())
             ReplaceBall(slot, state, pawn, ball);
+        foreach (var ball in flick.Balls)
+            SteerEntity(flick, ball, GetAimRay(pawn).Eye, now, state.Aim.Zone);
     }
 
     /// <summary>The aim bot's pawn stays within reach of the player: too far and it is pulled back behind them.</summary>
