@@ -34,8 +34,8 @@ public static unsafe partial class World
 
 	static partial void OnTick()
 	{
-		foreach (var e in ByIndex)
-			if (e != null && Field<MoveType>(e.Ptr, "CBaseEntity", "m_MoveType") == MoveType.Fly)
+		foreach (var e in ByPtr.Values)
+			if (Field<MoveType>(e.Ptr, "CBaseEntity", "m_MoveType") == MoveType.Fly)
 				Origin(e) += Field<Vector3>(e.Ptr, "CBaseEntity", "m_vecAbsVelocity") / TicksPerSecond;
 		foreach (var slot in Slots.Keys.ToList())
 		{

@@ -371,8 +371,9 @@ public partial class TelvaViaPlugin
         }
         foreach (var ball in flick.Balls.Where(b => b.Shot).ToList())
             ReplaceBall(slot, state, pawn, ball);
+        var eye = GetAimRay(pawn).Eye;
         foreach (var ball in flick.Balls)
-            SteerEntity(flick, ball, GetAimRay(pawn).Eye, now, state.Aim.Zone);
+            SteerEntity(flick, ball, eye, now, state.Aim.Zone);
     }
 
     /// <summary>The aim bot's pawn stays within reach of the player: too far and it is pulled back behind them.</summary>
