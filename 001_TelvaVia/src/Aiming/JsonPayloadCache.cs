@@ -46,15 +46,14 @@ internal static class JsonPayloadCache{
     }
 
     internal static byte[] SerializeCached(object value){
-        // Non-collections get -1, so their first cached bytes are reused for as long as the object
-        // lives.
+        // Non-collections get -1 as their count.
         var count = value is ICollection collection ? collection.Count : -1;
-        // A hit is reused only while the collection's element count is unchanged, so edits that
-        // keep the count (replacing an item in place) still return the old bytes.
-        if(Cache.TryGetValue(value, out var cached) && cached.Count == count){
+        // A hit is reused only while both the element count and the current serialized bytes
+        // match, so edits that keep the count are still written.
+        var json = JsonSerializer.SerializeToUtf8Bytes(value, value.GetType(), Plain);
+        if(Cache.TryGetValue(value, out var cached) && cached.Count == count && cached.Json.AsSpan().SequenceEqual(json)){
             return cached.Json;
         }
-        var json = JsonSerializer.SerializeToUtf8Bytes(value, value.GetType(), Plain);
         Cache.AddOrUpdate(value, new CachedPayload(count, json));
         return json;
     }
