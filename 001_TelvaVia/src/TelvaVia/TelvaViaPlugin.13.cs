@@ -144,7 +144,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 if (!(probe.CastAt > 0 ? now - probe.CastAt > 1500 : now - probe.AppliedAt > 2500)) return;
                 // Duplicate hits by the same callback are collapsed, and "-" means no hits at all.
                 string graze = probe.Landed.Count > 0 ? string.Join(", ", probe.Landed.Distinct()) : "-";
-                string verdict = probe.CastAt != 0 ? (graze.Length > 0 ? $"OK started after {probe.CastAt - probe.AppliedAt} ms" : "но ничей коллбэк в бота не попал (AatB/AtT нет в этой комнате?)") : "выполнилась, но не стартовала (нет оружия/прокастована/слот пуст)";
+                string verdict = probe.CastAt != 0 ? (probe.Landed.Count > 0 ? $"OK started after {probe.CastAt - probe.AppliedAt} ms" : "но ничей коллбэк в бота не попал (AatB/AtT нет в этой комнате?)") : "выполнилась, но не стартовала (нет оружия/прокастована/слот пуст)";
                 probe.Results.Add($"{probe.Method}: {verdict}");
                 string castNote = probe.CastAt != 0 ? $"started in {probe.CastAt - probe.AppliedAt} ms" : "no cast";
                 Log($"[Cast] {probe.Method} — {castNote}; hits on bot: {(graze.Length > 0 ? graze : "-")}");
