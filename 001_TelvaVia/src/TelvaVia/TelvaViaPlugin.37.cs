@@ -151,7 +151,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 if (a.Substring(1) == cc) return false;
                 continue;
             }
-            if (a.StartsWith(Strings.IncludeHeroPrefix(), StringComparison.Ordinal)) hzs.Add(a);
+            if (a.StartsWith(Strings.IncludeHeroPrefix(), StringComparison.Ordinal)) hzs.Add(a.Substring(Strings.IncludeHeroPrefix().Length));
         }
         // With no include arguments, every hero that was not excluded passes.
         return hzs.Count == 0 || hzs.Contains(cc);
