@@ -343,9 +343,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             SendChatToSlot(slot, text + ", даже если не успел наклониться — всё равно добивай. Двигаться можно, ничего открывать не надо — отчёт придёт сюда");
             ScheduleCsFinish(run);
             // There is a hard stop after 900 seconds (15 minutes). FinishCsBench does not check
-            // _bench, so if the run was already finished this timer still reports it again.
+            // _bench, so this timer skips a run that is no longer the active one.
             base.Timer.Once(DurationExtensions.Seconds(900), delegate
             {
+                if (_bench != run)
+                {
+                    return;
+                }
                 FinishCsBench(run, "бой не закончился за 15 мин — срез");
             });
         }
