@@ -170,8 +170,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var aheadAfter = points > aim.DrillBest;
         aim.Last = points;
         aim.Total += points;
-        // Any resolved hit resets the streak counter.
-        aim.Streak = 0;
+        // Each resolved hit extends the streak counter.
+        aim.Streak++;
         aim.DrillBest = Math.Max(aim.DrillBest, points);
         var state = player.Flow;
         // The sound plays only when the stack reports a level change from these points.
