@@ -268,6 +268,11 @@ public class ModeTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded>
 			Run($"panel {slot} _1545_ _1273_ _2438_", "tick 3", $"panel {slot} _1545_ _1801_ _3293_ act91 1");
 			Run($"damage {BotCast(owner)} {owner} 5");
 			Assert.NotNull(HostSteps.Until(() => Host.Run("wait 0.1"), l => l.Contains("[Cast] down — started in ") && l.EndsWith("; hits on bot: OnTakeDamage")));
+			// The next way's cast starts and nothing hits the bot: the summary marks the first OK and the second as
+			// started with no hit.
+			var summary = HostSteps.Until(() => Host.Run("wait 0.1"), l => l.Contains("Ability cast test — "), 400);
+			Assert.Contains("down: OK started after ", summary);
+			Assert.Contains("up: но ничей коллбэк в бота не попал", summary);
 		});
 	}
 }

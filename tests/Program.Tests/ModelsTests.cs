@@ -10,7 +10,7 @@ namespace Program.Tests;
 public class ModelsTests
 {
 	[Fact]
-	public void SavedMapsReadBackWithTheirCachedListsAndPickUpAGrownList()
+	public void SavedMapsReadBackWithTheirCachedListsAndPickUpAGrownOrEditedList()
 	{
 		var action = new ScenarioAction
 		{
@@ -31,6 +31,9 @@ public class ModelsTests
 
 		action.Anchors.Add(new CmdAnchor { I = 4, Casts = 2 });
 		Assert.Equal(2, Read(Save()).Actions[0].Anchors[1].Casts);
+		// An anchor replaced in place, the count unchanged, is saved as it now is.
+		action.Anchors[1] = new CmdAnchor { I = 4, Casts = 3 };
+		Assert.Equal(3, Read(Save()).Actions[0].Anchors[1].Casts);
 		Assert.Throws<NotSupportedException>(() => JsonSerializer.Deserialize<Dictionary<string, MapData>>(saved, JsonPayloadCache.Save));
 	}
 }

@@ -153,6 +153,15 @@ public class PluginTests(TelvaViaLoaded telvaVia) : IClassFixture<TelvaViaLoaded
 	}
 
 	[Fact]
+	public void TheHudCommandsHeroFilterPassesTheHeroItsIncludeArgumentNamesAndNoOther()
+	{
+		string include = Resources.StringPool.IncludeHeroPrefix();
+		Assert.True(TelvaViaPlugin.MatchesHeroFilter([], Heroes.Haze));
+		Assert.True(TelvaViaPlugin.MatchesHeroFilter([include + "hero_haze"], Heroes.Haze));
+		Assert.False(TelvaViaPlugin.MatchesHeroFilter([include + "hero_wraith"], Heroes.Haze));
+	}
+
+	[Fact]
 	public void ACounterPressCountsOnlyAfterTheParryAndNotRightAfterARepeatedPress()
 	{
 		Assert.True(TelvaViaPlugin.IsPressWindowOpen(5f, 4f));
