@@ -146,7 +146,7 @@ public static unsafe partial class World
 		Field<uint>(pawn.Ptr, "CBasePlayerPawn", "m_hController") = controller.Handle;
 		Field<nint>(pawn.Ptr, "CBasePlayerPawn", "m_pMovementServices") = ObjectBlock();
 		Field<byte>(pawn.Ptr, "CBaseEntity", "m_lifeState") = 0;
-		// The height the plug-in's camera placement takes off the eye (TelvaViaPlugin.45.cs).
+		// The height the plug-in's camera placement takes off the eye (TelvaViaPlugin.ShotCameraAndRecording.cs).
 		Field<Vector3>(pawn.Ptr, "CBaseModelEntity", "m_vecViewOffset") = new Vector3(0, 0, 64);
 		// The layers a player interacts with: the solid world (the clip layer is not among them).
 		Natives.Layers(pawn, 1) = (ulong)DranoLin.Api.InteractionLayer.Solid;
