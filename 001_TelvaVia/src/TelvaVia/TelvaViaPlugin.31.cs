@@ -41,9 +41,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             creep.Pawn = pawn.EntityHandle;
             creep.Yaw = pawn.Rotation.Y;
         }
-        // Runs every tick in creep mode, so the pawn's bit-32 effect is cleared again if anything
-        // else sets it.
-        SetPawnHidden(pawn, false);
+        // Runs every tick in creep mode, so the pawn's bit-32 effect is set again if anything
+        // else clears it.
+        SetPawnVisible(pawn, false);
         var now = Environment.TickCount64;
         var velocity = pawn.AbsVelocity;
         var speed = MathF.Sqrt(velocity.X * velocity.X + velocity.Y * velocity.Y);
@@ -290,7 +290,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         state.Creep.HeroTest = true;
         var pawn = GetHeroPawnForSlot(slot);
         if (pawn is { IsValid: true })
-            SetPawnHidden(pawn, true);
+            SetPawnVisible(pawn, true);
         foreach (var trialHero in new[] { TrialHero, SecondTrialHero })
             DevelopHero(trialHero);
         SendChatToSlot(slot, "Hero test started.");
@@ -373,7 +373,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ResetCreep(state);
         var pawn = GetHeroPawnForSlot(slot);
         if (pawn is { IsValid: true })
-            SetPawnHidden(pawn, true);
+            SetPawnVisible(pawn, true);
     }
 
     private static void RemoveMarkerEntities()
@@ -385,7 +385,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private static void SetPawnHidden(CBaseEntity entity, bool visible)
+    private static void SetPawnVisible(CBaseEntity entity, bool visible)
     {
         var effects = EntityEffects.Get(entity.Handle);
         // The visible flag clears bit 32 and otherwise sets it. The write is skipped when nothing

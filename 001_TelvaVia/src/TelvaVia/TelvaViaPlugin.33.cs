@@ -51,7 +51,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		var pawn = GetHeroPawnForSlot(slot);
 		if (pawn != null)
 		{
-			SetPawnHidden(pawn, true);
+			SetPawnVisible(pawn, true);
 			pawn.Unfreeze();
 			if (resume) pawn.SetMoveType(MoveType.Walk);
 		}
@@ -73,7 +73,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		// placed at the hub again.
 		if (st.HubPawn != pawn.EntityHandle) TeleportToHub(slot, st, pawn);
 		else if (st.HudLoaded && !st.HubViewOnHud) { st.HubViewOnHud = true; pawn.TeleportWithView(GetHubGroundPosition(pawn), HubView); }
-		SetPawnHidden(pawn, false);
+		SetPawnVisible(pawn, false);
 		if (!pawn.IsFrozen && !pawn.Freeze(null, true)) LogThrottled($"{Agi.Exp}{slot}{Agi.Czi3}");
 		// Menu and prompt work waits for the HUD, but gives up waiting 10000 ms after entering the
 		// hub.

@@ -96,7 +96,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             if (s.InHub)
             {
                 var pg = GetHeroPawnForSlot(slot);
-                if (pg != null) { SetPawnHidden(pg, true); pg.Unfreeze(); }
+                if (pg != null) { SetPawnVisible(pg, true); pg.Unfreeze(); }
             }
             s.InHub = false;
             CloseMenu(slot, s, true);

@@ -200,7 +200,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         st.Pov = new BotLookState();
         pawn.Teleport(null, null, Vector3.Zero);
-        SetPawnHidden(pawn, false);
+        SetPawnVisible(pawn, false);
         ApplyRouteRootModifier(slot, st, pawn);
         Log($"Slot {slot} racing POV started, route {route.Id}, bot slot {st.Replay?.BotSlot}.");
         SendKeyState(slot, st, null, 0f, 0f, default);
@@ -224,7 +224,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (pawn != null)
         {
             RestorePawn(slot, pawn);
-            SetPawnHidden(pawn, true);
+            SetPawnVisible(pawn, true);
         }
         RemoveRouteRootModifier(slot, st);
         // Only a replay started for POV is ended here. A replay started for another purpose keeps
@@ -290,7 +290,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return;
         }
-        SetPawnHidden(pawn, false);
+        SetPawnVisible(pawn, false);
         CCitadelPlayerPawn botPawn = GetHeroPawnForSlot(replay.BotSlot);
         // The observer view is reattached only when the bot pawn handle changes, for example after
         // a respawn. A HeroID of 0 is skipped.
@@ -444,7 +444,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         }
         RestorePawn(slot, pawn);
-        SetPawnHidden(pawn, true);
+        SetPawnVisible(pawn, true);
         pawn.RemoveModifier(OneClickModifier);
         Log($"Slot {slot} freeze undone after aliveness and observer were restored.");
     }

@@ -396,7 +396,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         p.SetMoveType(MoveType.None);
         p.TeleportWithView(CameraPosition(ctx.shot, ctx.shot.View), ctx.shot.View);
         p.Freeze(null, true);
-        SetPawnHidden(p, false);
+        SetPawnVisible(p, false);
         ShowHudPanel(slot, r, StringPool.NV());
         UpdateCursor(slot, r, false);
         Log(StringPool.aop() + ctx.route.Id + StringPool.jx() + v.ToString(StringPool.Jr()) + StringPool.aoQ());
@@ -442,7 +442,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var p = GetHeroPawnForSlot(slot);
         if (p is null || !p.IsValid) { EndShot(slot, r, false); return; }
         long now = Environment.TickCount64;
-        SetPawnHidden(p, false);
+        SetPawnVisible(p, false);
         if (s.TakenAt == 0)
         {
             // A shot not taken within 120 seconds ends without a photo.

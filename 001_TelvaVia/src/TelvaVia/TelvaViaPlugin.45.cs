@@ -48,7 +48,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The pawn is stopped and set to MoveType.None before the camera teleport, then frozen, so
         // the overhead view does not drift while the preview is shown.
         pawn.Teleport(null, null, Vector3.Zero); pawn.SetMoveType(MoveType.None); pawn.TeleportWithView(CameraPosition(shot, shot.View), shot.View); pawn.Freeze(null, true);
-        SetPawnHidden(pawn, false); ShowHudPanel(slot, st, StringPool.aoU()); UpdateCursor(slot, st, false);
+        SetPawnVisible(pawn, false); ShowHudPanel(slot, st, StringPool.aoU()); UpdateCursor(slot, st, false);
         Log(StringPool.aou() + shot.RouteId + StringPool.jx() + zoom.ToString(StringPool.Jr()) + StringPool.aoV());
         return true;
     }
@@ -119,7 +119,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // This undoes BeginShot in reverse order: unfreeze, restore walking, then return to
             // the saved position and view.
-            SetPawnHidden(pawn, true); pawn.Unfreeze(); pawn.SetMoveType(MoveType.Walk); pawn.TeleportWithView(shot.BackPos, shot.BackView);
+            SetPawnVisible(pawn, true); pawn.Unfreeze(); pawn.SetMoveType(MoveType.Walk); pawn.TeleportWithView(shot.BackPos, shot.BackView);
         }
         Log(StringPool.aop() + shot.RouteId + StringPool.Jx() + (play ? StringPool.Mb() : StringPool.aow()));
         if (play)
