@@ -70,7 +70,7 @@ internal sealed class AttackPlanner
 
     public IEnumerable<string> Heroes => _variants.Select(v => v.Hero).Distinct();
 
-    public PlannedAttack? PlanAttack(int streak, int seenMs, Func<string, int> lead)
+    public PlannedAttack? PlanAttack(int clockMs, int streak, Func<string, int> lead)
     {
         // Without a non-bait variant NextReal could not fill its hero bag, so nothing is planned.
         if (!_variants.Any(v => !v.Bait))
@@ -78,58 +78,58 @@ internal sealed class AttackPlanner
 
         // A target point, when chosen, replaces the real attack for this call, and no bait follows
         // it.
-        var real = PlanTarget(streak, seenMs) ?? PlanReal(streak, seenMs, lead);
+        var real = PlanTarget(clockMs, streak) ?? PlanReal(clockMs, streak, lead);
         Planned.Add(real);
         if (real.Attack != null)
         {
-            var bait = PlanBait(real, streak, seenMs, lead);
+            var bait = PlanBait(real, clockMs, streak, lead);
             if (bait != null) Planned.Add(bait);
         }
         return real;
     }
 
     /// <summary>
-    /// Linear from "from" to "to", capped once the input reaches RampStreak; callers pass seenMs
-    /// here, so the cap is hit at 30.
+    /// Linear from "from" to "to", capped once the input reaches RampStreak; callers pass the streak
+    /// here, so the cap is hit at a streak of RampStreak.
     /// </summary>
     private float Ramp(int streak, float from, float to) => from + (to - from) * Math.Min(1, streak / (float)RampStreak);
 
-    private int NextGap(int seenMs)
+    private int NextGap(int streak)
     {
-        // Gap shrinks geometrically: with StepCut 0.1 and seenMs two StepEvery periods in, gaps
+        // Gap shrinks geometrically: with StepCut 0.1 and a streak of twice StepEvery, gaps
         // are scaled by 0.81. Integer division makes this a step, not a curve.
-        var tighter = MathF.Pow(1 - _level.StepCut, seenMs / _level.StepEvery);
+        var tighter = MathF.Pow(1 - _level.StepCut, streak / _level.StepEvery);
         var pause = (_level.GapMin + _random.NextSingle() * (_level.GapMax - _level.GapMin)) * tighter;
         // Seconds to milliseconds, never below GapFloor.
         return (int)(MathF.Max(_level.GapFloor, pause) * 1000);
     }
 
-    private PlannedAttack? PlanTarget(int streak, int seenMs)
+    private PlannedAttack? PlanTarget(int clockMs, int streak)
     {
         // Never two target points in a row, and none before the first real attack.
         if (_targets.Length == 0 || _lastReal == null || Planned[^1].Target >= 0)
             return null;
 
-        if (_random.NextSingle() >= Ramp(seenMs, _level.TargetFrom, _level.TargetTo))
+        if (_random.NextSingle() >= Ramp(streak, _level.TargetFrom, _level.TargetTo))
             return null;
 
         // Starts after the last real attack's parry window and after the previous target expires,
         // plus up to half a gap of jitter.
-        var start = Math.Max(streak, Math.Max(_lastReal.MomentMs + ParryWindowMs, _lastTarget?.EndMs ?? 0))
-                  + (int)(_random.NextSingle() * NextGap(seenMs) / 2);
-        var lifeMs = (int)(Ramp(seenMs, _level.LifeFrom, _level.LifeTo) * 1000);
-        var point = PickPoint(seenMs);
+        var start = Math.Max(clockMs, Math.Max(_lastReal.MomentMs + ParryWindowMs, _lastTarget?.EndMs ?? 0))
+                  + (int)(_random.NextSingle() * NextGap(streak) / 2);
+        var lifeMs = (int)(Ramp(streak, _level.LifeFrom, _level.LifeTo) * 1000);
+        var point = PickPoint(streak);
         _lastPoint = point;
         return _lastTarget = new PlannedAttack { Target = point, StartMs = start, MomentMs = start, EndMs = start + lifeMs };
     }
 
-    private int PickPoint(int seenMs)
+    private int PickPoint(int streak)
     {
         // Allowed angle, in degrees, from the last attack's approach direction; it widens as the
         // session goes on.
         var sector = 60f;
-        if (seenMs >= _level.SideAfter) sector = 120;
-        if (seenMs >= _level.AnyAfter)  sector = 180;
+        if (streak >= _level.SideAfter) sector = 120;
+        if (streak >= _level.AnyAfter)  sector = 180;
 
         // Direction from the spot to where the last real attack's path begins; UnitX when there is
         // none.
@@ -153,20 +153,20 @@ internal sealed class AttackPlanner
         return MathF.Abs(MathF.PI - r) * 180 / MathF.PI;
     }
 
-    private PlannedAttack PlanReal(int streak, int seenMs, Func<string, int> lead)
+    private PlannedAttack PlanReal(int clockMs, int streak, Func<string, int> lead)
     {
         var attack = NextReal();
         var real = new PlannedAttack { Attack = attack };
         // The next hit lands at least one gap, MinGapMs and GapFloor after the previous real hit.
-        var floor = _lastReal == null ? 0 : _lastReal.MomentMs + Math.Max(NextGap(seenMs), Math.Max(MinGapMs, (int)(_level.GapFloor * 1000)));
+        var floor = _lastReal == null ? 0 : _lastReal.MomentMs + Math.Max(NextGap(streak), Math.Max(MinGapMs, (int)(_level.GapFloor * 1000)));
         // Once ParallelAfter is reached, attacks may overlap a live target from one second after
         // it appears; before that they wait 300 ms past its end.
-        if (_lastTarget != null) floor = Math.Max(floor, seenMs >= _level.ParallelAfter ? _lastTarget.StartMs + 1000 : _lastTarget.EndMs + 300);
+        if (_lastTarget != null) floor = Math.Max(floor, streak >= _level.ParallelAfter ? _lastTarget.StartMs + 1000 : _lastTarget.EndMs + 300);
         // floor constrains the hit moment, so it is converted back to a start offset by
         // subtracting StrikeMs.
-        var moment = Math.Max(Math.Max(0, streak + lead(attack.Hero)), floor - attack.StrikeMs);
+        var moment = Math.Max(Math.Max(0, clockMs + lead(attack.Hero)), floor - attack.StrikeMs);
         // Before ParallelAfter, real attacks never overlap each other.
-        if (seenMs < _level.ParallelAfter)
+        if (streak < _level.ParallelAfter)
             moment = Math.Max(moment, Planned.Where(v => v.Attack is { Bait: false }).Select(v => v.EndMs + AfterTakeMs).DefaultIfEmpty(0).Max());
         real.StartMs = ShiftClear(attack, moment);
         real.MomentMs = real.StartMs + attack.StrikeMs;
@@ -175,12 +175,12 @@ internal sealed class AttackPlanner
         return real;
     }
 
-    private PlannedAttack? PlanBait(PlannedAttack real, int streak, int seenMs, Func<string, int> lead)
+    private PlannedAttack? PlanBait(PlannedAttack real, int clockMs, int streak, Func<string, int> lead)
     {
         if (!_bait)
             return null;
 
-        var thin = Ramp(seenMs, _level.BaitFrom, _level.BaitTo);
+        var thin = Ramp(streak, _level.BaitFrom, _level.BaitTo);
         // Dividing by (1 - thin) lifts the effective chance above thin; at thin 0.5 or more it
         // always passes.
         if (_random.NextSingle() >= thin / (1 - thin))
@@ -189,14 +189,14 @@ internal sealed class AttackPlanner
         if (NextBait(real.Attack!.Hero, lead) is not { } type)
             return null;
 
-        var trap = _random.NextSingle() < Ramp(seenMs, _level.TrapFrom, _level.TrapTo);
+        var trap = _random.NextSingle() < Ramp(streak, _level.TrapFrom, _level.TrapTo);
         // A trap bait lands 1000-2500 ms before the real hit; a covered one lands 0-500 ms before.
         var pause = trap ? ShotMs + _random.Next(TrapLeadMaxMs - ShotMs + 1) : _random.Next(CoveredLeadMs + 1);
 
         var start = ShiftClear(type, real.MomentMs - pause - type.StrikeMs);
         var end = start + type.StrikeMs;
         // Rejected if shifting moved it before the hero's lead time or past the real hit.
-        if (start < Math.Max(0, streak + lead(type.Hero)) || end > real.MomentMs)
+        if (start < Math.Max(0, clockMs + lead(type.Hero)) || end > real.MomentMs)
             return null;
 
         // A bait must overlap the real attack in time to count as a decoy.
