@@ -158,9 +158,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!probe.Methods.TryDequeue(out string? method)) { EndCastTest("Все касты опробованы."); return; }
 
         probe.Method = method;
-        // The yaw in degrees is scaled by PI over CastTestDistance rather than PI over 180, so the
-        // bot lands at the true facing only when that distance is 180.
-        float yaw = GetPawnAngles(owner).Y * MathF.PI / CastTestDistance;
+        float yaw = GetPawnAngles(owner).Y * DegreesToRadians;
         Vector3 place = owner.Position + new Vector3(MathF.Cos(yaw), MathF.Sin(yaw), 0f) * CastTestDistance;
         Vector3 toOwner = owner.Position - place;
         bot.SetMoveType(MoveType.Walk);

@@ -584,7 +584,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // Yaw from degrees to radians; right is forward rotated -90 degrees in the horizontal
         // plane.
-        float yaw = GetPawnAngles(pawn).Y * MathF.PI / 180f;
+        float yaw = GetPawnAngles(pawn).Y * DegreesToRadians;
         var forward = new Vector3(MathF.Cos(yaw), MathF.Sin(yaw), 0f);
         var right = new Vector3(forward.Y, -forward.X, 0f);
         for (int i = 0; i < LineProbeEffects.Length; i++)

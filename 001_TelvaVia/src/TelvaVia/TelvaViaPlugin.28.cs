@@ -356,7 +356,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         var angles = GetPawnAngles(pawn);
         var a = AimMath.DirectionFromAngles(angles);
-        var rad = angles.Y * MathF.PI / 180f;
+        var rad = angles.Y * DegreesToRadians;
         var right = new Vector3(MathF.Sin(rad), -MathF.Cos(rad), 0); // camera sits offset behind & right of eye
         return (pawn.EyePosition - a * CameraBack + right * CameraRight, a);
     }

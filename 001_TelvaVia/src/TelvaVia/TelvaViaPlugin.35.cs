@@ -358,7 +358,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         sampler.origin = pawn.Position;
         float yaw = GetPawnAngles(pawn).Y;
-        sampler.Forward = new Vector3(MathF.Cos(yaw * MathF.PI / 180f), MathF.Sin(yaw * MathF.PI / 180f), 0f);
+        sampler.Forward = new Vector3(MathF.Cos(yaw * DegreesToRadians), MathF.Sin(yaw * DegreesToRadians), 0f);
         sampler.ignore = (uint)pawn.EntityIndex;
         Vector3 eye = sampler.origin + new Vector3(0f, 0f, 48f);
         Vector3? hit = TraceHit(eye, eye + sampler.Forward * 2000f, sampler.ignore, true);

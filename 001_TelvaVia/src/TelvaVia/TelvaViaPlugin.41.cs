@@ -218,7 +218,7 @@ public partial class TelvaViaPlugin
         foreach (var step in p.Commands)
         {
             Vector3 o = p.Reference[index++].V;
-            float pr = step.Pitch * MathF.PI / 180f, yr = step.Yaw * MathF.PI / 180f, cp = MathF.Cos(pr), sp = MathF.Sin(pr), cy = MathF.Cos(yr), sy = MathF.Sin(yr);
+            float pr = step.Pitch * DegreesToRadians, yr = step.Yaw * DegreesToRadians, cp = MathF.Cos(pr), sp = MathF.Sin(pr), cy = MathF.Cos(yr), sy = MathF.Sin(yr);
             Vector3 f = new(cp * cy, cp * sy, -sp), r = new(sy, -cy, 0);
             // The third-person camera sits 84 units above the frame position, 98 back along the
             // view direction and 34.5 along the right vector r.

@@ -25,7 +25,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!PreviewsTaken || st.Shot != null || IsBusy(st) || st.InHub || GetHeroPawnForSlot(slot) is not { IsValid: true } pawn) return false;
         // The ring is always exactly 32 points spaced 11.25 degrees apart (32 × 11.25 = 360), and
         // DrawShotDots skips the first 32 points on that count, so both must change together.
-        var ring = Enumerable.Range(0, 32).Select(i => center + new Vector3(MathF.Cos(i * 11.25f * MathF.PI / 180) * radius, MathF.Sin(i * 11.25f * MathF.PI / 180) * radius, 0)).ToList();
+        var ring = Enumerable.Range(0, 32).Select(i => center + new Vector3(MathF.Cos(i * 11.25f * DegreesToRadians) * radius, MathF.Sin(i * 11.25f * DegreesToRadians) * radius, 0)).ToList();
         // BackPos and BackView are taken before the pawn is moved, so EndShot can return the
         // player to where they stood. Pitch 60 looks down steeply; yaw comes from the caller.
         var shot = new ShotState { RouteId = id, BackPos = pawn.Position, BackView = GetPawnAngles(pawn), Center = center, Points = [.. ring, .. spots],
@@ -194,7 +194,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     internal static (Vector3, Vector3) ComputeCameraView(Vector3 start, float yaw, IReadOnlyList<PathSample>? path = null)
     {
-        var rad = yaw * MathF.PI / 180f;
+        var rad = yaw * DegreesToRadians;
         var forward = new Vector3(MathF.Cos(rad), MathF.Sin(rad), 0f);
         // This is the right-hand side of a yaw-only forward direction.
         var side = new Vector3(forward.Y, -forward.X, 0f);
@@ -328,7 +328,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (anchor != null) TeleportToAnchor(pawn, anchor, st.ArmedRecording.StartView);
         var eye = anchor != null ? anchor.Position + new Vector3(0f, 0f, 64f) : pawn.EyePosition;
         var yaw = anchor != null ? st.ArmedRecording.StartView?.Y ?? anchor.Angles.Y : GetPawnAngles(pawn).Y;
-        var rad = yaw * MathF.PI / 180f;
+        var rad = yaw * DegreesToRadians;
         var textAt = eye + new Vector3(MathF.Cos(rad), MathF.Sin(rad), 0f) * 150f;
         st.RecCountdownText = StringPool.aPg() + 1.2f.ToString(StringPool.KH()) + StringPool.zq();
         if (!st.HudLoaded)

@@ -425,7 +425,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Vector3 start = pos + new Vector3(0f, 0f, 40f);
         for (int deg = 0; deg < 360; deg += 45)
         {
-            float rad = deg * MathF.PI / 180f;
+            float rad = deg * DegreesToRadians;
             if (TraceHit(start, start + new Vector3(MathF.Cos(rad), MathF.Sin(rad), 0f) * 40f, ignoreIndex, true).HasValue)
                 return true;
         }

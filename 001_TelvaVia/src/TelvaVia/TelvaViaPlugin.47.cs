@@ -536,7 +536,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // alone.
         val.TeleportWithView(((CBaseEntity)val).Position, new Vector3(0f, GetPawnAngles(val).Y, 0f));
         float y = GetPawnAngles(val).Y;
-        Vector3 vector = new Vector3(MathF.Cos(y * MathF.PI / 180f), MathF.Sin(y * MathF.PI / 180f), 0f);
+        Vector3 vector = new Vector3(MathF.Cos(y * DegreesToRadians), MathF.Sin(y * DegreesToRadians), 0f);
         // The lamp is placed 250 units ahead of the player and turned 180 degrees so it faces back
         // toward them.
         Vector3 val2 = ((CBaseEntity)val).Position + vector * 250f;

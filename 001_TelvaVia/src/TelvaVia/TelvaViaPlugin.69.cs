@@ -26,7 +26,7 @@ namespace TelvaVia
         private IEnumerable<CBeam> CreateBeams(Vector3 origin, float yaw, float width, int layers, bool overlap,
             uint flags = 0, bool taper = false, float fade = 0f, float endWidth = -1f)
         {
-            float r = yaw * MathF.PI / 180f;
+            float r = yaw * DegreesToRadians;
             float cos = MathF.Cos(r), sin = MathF.Sin(r);
             Func<Vector3, Vector3> place = v => origin + new Vector3(v.X * cos - v.Y * sin, v.X * sin + v.Y * cos, v.Z);
             // The first rim point is appended so the outline closes back on itself before

@@ -350,7 +350,7 @@ public partial class TelvaViaPlugin
         var keys = new KeyCapContext { binds = GetHeroBinds(st, pawn.HeroID) };
         var infos = BotKeyCaps.Slots.Select(keys.ResolveBind).ToArray();
         var places = BotKeyCaps.ComputeKeyPositions(infos.Select(i => i.Item3).ToArray());
-        float yaw = GetPawnAngles(pawn).Y * MathF.PI / 180f;
+        float yaw = GetPawnAngles(pawn).Y * DegreesToRadians;
         var right = new Vector3(MathF.Sin(yaw), -MathF.Cos(yaw), 0f);
         var center = pawn.Position + Vector3.UnitZ * 140f;
         var caps = new BotKeyCaps();

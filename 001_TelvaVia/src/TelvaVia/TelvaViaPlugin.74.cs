@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin
             else
             {
                 quadrant = place.Rng.Next(4);
-                float turn = (quadrant * 90f + 45f) * MathF.PI / 180f;
+                float turn = (quadrant * 90f + 45f) * DegreesToRadians;
                 var view = new Vector3(angles.X - MathF.Sin(turn) * radius, angles.Y + MathF.Cos(turn) * radius, 0f);
                 Vector3 dir = AimMath.DirectionFromAngles(view);
                 spot = eye + dir * (distance * (0.5f + 0.5f * place.Rng.NextSingle()));

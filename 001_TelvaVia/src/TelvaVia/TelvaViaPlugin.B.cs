@@ -323,8 +323,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var angles = cmd.Base?.Viewangles;
             // The yaw difference is wrapped into [0, 360) with an extra 180 added. For example, a
             // difference of 0 becomes 180. The wrapped value is then compared, within 3 degrees,
-            // to CastTestDistance.
-            return angles != null && MathF.Abs(((angles.Y - look.Y) % 360f + 540f) % 360f - CastTestDistance) <= 3f;
+            // to 180, so it holds when the yaw is within 3 degrees of look.
+            return angles != null && MathF.Abs(((angles.Y - look.Y) % 360f + 540f) % 360f - 180f) <= 3f;
         }
     }
 
