@@ -9,7 +9,7 @@ using DrawingColor = System.Drawing.Color;
 namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase {
-    CBaseEntity? SpawnBall(Vector3 Where, float Diameter, string Name = "fenrivio_aim_ball", DrawingColor? Dye = null) {
+    CBaseEntity? SpawnBall(Vector3 Where, float Radius, string Name = "fenrivio_aim_ball", DrawingColor? Dye = null) {
         var ball = SpawnKeyValueEntity("fenrivio_surrogate_prop_dynamic_override", Where, 0f, "prop_dynamic_override",
             v => v.SetString("name", Name), true);
         if (ball == null) return null;
@@ -35,9 +35,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
                     + $", solid {bounds.SolidType}");
             }
         }
-        // Diameter over the measured radius. With radius 16 a diameter of 32 gives scale 2, so the
-        // diameter counts double the radius here.
-        var ratio = Diameter / (_flickBallRadius ?? 16);
+        // The measured radius is scaled to the given radius. With a measured radius of 16 a given
+        // radius of 32 gives scale 2.
+        var ratio = Radius / (_flickBallRadius ?? 16);
         ball.SetScale(ratio);
         // The scale is about the origin, so the centre follows to the
         // sphere's middle and the sphere grows into all three dimensions.
