@@ -51,7 +51,7 @@ public partial class TelvaViaPlugin
             // count is cleared once the slot has a hero or disconnects. Checks run at most every 2
             // seconds, so five checks give roughly ten seconds of SelectHero retries.
             int checks = _noHeroChecks[slot] = _noHeroChecks.GetValueOrDefault(slot) + 1;
-            var assignment = new HeroAssignment { Plugin56 = this, hero = GetBotHero(slot) };
+            var assignment = new HeroAssignment { Plugin = this, hero = GetBotHero(slot) };
             if (checks < 5)
             {
                 controller.SelectHero(assignment.hero);
@@ -111,7 +111,7 @@ public partial class TelvaViaPlugin
 
     private int FindBotForHero(PlayerState state, Heroes hero)
     {
-        var context = new AssignmentContext { owner = state, Plugin64 = this, hero = hero };
+        var context = new AssignmentContext { owner = state, Plugin = this, hero = hero };
         PruneBotPool();
         if (_botlessHeroes.Contains(context.hero)) return -1;
         // Keeps the bot the owner's replay already uses when it is still connected and holds the

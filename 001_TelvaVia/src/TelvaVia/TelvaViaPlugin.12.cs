@@ -277,7 +277,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             _contentBusy = true;
             SendUnitList(slot, null, action == "refresh" ? "обновление маркеров" : "загрузка");
         }
-        Task.Run(new ActionHandler { Plugin65 = this, slot = slot, action = action, key = key }.RunAsync);
+        Task.Run(new ActionHandler { Plugin = this, slot = slot, action = action, key = key }.RunAsync);
     }
 
     internal static List<ContentUnit> BuildContentUnits(List<Box> boxes)

@@ -424,7 +424,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The generation number lets LoadDataAsync tell whether a newer load replaced it.
         int gen = ++_csLoadGen;
         long started = Environment.TickCount64;
-        Task.Run(new ContentDataLoader { Plugin59 = this, gen = gen, started = started }.LoadDataAsync);
+        Task.Run(new ContentDataLoader { Plugin = this, gen = gen, started = started }.LoadDataAsync);
         return _csWaiting;
     }
 
@@ -458,12 +458,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void PostMessage(string message)
     {
-        _mainThread.Enqueue(new MainThreadMessage { Plugin60 = this, message = message }.Send);
+        _mainThread.Enqueue(new MainThreadMessage { Plugin = this, message = message }.Send);
     }
 
     private void PostByteCount(int bytes)
     {
-        _mainThread.Enqueue(new MainThreadByteCount { Plugin66 = this, bytes = bytes }.UpdateSaveSize);
+        _mainThread.Enqueue(new MainThreadByteCount { Plugin = this, bytes = bytes }.UpdateSaveSize);
     }
 
     private void FlushCsSave(bool now = false)
@@ -506,7 +506,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         PlayerState? player = _players.Values.FirstOrDefault(p => !string.IsNullOrEmpty(p.SteamId));
         string url = player == null ? StringPool.tf() : StringPool.tF() + Uri.EscapeDataString(player.SteamId) + StringPool.nD() + Uri.EscapeDataString(player.Name);
         // Saves are chained, so uploads run one at a time and in order.
-        _csSave = _csSave.ContinueWith(new BodySender { body = body, Plugin61 = this, url = url, now = now }.SendAsync, TaskScheduler.Default).Unwrap();
+        _csSave = _csSave.ContinueWith(new BodySender { body = body, Plugin = this, url = url, now = now }.SendAsync, TaskScheduler.Default).Unwrap();
         if (now)
         {
             // A forced flush blocks for at most 3 seconds, and the upload may still be running

@@ -353,7 +353,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private string BuildPlanJson(RunState run)
     {
         AttackTargetFilter targets = new AttackTargetFilter();
-        targets.Plugin34 = this;
+        targets.Plugin = this;
         targets.Snapshot = run as SessionState;
         AttackPlanner plan = null;
         bool active = false;

@@ -207,7 +207,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void DeleteRouteRemotely(int ej, PlayerState ek, FarmRoute el)
     {
-        var request = new DeleteRouteRequest { Plugin40 = this, slot = ej, route = el };
+        var request = new DeleteRouteRequest { Plugin = this, slot = ej, route = el };
         // Every player currently running this route has that run cancelled before the delete
         // request is sent.
         foreach (var (slot, s) in _players)
@@ -530,7 +530,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class DeleteRouteRequest
     {
-        public TelvaViaPlugin Plugin40;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public FarmRoute route;
         public ActorSteamIdRecord<string, string> body;
@@ -542,12 +542,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             try
             {
-                await Plugin40.SendApiRequestAsync(HttpMethod.Delete, Strings.LoadString5762(), body);
-                Plugin40._mainThread.Enqueue(() => Plugin40._farmRoutes.RemoveAll(r => r.Id == route.Id));
+                await Plugin.SendApiRequestAsync(HttpMethod.Delete, Strings.LoadString5762(), body);
+                Plugin._mainThread.Enqueue(() => Plugin._farmRoutes.RemoveAll(r => r.Id == route.Id));
             }
             catch (Exception ex)
             {
-                Plugin40.Log(ex.Message);
+                Plugin.Log(ex.Message);
             }
         }
     }

@@ -102,7 +102,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // started anything else in the meantime.
             var act = st.ActivityVersion;
             if (!SendRouteHud(slot, title, [StatusLabels.WithPrefix(Watch.You(), [stamp, FormatDuration(demo)]), .. rows, StatusLabels.WithPrefix(Watch.Missed3(), [])], 3f, 1f, 0f, null, Watch.Again(), Watch.Again()))
-                new MissedResultApplier { missed = missed, mastery = mastery, Plugin2 = this, slot = slot, State = st }.ApplyMissed();
+                new MissedResultApplier { missed = missed, mastery = mastery, Plugin = this, slot = slot, State = st }.ApplyMissed();
             SendChatToSlot(slot, LocalizeText($"{stamp} ❌ {FormatDuration(demo)} {Watch.Missed2()}",
                 $"{stamp} ❌ {FormatDuration(demo)} {Watch.Missed3x()}"));
             Timer.Once(3_000.Milliseconds(), () =>
@@ -122,7 +122,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     2f, 1f, 0f, null, Watch.Again(), Watch.Again()))
             {
                 ShowHudMessage(slot, new HudMessage(LocalizeText(Watch.FinishCaption(), Watch.FinishCaptionEn()), null, TimingRating.Great, stamp + Watch.Time() + FormatDuration(demo), null, 0f));
-                new MissedResultApplier { missed = missed, mastery = mastery, Plugin2 = this, slot = slot, State = st }.ApplyMissed();
+                new MissedResultApplier { missed = missed, mastery = mastery, Plugin = this, slot = slot, State = st }.ApplyMissed();
             }
             SendChatToSlot(slot, LocalizeText($"{stamp} ⏭️ {FormatDuration(demo)} · attempt {st.Attempt} · {DescribeRouteForPlayer(st.Chain[st.ChainIdx + 1])}", $"{stamp} ⏭️ {FormatDuration(demo)} · attempt {st.Attempt} · {DescribeRouteForPlayer(st.Chain[st.ChainIdx + 1])}"));
             Timer.Once(2_000.Milliseconds(), () =>
@@ -141,7 +141,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 var headline = solo ? LocalizeText(Watch.Mastery(), Watch.MasteryEn()) : LocalizeText(Watch.PracticeComplete(), Watch.PracticeCompleteEn());
                 var lead = solo ? stamp : LocalizeText(Watch.Done(st.Chain.Count), Watch.DoneEn(st.Chain.Count));
                 ShowHudMessage(slot, new HudMessage(headline, null, TimingRating.Perfect, lead + Watch.Time() + FormatDuration(demo), null, 0f));
-                new MissedResultApplier { missed = missed, mastery = mastery, Plugin2 = this, slot = slot, State = st }.ApplyMissed();
+                new MissedResultApplier { missed = missed, mastery = mastery, Plugin = this, slot = slot, State = st }.ApplyMissed();
             }
             // Chain: finish the whole loop, then back to the start marker
             SendChatToSlot(slot, solo

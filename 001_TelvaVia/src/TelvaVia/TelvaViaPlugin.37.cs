@@ -120,7 +120,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     public override HookResult OnClientConCommand(ClientConCommandEvent e)
     {
-        var runner = new BookCommandRunner { Plugin10 = this };
+        var runner = new BookCommandRunner { Plugin = this };
         runner.zoom = e.Command.Equals(Strings.ZoomCommand(), StringComparison.OrdinalIgnoreCase);
         // Only the zoom and HUD commands are taken. Every other command continues to other
         // handlers.

@@ -14,7 +14,7 @@ namespace TelvaVia
         {
             // Builds the whole menu for the player's current page; the returned rows are the page,
             // and their order is the order shown.
-            BranchContext context = new BranchContext { st = state, Plugin52 = this };
+            BranchContext context = new BranchContext { st = state, Plugin = this };
             List<Recording> recordings = context.st.Editor.BuildRecordings(_routes);
             context.current = recordings.FirstOrDefault(context.IsSelectedRecording);
             // customSelected means the selected recording already exists as a saved route, which
@@ -306,7 +306,7 @@ namespace TelvaVia
 
         private bool HandleMenuCommand(int slot, PlayerState state, CCitadelPlayerController player, string command)
         {
-            ActionContext2 context = new ActionContext2 { st = state, Plugin54 = this, slot = slot };
+            ActionContext2 context = new ActionContext2 { st = state, Plugin = this, slot = slot };
             // Both lookups run before dispatch; either may be null, and each branch checks what it
             // needs.
             RouteAnchor book = _routeAnchors.FirstOrDefault(context.IsEditorAnchor);

@@ -342,7 +342,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // refused while this one is still running.
         rec.Save.Saving = true;
         st.Menu.Dirty = true;
-        Task.Run(new SaveContext { Plugin16 = this, slot = slot, st = st, rec = rec, id = id, name = name, body = body, draftId = draftId }.StartSave);
+        Task.Run(new SaveContext { Plugin = this, slot = slot, st = st, rec = rec, id = id, name = name, body = body, draftId = draftId }.StartSave);
     }
 
     private void FetchRouteRecording(Route route, Action<bool> done)
@@ -362,17 +362,17 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         }
         _recordingFetches[route] = [done];
-        Task.Run(new FetchContext { Plugin17 = this, route = route }.StartFetch);
+        Task.Run(new FetchContext { Plugin = this, route = route }.StartFetch);
     }
 
     private void ShowRouteDemo(int slot, PlayerState st, Route route, bool showDemo)
     {
-        FetchRouteRecording(route, new DemoContext { Plugin11 = this, slot = slot, State = st, route = route, showDemo = showDemo }.HandleFetched);
+        FetchRouteRecording(route, new DemoContext { Plugin = this, slot = slot, State = st, route = route, showDemo = showDemo }.HandleFetched);
     }
 
     private void ShowRoute(int slot, PlayerState st, Route route)
     {
-        FetchRouteRecording(route, new DraftCleanup { Plugin18 = this, slot = slot, State = st, route = route }.RemoveStaleDraft);
+        FetchRouteRecording(route, new DraftCleanup { Plugin = this, slot = slot, State = st, route = route }.RemoveStaleDraft);
     }
 
     private void BuildRouteBeams(PlayerState st, List<PathSample> path, float lift, float width, Color color, int maxPoints, IReadOnlyList<RouteMark> marks, bool fancy = false)

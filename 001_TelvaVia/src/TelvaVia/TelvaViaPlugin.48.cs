@@ -488,7 +488,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         // Captures the line so the send runs later on the main thread queue instead of the
         // caller's thread.
-        var sender = new LineSender { Plugin8 = this, line = line };
+        var sender = new LineSender { Plugin = this, line = line };
         _mainThread.Enqueue(sender.SendLine);
     }
 

@@ -14,7 +14,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         try
         {
             var sync = new ApiRolesSync();
-            sync.Plugin15 = this;
+            sync.Plugin = this;
             var roles = await _http.GetFromJsonAsync<RoleSet>(StringPool.GetRolesUrl());
             sync.Source = roles;
             // The role data is only handed to the main thread here; applying it happens there, not
@@ -24,7 +24,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         catch (Exception ex)
         {
             var reporter = new ErrorReporter();
-            reporter.Plugin23 = this;
+            reporter.Plugin = this;
             reporter.Error2 = ex;
             _mainThread.Enqueue(reporter.Report);
         }
@@ -35,7 +35,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         try
         {
             var applier = new CatalogApplier();
-            applier.Plugin5 = this;
+            applier.Plugin = this;
             applier.map = Server.MapName;
             var catalog = await _http.GetFromJsonAsync<RouteCatalog>(StringPool.GetCatalogUrl() + Uri.EscapeDataString(applier.map));
             applier.catalog = catalog;
@@ -52,7 +52,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private async Task CheckUnloadAsync()
     {
         var writer = new LineSender();
-        writer.Plugin8 = this;
+        writer.Plugin = this;
         // The wait gives an earlier loaded copy a few seconds to be released before the check;
         // checking at once could report a copy as still loaded when it is only slow to go.
         await Task.Delay(5000);

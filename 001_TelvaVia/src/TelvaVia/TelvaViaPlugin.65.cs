@@ -56,16 +56,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class AnchorRecordingMatcher
     {
         public RouteAnchor anchor;
-        public TelvaViaPlugin Plugin48;
+        public TelvaViaPlugin Plugin;
 
-        internal bool IsAnchorRecording(Recording r) => r.AnchorId == anchor.Id && Plugin48.CanAddCommand(r);
+        internal bool IsAnchorRecording(Recording r) => r.AnchorId == anchor.Id && Plugin.CanAddCommand(r);
     }
 
     private sealed class RouteLookupContext
     {
         public string target;
         public PlayerState st;
-        public TelvaViaPlugin Plugin50;
+        public TelvaViaPlugin Plugin;
         public int slot;
 
         /// <summary>
@@ -80,7 +80,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// Searches within 220 units of the slot. With no anchor in range the right side is null,
         /// so only routes with a null AnchorId match.
         /// </summary>
-        internal bool IsAtSlotAnchor(Route r) => r.AnchorId == Plugin50.FindNearestAnchor(slot, 220f)?.Id;
+        internal bool IsAtSlotAnchor(Route r) => r.AnchorId == Plugin.FindNearestAnchor(slot, 220f)?.Id;
     }
 
     private sealed class BranchRouteMatcher
@@ -125,13 +125,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class AnchorCleanupContext
     {
         public string anchorId;
-        public TelvaViaPlugin Plugin51;
+        public TelvaViaPlugin Plugin;
         public HashSet<int> taken;
         public PlayerState st;
 
         internal bool HasAnchorId(Route r) => r.AnchorId == anchorId;
 
-        internal bool IsTakenAnchorRecording(Recording r) => r.AnchorId == anchorId && Plugin51.CanAddCommand(r) && taken.Contains(r.Branch);
+        internal bool IsTakenAnchorRecording(Recording r) => r.AnchorId == anchorId && Plugin.CanAddCommand(r) && taken.Contains(r.Branch);
 
         internal bool IsSelectedRecording(Recording r) => r.Save.Id == st.Editor.SelectedId;
     }
@@ -141,7 +141,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public Route target;
         public PlayerState st;
         public bool manage;
-        public TelvaViaPlugin Plugin49;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public Predicate<Route> RouteFilter;
         public Func<RouteAnchor, bool> AnchorFilter;
@@ -161,13 +161,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 using var req = new HttpRequestMessage(HttpMethod.Delete, StringPool.aIh())
                     { Content = JsonContent.Create(new { id = target.Id, version = target.Version, steamId = st.SteamId, manage }) };
-                using var resp = await Plugin49._http.SendAsync(req);
+                using var resp = await Plugin._http.SendAsync(req);
                 result.status = (int)resp.StatusCode;
             }
             catch (Exception ex) { Console.WriteLine("[Fenrivio] Delete failed: " + ex.Message); }
             // This is queued on success, on failure and after an exception, so Busy is always
             // cleared.
-            Plugin49._mainThread.Enqueue(result.ApplyDeleteResult);
+            Plugin._mainThread.Enqueue(result.ApplyDeleteResult);
         }
 
         internal bool IsTargetRoute(Route r) => r.Id == target.Id;
@@ -186,7 +186,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal void ApplyDeleteResult()
         {
             Operation.st.Editor.Busy = false;
-            var plugin = Operation.Plugin49;
+            var plugin = Operation.Plugin;
             var target = Operation.target;
             // A successful delete updates every connected player, not just the requester. Each
             // player loses the draft, and anyone who had it selected is moved to another route.
@@ -266,7 +266,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public PlayerState st;
         public Recording current;
-        public TelvaViaPlugin Plugin52;
+        public TelvaViaPlugin Plugin;
 
         internal bool IsSelectedRecording(Recording r) => r.Save.Id == st.Editor.SelectedId;
 
@@ -277,7 +277,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var match = new RecordingSaveMatcher { Recording = rec };
             string id = StringPool.ann() + match.Recording.Save.Id;
             string prefix = LocalizeText(StringPool.BbS(), StringPool.Bbs());
-            string label = $"{StringPool.Jx()}{match.Recording.Branch}{StringPool.jl()}{match.Recording.Save.Name}{(Plugin52._routes.Any(match.IsRecordingRoute) ? StringPool.jj() : LocalizeText(StringPool.BbT(), StringPool.Bbt()))}";
+            string label = $"{StringPool.Jx()}{match.Recording.Branch}{StringPool.jl()}{match.Recording.Save.Name}{(Plugin._routes.Any(match.IsRecordingRoute) ? StringPool.jj() : LocalizeText(StringPool.BbT(), StringPool.Bbt()))}";
             return new MenuItem(id, prefix + label, true, BranchColors.GetBranchColorHex(match.Recording.Branch), null, null, false, null, false);
         }
 
@@ -291,7 +291,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal bool HasManyCommands(Recording rec)
         {
             var filter = new RecordingCommandFilter { Recording = rec };
-            return filter.Recording.Cmds.Count >= 8 || Plugin52._routes.Any(filter.IsRecordingRoute);
+            return filter.Recording.Cmds.Count >= 8 || Plugin._routes.Any(filter.IsRecordingRoute);
         }
 
         internal bool IsCurrentRoute(Route r) => r.Id == current?.Save.Id;
@@ -322,7 +322,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class DamageMessageState
     {
-        public TelvaViaPlugin Plugin53;
+        public TelvaViaPlugin Plugin;
         public int victim;
         public int attacker;
         public int group;
@@ -331,7 +331,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void RelayDamage()
         {
-            Plugin53.ApplyDamageEvent(victim, attacker, group, damage, tick);
+            Plugin.ApplyDamageEvent(victim, attacker, group, damage, tick);
         }
     }
 
@@ -409,7 +409,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class ActionContext2
     {
         public PlayerState st;
-        public TelvaViaPlugin Plugin54;
+        public TelvaViaPlugin Plugin;
         public int slot;
 
         internal bool IsEditorAnchor(RouteAnchor a) => a.Id == st.Editor.AnchorId;
@@ -420,7 +420,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void OpenAnchorMenu()
         {
-            Plugin54.OpenMenuPage(slot, st, MenuScreen.Anchor);
+            Plugin.OpenMenuPage(slot, st, MenuScreen.Anchor);
             st.Menu.SetSelectedId(StringPool.anc());
         }
 
@@ -475,7 +475,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class UploadRouteOperation
     {
-        public TelvaViaPlugin Plugin55;
+        public TelvaViaPlugin Plugin;
         public string id;
         public float[] view;
         public PlayerState st;
@@ -494,13 +494,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var handler = new UploadReplyHandler { Operation = this, reply = null };
             try
             {
-                using var resp = await Plugin55._http.PostAsJsonAsync(StringPool.LoadString5821(),
+                using var resp = await Plugin._http.PostAsJsonAsync(StringPool.LoadString5821(),
                     new { id, view, steamId = st.SteamId, manage, name = st.Name });
                 if (resp.IsSuccessStatusCode)
                     handler.reply = (await resp.Content.ReadFromJsonAsync<RouteEnvelope>())?.Route;
             }
             catch (Exception ex) { Console.WriteLine("[Fenrivio] save-meta failed: " + ex.Message); }
-            Plugin55._mainThread.Enqueue(handler.ApplyUploadReply);
+            Plugin._mainThread.Enqueue(handler.ApplyUploadReply);
         }
 
         internal bool MatchesId(Route r) => r.Id == id;
@@ -513,7 +513,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void ApplyUploadReply()
         {
-            var plugin = Operation.Plugin55;
+            var plugin = Operation.Plugin;
             // A null reply means nothing changed locally. The message is skipped if the requester
             // has disconnected.
             if (reply == null)

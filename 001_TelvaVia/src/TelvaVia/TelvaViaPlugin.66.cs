@@ -95,7 +95,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class SaveContext
     {
-        public TelvaViaPlugin Plugin16;
+        public TelvaViaPlugin Plugin;
         public object body;
         public Recording rec;
         public string id;
@@ -111,7 +111,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var result = new SaveRouteResult { Operation = this, failure = null, status = 0, saved = null };
             try
             {
-                using var response = await Plugin16._http.PostAsJsonAsync(StringPool.aIh(), body, OmitNulls);
+                using var response = await Plugin._http.PostAsJsonAsync(StringPool.aIh(), body, OmitNulls);
                 result.status = (int)response.StatusCode;
                 if (!response.IsSuccessStatusCode)
                 {
@@ -126,7 +126,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             catch (Exception e) { result.failure = e.Message; }
             // Completion is queued to the main thread because plugin state and player UI are
             // touched there, never from the HTTP continuation.
-            Plugin16._mainThread.Enqueue(result.Complete);
+            Plugin._mainThread.Enqueue(result.Complete);
         }
 
         internal void ApplyDraft()
@@ -134,11 +134,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             SendChatToSlot(slot, LocalizeText(
                 $"{StringPool.amZ()}{rec.Branch}{StringPool.qF()}{name}{StringPool.BCF()}",
                 $"{StringPool.PI()}{rec.Branch}{StringPool.aNq()}{name}{StringPool.BCf()}"));
-            Plugin16.ShowHudMessage(slot, new HudMessage(
+            Plugin.ShowHudMessage(slot, new HudMessage(
                 LocalizeText(StringPool.BCG(), StringPool.BCg()), null, TimingRating.Great,
                 LocalizeText($"{name}{StringPool.BCH()}{rec.Branch}", $"{name}{StringPool.BCh()}{rec.Branch}"), null, 0f));
             if (IsBusy(st)) return;
-            Plugin16.OpenMenuPage(slot, st, MenuScreen.Anchor);
+            Plugin.OpenMenuPage(slot, st, MenuScreen.Anchor);
             st.Menu.SetSelectedId(StringPool.aNX());
         }
     }
@@ -153,7 +153,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void Complete()
         {
-            var plugin = Operation.Plugin16;
+            var plugin = Operation.Plugin;
             Operation.rec.Save.Saving = false;
             if (failure == null)
             {
@@ -225,7 +225,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class FetchContext
     {
-        public TelvaViaPlugin Plugin17;
+        public TelvaViaPlugin Plugin;
         public Route route;
 
         internal async Task StartFetch()
@@ -233,7 +233,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var completion = new FetchRouteCompletion { Operation = this, reply = null };
             try
             {
-                completion.reply = await Plugin17._http.GetFromJsonAsync<FetchReply>(
+                completion.reply = await Plugin._http.GetFromJsonAsync<FetchReply>(
                     StringPool.LoadString5828() + Uri.EscapeDataString(route.Id) + StringPool.LoadString5831());
             }
             catch (HttpRequestException e) when (e.StatusCode.GetValueOrDefault() == HttpStatusCode.TooManyRequests)
@@ -246,14 +246,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 };
                 // Only the limit time is set here; completion is still queued below with a null
                 // reply, so waiting callbacks receive false.
-                Plugin17._mainThread.Enqueue(retry.Retry);
+                Plugin._mainThread.Enqueue(retry.Retry);
                 Console.WriteLine($"{StringPool.LoadString5832()}{route.Id}{StringPool.LoadString5833()}{retry.until.ToString(StringPool.LoadString5834())}{StringPool.LoadString5835()}");
             }
             catch (Exception e)
             {
                 Console.WriteLine(StringPool.LoadString5832() + route.Id + StringPool.jX() + e.Message);
             }
-            Plugin17._mainThread.Enqueue(completion.Finish);
+            Plugin._mainThread.Enqueue(completion.Finish);
         }
     }
 
@@ -277,7 +277,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // Callbacks are taken out of the pending map before they run, so each one fires
             // exactly once and a new fetch for the route can start.
-            if (Operation.Plugin17._recordingFetches.Remove(Operation.route, out var callbacks))
+            if (Operation.Plugin._recordingFetches.Remove(Operation.route, out var callbacks))
             {
                 foreach (var callback in callbacks) callback(fetched);
             }
@@ -291,13 +291,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void Retry()
         {
-            Completion.Operation.Plugin17._recordingLimitedUntil = until;
+            Completion.Operation.Plugin._recordingLimitedUntil = until;
         }
     }
 
     private sealed class DemoContext
     {
-        public TelvaViaPlugin Plugin11;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public PlayerState State;
         public Route route;
@@ -306,49 +306,49 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void HandleFetched(bool fetched)
         {
-            if (!Plugin11._players.TryGetValue(slot, out var current) || current != State) return;
+            if (!Plugin._players.TryGetValue(slot, out var current) || current != State) return;
             if (!fetched)
             {
                 // A positive wait means the failure came from the rate limit rather than a plain
                 // error.
-                var wait = Plugin11._recordingLimitedUntil - DateTime.UtcNow;
+                var wait = Plugin._recordingLimitedUntil - DateTime.UtcNow;
                 if (wait > TimeSpan.Zero)
                 {
                     // Seconds are rounded up, so 2.1 s shows as 3; the HUD stays up for at most 5
                     // seconds.
                     var seconds = (int)Math.Ceiling(wait.TotalSeconds);
-                    Plugin11.ShowHudMessage(slot, new HudMessage(
+                    Plugin.ShowHudMessage(slot, new HudMessage(
                         LocalizeText(StringPool.BCR(), StringPool.BCr()), null, TimingRating.Info,
                         LocalizeText($"{StringPool.BCS()}{seconds}{StringPool.zP()}", $"{StringPool.BCs()}{seconds}{StringPool.Kd()}"),
                         null, Math.Min(seconds, 5)));
                     // The set holds one retry per route, so repeated failures do not stack timers.
-                    if (!Plugin11._recordingRetries.Add(route)) return;
+                    if (!Plugin._recordingRetries.Add(route)) return;
                     // The extra 200 ms makes the retry land just after the limit expires, not on
                     // its edge.
-                    Plugin11.Timer.Once(((int)wait.TotalMilliseconds + 200).Milliseconds(), RetryAction ??= RetryOpen);
+                    Plugin.Timer.Once(((int)wait.TotalMilliseconds + 200).Milliseconds(), RetryAction ??= RetryOpen);
                     return;
                 }
-                Plugin11.ShowHudMessage(slot, new HudMessage(
+                Plugin.ShowHudMessage(slot, new HudMessage(
                     LocalizeText(StringPool.BCT(), StringPool.BCt()), null, TimingRating.Info,
                     LocalizeText(StringPool.BCU(), StringPool.BCu()), null, 0f));
                 return;
             }
-            if (State.Route == route) Plugin11.BeginAttempt(slot, State, showDemo);
+            if (State.Route == route) Plugin.BeginAttempt(slot, State, showDemo);
         }
 
         internal void RetryOpen()
         {
-            Plugin11._recordingRetries.Remove(route);
+            Plugin._recordingRetries.Remove(route);
             // Retry only if the player, the route and a non-running phase are all unchanged since
             // the failure.
-            if (Plugin11._players.TryGetValue(slot, out var current) && current == State && State.Route == route && State.Phase != Phase.Run)
-                Plugin11.ShowRouteDemo(slot, State, route, showDemo);
+            if (Plugin._players.TryGetValue(slot, out var current) && current == State && State.Route == route && State.Phase != Phase.Run)
+                Plugin.ShowRouteDemo(slot, State, route, showDemo);
         }
     }
 
     private sealed class DraftCleanup
     {
-        public TelvaViaPlugin Plugin18;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public PlayerState State;
         public Route route;
@@ -357,13 +357,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // A draft is replaced only after a successful fetch, while the same route and anchor
             // are still selected and the player is not busy.
-            if (!fetched || !Plugin18._players.TryGetValue(slot, out var current) || current != State) return;
+            if (!fetched || !Plugin._players.TryGetValue(slot, out var current) || current != State) return;
             if (State.Editor.SelectedId != route.Id || State.Editor.AnchorId != route.AnchorId || IsBusy(State)) return;
             // A local draft not loaded from the catalog line is kept so the player's edits
             // survive.
             if (State.Editor.Drafts.TryGetValue(route.Id, out var draft) && !draft.FromCatalogLine) return;
             State.Editor.Drafts.Remove(route.Id);
-            Plugin18.SelectDraft(slot, State, route.Id);
+            Plugin.SelectDraft(slot, State, route.Id);
         }
     }
 

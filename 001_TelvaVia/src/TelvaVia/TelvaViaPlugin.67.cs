@@ -78,22 +78,22 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class SlotHeroMatch
     {
         public AheadBot HeroSlot;
-        public TelvaViaPlugin Plugin63;
+        public TelvaViaPlugin Plugin;
 
         internal bool IsSlotHero(int slot)
         {
-            return Plugin63.GetBotHero(slot) == HeroSlot.Hero;
+            return Plugin.GetBotHero(slot) == HeroSlot.Hero;
         }
     }
 
     private sealed class HeroAssignment
     {
         public Heroes hero;
-        public TelvaViaPlugin Plugin56;
+        public TelvaViaPlugin Plugin;
 
         internal void AssignHero()
         {
-            Plugin56.SpawnBot(hero);
+            Plugin.SpawnBot(hero);
         }
     }
 
@@ -101,7 +101,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public PlayerState owner;
         public HashSet<int> busy;
-        public TelvaViaPlugin Plugin64;
+        public TelvaViaPlugin Plugin;
         public Heroes hero;
 
         internal bool IsOtherReplayer(PlayerState player)
@@ -117,7 +117,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal bool IsFreeSlotWithHero(int slot)
         {
-            return !busy.Contains(slot) && Plugin64.GetBotHero(slot) == hero;
+            return !busy.Contains(slot) && Plugin.GetBotHero(slot) == hero;
         }
 
         internal bool IsFreeSlot(int slot)
@@ -128,7 +128,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class BotSpawnContext
     {
-        public TelvaViaPlugin Plugin57;
+        public TelvaViaPlugin Plugin;
         public int index;
         public int slot;
         public Heroes hero;
@@ -136,7 +136,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void AdvanceStep()
         {
-            Plugin57.SpawnTestBot(index + 1);
+            Plugin.SpawnTestBot(index + 1);
         }
 
         internal void SelectHero4()
@@ -155,14 +155,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // A missing player or pawn counts as a mismatch and is logged with its own placeholder
             // text.
             var matched = pawn != null && pawn.HeroID == hero;
-            Plugin57.Log($"{StringPool.rw()}{GetHeroName(hero)}{StringPool.jX()}{(matched ? StringPool.BBi() : StringPool.BBI())}{StringPool.BcA()}{(pawn == null ? StringPool.ma() : GetHeroName(pawn.HeroID))}{StringPool.mW()}{DescribeHeroData(hero)}");
+            Plugin.Log($"{StringPool.rw()}{GetHeroName(hero)}{StringPool.jX()}{(matched ? StringPool.BBi() : StringPool.BBI())}{StringPool.BcA()}{(pawn == null ? StringPool.ma() : GetHeroName(pawn.HeroID))}{StringPool.mW()}{DescribeHeroData(hero)}");
             KickPlayer(slot);
-            Plugin57.Timer.Once(2.Seconds(), ScheduledAdvance ??= AdvanceStepDelayed);
+            Plugin.Timer.Once(2.Seconds(), ScheduledAdvance ??= AdvanceStepDelayed);
         }
 
         internal void AdvanceStepDelayed()
         {
-            Plugin57.SpawnTestBot(index + 1);
+            Plugin.SpawnTestBot(index + 1);
         }
     }
 
@@ -193,7 +193,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class ActionHandler
     {
         public string action;
-        public TelvaViaPlugin Plugin65;
+        public TelvaViaPlugin Plugin;
         public string key;
         public int slot;
         public Func<Aiming.ContentUnit, bool> RowFilter;
@@ -213,7 +213,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 {
                     // The content list is loaded twice, once here to find the unit and again after
                     // the action so the reply shows the state after the change.
-                    var unit = BuildContentUnits(await Plugin65.LoadBuildsList()).FirstOrDefault(RowFilter ??= IsKeyMatch);
+                    var unit = BuildContentUnits(await Plugin.LoadBuildsList()).FirstOrDefault(RowFilter ??= IsKeyMatch);
                     string message;
                     if (unit == null)
                     {
@@ -232,25 +232,25 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                             .Where(DelegateCache.StopPredicate ??= DelegateCache.Instance.IsStateActive)
                             .Select(DelegateCache.StopNameSelector ??= DelegateCache.Instance.GetRecordId)
                             .ToArray();
-                        var result = await Plugin65.SendApiRequestAsync(HttpMethod.Post, StringPool.LoadString5846(), new Records.JsonBody<string[]>(ids));
+                        var result = await Plugin.SendApiRequestAsync(HttpMethod.Post, StringPool.LoadString5846(), new Records.JsonBody<string[]>(ids));
                         message = string.Concat(StringPool.pY(), title, StringPool.Tc(), FormatCountSummary(result));
                     }
                     completion.Context.message = message;
                 }
                 else if (action == StringPool.Bca())
                 {
-                    var result = await Plugin65.SendApiRequestAsync(HttpMethod.Post, StringPool.LoadString5847(), new Records.EmptyBody());
+                    var result = await Plugin.SendApiRequestAsync(HttpMethod.Post, StringPool.LoadString5847(), new Records.EmptyBody());
                     completion.Context.message = FormatStatsSummary(result);
                 }
                 // This reload also runs for actions that match neither branch, which then reply
                 // with the current list and an empty message.
-                completion.units = BuildContentUnits(await Plugin65.LoadBuildsList());
-                Plugin65._mainThread.Enqueue(completion.Complete);
+                completion.units = BuildContentUnits(await Plugin.LoadBuildsList());
+                Plugin._mainThread.Enqueue(completion.Complete);
             }
             catch (Exception e)
             {
                 var failure = new ActionFailure { Context = context, Error7 = e };
-                Plugin65._mainThread.Enqueue(failure.Fail);
+                Plugin._mainThread.Enqueue(failure.Fail);
             }
         }
 
@@ -279,13 +279,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             if (Context.Handler.action != StringPool.sb())
             {
-                Context.Handler.Plugin65._contentBusy = false;
+                Context.Handler.Plugin._contentBusy = false;
             }
             if (Context.Handler.action == StringPool.Bca())
             {
-                Context.Handler.Plugin65.ResetContentState();
+                Context.Handler.Plugin.ResetContentState();
             }
-            Context.Handler.Plugin65.SendUnitList(Context.Handler.slot, units, Context.message);
+            Context.Handler.Plugin.SendUnitList(Context.Handler.slot, units, Context.message);
         }
     }
 
@@ -298,11 +298,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             if (Context.Handler.action != StringPool.sb())
             {
-                Context.Handler.Plugin65._contentBusy = false;
+                Context.Handler.Plugin._contentBusy = false;
             }
             // On failure the unit list sent is null and only the exception message follows the
             // prefix.
-            Context.Handler.Plugin65.SendUnitList(Context.Handler.slot, null, string.Concat(StringPool.BcB(), Error7.Message));
+            Context.Handler.Plugin.SendUnitList(Context.Handler.slot, null, string.Concat(StringPool.BcB(), Error7.Message));
         }
     }
 
@@ -436,17 +436,17 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class HeroAvailabilityFilter
     {
-        public TelvaViaPlugin Plugin58;
+        public TelvaViaPlugin Plugin;
         public Heroes hero;
 
         internal bool IsAvailableHero(int slot)
         {
-            return !Plugin58.IsBotSlotInUse(slot) && Plugin58.GetBotHero(slot) == hero;
+            return !Plugin.IsBotSlotInUse(slot) && Plugin.GetBotHero(slot) == hero;
         }
 
         internal bool IsNotInUse(int slot)
         {
-            return !Plugin58.IsBotSlotInUse(slot);
+            return !Plugin.IsBotSlotInUse(slot);
         }
     }
 
@@ -586,7 +586,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ContentDataLoader
     {
-        public TelvaViaPlugin Plugin59;
+        public TelvaViaPlugin Plugin;
         public int gen;
         public long started;
 
@@ -600,7 +600,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             var result = new ContentLoadResult { Loader = this, data = null, error = null };
             try
             {
-                var data = await Plugin59._httpBulk.GetFromJsonAsync<Dictionary<string, Aiming.MapData>>(StringPool.tf());
+                var data = await Plugin._httpBulk.GetFromJsonAsync<Dictionary<string, Aiming.MapData>>(StringPool.tf());
                 result.data = data ?? new Dictionary<string, Aiming.MapData>();
             }
             catch (Exception e)
@@ -610,9 +610,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // The benchmark runs only on a successful load and never in read-only mode.
             if (result.data != null && !CsReadOnly)
             {
-                Aiming.JsonPayloadCache.RunBenchmark(result.data, new Action<string>(Plugin59.PostMessage), new Action<int>(Plugin59.PostByteCount));
+                Aiming.JsonPayloadCache.RunBenchmark(result.data, new Action<string>(Plugin.PostMessage), new Action<int>(Plugin.PostByteCount));
             }
-            Plugin59._mainThread.Enqueue(result.Apply);
+            Plugin._mainThread.Enqueue(result.Apply);
         }
     }
 
@@ -629,7 +629,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal void Apply()
         {
-            var plugin = Loader.Plugin59;
+            var plugin = Loader.Plugin;
             if (Loader.gen != plugin._csLoadGen)
             {
                 return;
@@ -658,32 +658,32 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class MainThreadMessage
     {
-        public TelvaViaPlugin Plugin60;
+        public TelvaViaPlugin Plugin;
         public string message;
 
         internal void Send()
         {
-            Plugin60.Log(message);
+            Plugin.Log(message);
         }
     }
 
     private sealed class MainThreadByteCount
     {
-        public TelvaViaPlugin Plugin66;
+        public TelvaViaPlugin Plugin;
         public int bytes;
 
         internal void UpdateSaveSize()
         {
             // The save size only grows: it is raised to the byte count plus 1/32 headroom, e.g.
             // 3200 bytes gives 3300, and is never lowered.
-            Plugin66._csSaveSize = Math.Max(Plugin66._csSaveSize, bytes + bytes / 32);
+            Plugin._csSaveSize = Math.Max(Plugin._csSaveSize, bytes + bytes / 32);
         }
     }
 
     private sealed partial class BodySender
     {
         public ReadOnlyMemory<byte> body;
-        public TelvaViaPlugin Plugin61;
+        public TelvaViaPlugin Plugin;
         public string url;
         public bool now;
     }

@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 {
                     CharSet = StringPool.LoadString5848()
                 };
-                using HttpResponseMessage response = await Plugin61._http.PutAsync(url, content);
+                using HttpResponseMessage response = await Plugin._http.PutAsync(url, content);
                 // On a non-success status the response body is read into the log line along with
                 // the numeric status code.
                 if (!response.IsSuccessStatusCode)
@@ -45,7 +45,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     // The player refresh is queued onto the main thread rather than run here
                     // because this continuation may run on a thread-pool thread. It is skipped
                     // when now is set.
-                    Plugin61._mainThread.Enqueue(Plugin61.RefreshContentForPlayers);
+                    Plugin._mainThread.Enqueue(Plugin.RefreshContentForPlayers);
                 }
             }
             catch (Exception ex)
@@ -104,7 +104,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class HubSnapshot
     {
-        public TelvaViaPlugin Plugin67;
+        public TelvaViaPlugin Plugin;
 
         public MapData map;
 
@@ -116,7 +116,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal (Spot, List<ScenarioAction>) BuildSpotEntry(Spot spot)
         {
-            return (spot, Plugin67.GetActions(spot.Id, map));
+            return (spot, Plugin.GetActions(spot.Id, map));
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal Object[][] BuildSpotRows(String hero)
         {
             HeroRowBuilder builder = new HeroRowBuilder();
-            builder.names = (HeroTypeExtensions.TryParse(hero, out Heroes parsed) ? Plugin67.GetHeroAbilityNames(parsed) : null);
+            builder.names = (HeroTypeExtensions.TryParse(hero, out Heroes parsed) ? Plugin.GetHeroAbilityNames(parsed) : null);
             return Enumerable.Range(0, 4).Select(builder.BuildHeroRow).ToArray();
         }
 
@@ -164,7 +164,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return new Int32[3]
             {
             heroes.IndexOf(TelvaViaPlugin.ParseHeroName(action.Hero)),
-            Plugin67.ScoreAction(action),
+            Plugin.ScoreAction(action),
             (action.Bait ? 1 : 0)
             };
         }
@@ -399,7 +399,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class CsHubLoader
     {
-        public TelvaViaPlugin Plugin30;
+        public TelvaViaPlugin Plugin;
 
         public Int32 gen;
 
@@ -412,7 +412,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             result.hash = null;
             try
             {
-                using HttpResponseMessage response = await Plugin30._httpBulk.GetAsync(StringPool.LoadString5851(), HttpCompletionOption.ResponseHeadersRead);
+                using HttpResponseMessage response = await Plugin._httpBulk.GetAsync(StringPool.LoadString5851(), HttpCompletionOption.ResponseHeadersRead);
                 response.EnsureSuccessStatusCode();
                 Byte[] array = await response.Content.ReadAsByteArrayAsync();
                 // The hash covers the raw response bytes, so a catalogue that reserialises
@@ -420,7 +420,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 result.hash = Convert.ToHexString(SHA256.HashData(array));
                 // An unchanged hash leaves data null, so ApplyResult only reschedules the next
                 // refresh and keeps the current catalogue and version.
-                if (result.hash != Plugin30._csHubHash)
+                if (result.hash != Plugin._csHubHash)
                 {
                     // A JSON body of literal null deserialises to null; it is turned into a
                     // JsonException so it lands in error instead of looking like an unchanged
@@ -438,7 +438,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // Every outcome, success, skip or failure, is handed back to the main thread so plugin
             // state is only written there and the loading flag is always cleared.
-            Plugin30._mainThread.Enqueue(result.ApplyResult);
+            Plugin._mainThread.Enqueue(result.ApplyResult);
         }
     }
 
@@ -461,30 +461,30 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // A result whose generation no longer matches the current load generation is ignored
             // entirely, so an older fetch finishing late cannot overwrite newer data or clear the
             // loading flag of the fetch that replaced it.
-            if (Loader.gen == Loader.Plugin30._csHubLoadGen)
+            if (Loader.gen == Loader.Plugin._csHubLoadGen)
             {
-                Loader.Plugin30._csHubLoading = false;
+                Loader.Plugin._csHubLoading = false;
                 // After a failure the next attempt is 10000 ms away; otherwise FunnelFlushMs
                 // decides the wait, whether or not the content changed.
-                Loader.Plugin30._csHubRefreshAt = Environment.TickCount64 + ((error != null) ? 10000 : FunnelFlushMs);
+                Loader.Plugin._csHubRefreshAt = Environment.TickCount64 + ((error != null) ? 10000 : FunnelFlushMs);
                 if (error != null)
                 {
-                    Loader.Plugin30.Log(String.Concat(StringPool.Bce(), error, StringPool.BcF()));
+                    Loader.Plugin.Log(String.Concat(StringPool.Bce(), error, StringPool.BcF()));
                     return;
                 }
                 if (data != null)
                 {
                     // Hash and data are stored together, so the stored hash always describes the
                     // catalogue in use and the next unchanged fetch is skipped.
-                    Loader.Plugin30._csHubHash = hash;
-                    Loader.Plugin30._csHubData = data;
+                    Loader.Plugin._csHubHash = hash;
+                    Loader.Plugin._csHubData = data;
                     // The version moves only when new data is installed, never on a skipped or
                     // failed fetch.
-                    Loader.Plugin30._csHubVersion++;
-                    Loader.Plugin30.Log($"{StringPool.Bcf()}{data.Values.Sum(DelegateCache.Instance.CountSpotsOf)}{StringPool.LoadString5680()}");
-                    if (Loader.Plugin30.InCounterspell)
+                    Loader.Plugin._csHubVersion++;
+                    Loader.Plugin.Log($"{StringPool.Bcf()}{data.Values.Sum(DelegateCache.Instance.CountSpotsOf)}{StringPool.LoadString5680()}");
+                    if (Loader.Plugin.InCounterspell)
                     {
-                        Loader.Plugin30.aa();
+                        Loader.Plugin.aa();
                     }
                 }
             }
@@ -546,7 +546,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         public SessionState Settings;
 
-        public TelvaViaPlugin Plugin31;
+        public TelvaViaPlugin Plugin;
 
         public AttackPlanner plan;
 
@@ -561,12 +561,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             if (index.HasValue)
             {
                 Int32 valueOrDefault = index.GetValueOrDefault();
-                ScenarioAction val = Plugin31.FindActionById(plan.Planned[valueOrDefault].Attack.Id, run);
+                ScenarioAction val = Plugin.FindActionById(plan.Planned[valueOrDefault].Attack.Id, run);
                 if (val != null)
                 {
                     // The row key is the round and plan index joined by a separator; PlanClosure
                     // checks done against this same key.
-                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{valueOrDefault}", val.Hero, Plugin31.ResolveAbilityName(val) ?? StringPool.jj(), Plugin31.BuildCsLine(val), status, 0);
+                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{valueOrDefault}", val.Hero, Plugin.ResolveAbilityName(val) ?? StringPool.jj(), Plugin.BuildCsLine(val), status, 0);
                 }
             }
             return null;
@@ -713,7 +713,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class BotCommandFilter
     {
-        public TelvaViaPlugin Plugin25;
+        public TelvaViaPlugin Plugin;
 
         public RunRequest run;
 
@@ -721,7 +721,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // Bot-eligible actions need at least 8 commands, some frames and a resolvable spot. An
             // empty run ScenarioId accepts actions from any scenario.
-            if (action.Cmds.Count >= 8 && action.Frames.Count > 0 && Plugin25.FindSpotForAction(action, (RunState)null) != null && (run.ScenarioId == StringPool.jj() || action.ScenarioId == run.ScenarioId))
+            if (action.Cmds.Count >= 8 && action.Frames.Count > 0 && Plugin.FindSpotForAction(action, (RunState)null) != null && (run.ScenarioId == StringPool.jj() || action.ScenarioId == run.ScenarioId))
             {
                 // A bait run accepts every action. Otherwise bait actions are dropped.
                 if (!run.Bait)
@@ -762,7 +762,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public String spotId;
 
-        public TelvaViaPlugin Plugin26;
+        public TelvaViaPlugin Plugin;
 
         public SessionState Settings;
 
@@ -779,24 +779,24 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean HasPickedSpot(String spot)
         {
-            return Plugin26.VariantsForSpot(spot, Settings).Any(DelegateCache.Instance.IsNotBaitSubject);
+            return Plugin.VariantsForSpot(spot, Settings).Any(DelegateCache.Instance.IsNotBaitSubject);
         }
 
         internal IEnumerable<AttackVariant> SpotTargets(String spot)
         {
-            return Plugin26.VariantsForSpot(spot, Settings);
+            return Plugin.VariantsForSpot(spot, Settings);
         }
 
         internal Boolean IsFreeIndex(Int32 slot)
         {
-            return !Plugin26.IsBotSlotInUse(slot);
+            return !Plugin.IsBotSlotInUse(slot);
         }
 
         internal Int32 PickScore(Int32 slot)
         {
             // Scores 1 for a slot whose hero has not been picked yet and 0 otherwise, so fresh
             // heroes rank higher.
-            if (!picked.Contains(Plugin26.GetBotHero(slot)))
+            if (!picked.Contains(Plugin.GetBotHero(slot)))
             {
                 return 1;
             }
@@ -812,7 +812,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean IsHeroSlot(Int32 slot)
         {
-            return PickState.Plugin26.GetBotHero(slot) == Hero2;
+            return PickState.Plugin.GetBotHero(slot) == Hero2;
         }
     }
 
@@ -820,7 +820,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public SessionState Settings;
 
-        public TelvaViaPlugin Plugin27;
+        public TelvaViaPlugin Plugin;
 
         internal Boolean IsWantedHero(ScenarioAction action)
         {
@@ -844,7 +844,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean HasAbilityLevel(ScenarioAction action)
         {
-            return AbilityLookup.IsAllowed((IReadOnlyDictionary<String, Int32>)Settings.Abilities, TelvaViaPlugin.ParseHeroName(action.Hero), Plugin27.ScoreAction(action));
+            return AbilityLookup.IsAllowed((IReadOnlyDictionary<String, Int32>)Settings.Abilities, TelvaViaPlugin.ParseHeroName(action.Hero), Plugin.ScoreAction(action));
         }
     }
 
@@ -852,7 +852,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public String fromId;
 
-        public TelvaViaPlugin Plugin32;
+        public TelvaViaPlugin Plugin;
 
         public SessionState Settings;
 

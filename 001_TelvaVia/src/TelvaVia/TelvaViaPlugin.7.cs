@@ -423,7 +423,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     }
 
     void SaveAimZones(Action? saved = null, int slot = -1) {
-        var job = new AimZoneSaveJob { Plugin38 = this, saved = saved };
+        var job = new AimZoneSaveJob { Plugin = this, saved = saved };
         if (!AimZonesLoaded) {
             Log(StringPool.GetString1407());
             return;
@@ -440,7 +440,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     static string AimZonesFilePath => EnvOrDefault(StringPool.GetString1411(), Path.Combine(DataDir, StringPool.GetString1412()));
 
     void LoadAimZonesFromFile(string map) {
-        var job = new AimZoneLoadJob { map = map, Plugin3 = this };
+        var job = new AimZoneLoadJob { map = map, Plugin = this };
         try {
             job.@file = File.Exists(AimZonesFilePath)
                 ? JsonSerializer.Deserialize<Dictionary<string, List<Area>>>(File.ReadAllText(AimZonesFilePath))

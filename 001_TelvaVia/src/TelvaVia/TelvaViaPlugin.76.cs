@@ -54,7 +54,7 @@ public partial class TelvaViaPlugin
         if (InCounterspell || _aheadBots.Count == 0) return;
         var next = _aheadBots[0];
         _aheadBots.RemoveAt(0);
-        int have = _botPool.Count(new SlotHeroMatch { HeroSlot = next, Plugin63 = this }.IsSlotHero);
+        int have = _botPool.Count(new SlotHeroMatch { HeroSlot = next, Plugin = this }.IsSlotHero);
         if (have >= next.Want || _botPool.Count >= next.PoolLimit) return;
         if (SpawnBot(next.Hero) >= 0) Log(next.Note);
     }

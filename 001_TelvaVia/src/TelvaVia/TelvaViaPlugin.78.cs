@@ -33,7 +33,7 @@ public partial class TelvaViaPlugin
         var marks = attempt.Techniques.Select(m => new NodePair<string, float[]>(m.N, m.P)).ToArray();
         var body = new RouteAttempt<string, int, string, string, int, string, string, string, bool, NodePair<string, float[]>[]>(
             route.Id, st.Attempt, Server.MapName, GetHeroName(hero), ms, st.SteamId, st.Name, CurrentMode.Id, mastery.Passed, marks);
-        var submission = new AttemptSubmission { Plugin37 = this, body = body, slot = slot, State = st, attempt = attempt, route = route, shown = mastery };
+        var submission = new AttemptSubmission { Plugin = this, body = body, slot = slot, State = st, attempt = attempt, route = route, shown = mastery };
         Task.Run(submission.SubmitAsync);
     }
 

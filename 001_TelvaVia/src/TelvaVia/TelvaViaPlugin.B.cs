@@ -41,7 +41,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class AttemptSubmission
     {
-        public TelvaViaPlugin Plugin37;
+        public TelvaViaPlugin Plugin;
         public RouteAttempt<string, int, string, string, int, string, string, string, bool, NodePair<string, float[]>[]> body;
         public int slot;
         public PlayerState State;
@@ -58,7 +58,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 try
                 {
-                    using var response = await Plugin37._http.PostAsJsonAsync(StringPool.LoadString5809(), body);
+                    using var response = await Plugin._http.PostAsJsonAsync(StringPool.LoadString5809(), body);
                     // A server error on the first try starts the second try. On the second try the
                     // same status reaches EnsureSuccessStatusCode and is reported as a failure.
                     if ((int)response.StatusCode >= 500 && retry == 0)
@@ -71,7 +71,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                         throw new InvalidDataException(StringPool.LoadString5810());
                     // The result is applied on the main thread, because player state and HUD calls
                     // are only touched there.
-                    Plugin37._mainThread.Enqueue(() => HandleResult(result));
+                    Plugin._mainThread.Enqueue(() => HandleResult(result));
                     return;
                 }
                 catch (Exception e) when (retry == 0 && (e is TaskCanceledException || e is HttpRequestException { StatusCode: null }))
@@ -80,7 +80,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 catch (Exception e)
                 {
                     Console.WriteLine(StringPool.LoadString5811() + e.Message);
-                    Plugin37._mainThread.Enqueue(NotifyIfActive);
+                    Plugin._mainThread.Enqueue(NotifyIfActive);
                     return;
                 }
             }
@@ -90,11 +90,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // The message goes out only if the slot still holds the same PlayerState object. A
             // player who left or reconnected during the request gets nothing.
-            if (Plugin37._players.TryGetValue(slot, out var current) && ReferenceEquals(current, State))
+            if (Plugin._players.TryGetValue(slot, out var current) && ReferenceEquals(current, State))
             {
                 var title = LocalizeText(StringPool.BBr(), StringPool.BBS());
                 var text = LocalizeText(StringPool.BBs(), StringPool.BBT());
-                Plugin37.ShowHudMessage(slot, new HudMessage(title, null, TimingRating.Info, text, null, 0f));
+                Plugin.ShowHudMessage(slot, new HudMessage(title, null, TimingRating.Info, text, null, 0f));
             }
         }
 
@@ -102,9 +102,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // The reply is dropped if the slot now belongs to a different PlayerState, so an old
             // reply cannot change a newer session.
-            if (!Plugin37._players.TryGetValue(slot, out var current) || !ReferenceEquals(current, State))
+            if (!Plugin._players.TryGetValue(slot, out var current) || !ReferenceEquals(current, State))
                 return;
-            Plugin37.SendMovementProgress(slot, State, attempt.RequestId, result);
+            Plugin.SendMovementProgress(slot, State, attempt.RequestId, result);
             var passed = result.Mastery?.Passed ?? false;
             if (passed)
                 State.Mastered.Add(route.Id);
@@ -114,7 +114,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 var before = shown.Passed ? StringPool.mj() : shown.Eligible ? StringPool.mJ() : StringPool.BBu();
                 var after = passed ? StringPool.mj() : (result.Mastery?.Eligible ?? false) ? StringPool.mJ() : StringPool.BBu();
-                Plugin37.Log($"{StringPool.BBt()}{route.Id}{StringPool.BBU()}{before}{StringPool.mh()}{shown.ResultMs.ToString(StringPool.MN())}{StringPool.BBV()}{after}{StringPool.mh()}{result.ResultMs.ToString(StringPool.MN())}{StringPool.BBv()}");
+                Plugin.Log($"{StringPool.BBt()}{route.Id}{StringPool.BBU()}{before}{StringPool.mh()}{shown.ResultMs.ToString(StringPool.MN())}{StringPool.BBV()}{after}{StringPool.mh()}{result.ResultMs.ToString(StringPool.MN())}{StringPool.BBv()}");
             }
         }
     }
@@ -143,7 +143,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class AimZoneSaveJob
     {
-        public TelvaViaPlugin Plugin38;
+        public TelvaViaPlugin Plugin;
         public string url;
         public string body;
         public Action saved;
@@ -156,7 +156,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             try
             {
-                using var response = await Plugin38._http.PutAsync(url, new StringContent(body, Encoding.UTF8, StringPool.LoadString5794()));
+                using var response = await Plugin._http.PutAsync(url, new StringContent(body, Encoding.UTF8, StringPool.LoadString5794()));
                 // A failed status is logged with the response body and returns early, so the saved
                 // callback runs only after a successful PUT.
                 if (!response.IsSuccessStatusCode)
@@ -167,7 +167,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     return;
                 }
                 if (saved != null)
-                    Plugin38._mainThread.Enqueue(saved);
+                    Plugin._mainThread.Enqueue(saved);
             }
             catch (Exception e)
             {
@@ -178,7 +178,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ChainContext
     {
-        public TelvaViaPlugin Plugin47;
+        public TelvaViaPlugin Plugin;
         public PlayerState State;
         public Route Route9;
         public CCitadelPlayerPawn pawn;
@@ -191,12 +191,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // A delayed check runs only if nothing has moved on since it was scheduled. The
             // activity version, attempt number, route object, countdown phase and pawn must all
             // still match.
-            if (!Plugin47.Live || State.ActivityVersion != activity || State.Attempt != attempt || !ReferenceEquals(State.Route, Route9) || State.Phase != Phase.Countdown || !pawn.IsValid)
+            if (!Plugin.Live || State.ActivityVersion != activity || State.Attempt != attempt || !ReferenceEquals(State.Route, Route9) || State.Phase != Phase.Countdown || !pawn.IsValid)
                 return;
             var look = State.StartLook.HasValue ? State.StartLook : Route9.StartViewV;
             // This only logs how far the pawn drifted from the expected start position. It does
             // not correct the position.
-            Plugin47.Log($"{StringPool.BBW()}{Route9.Id}{StringPool.BBw()}{pawn.Position - expected}{StringPool.BBX()}{GetPawnAngles(pawn)}{StringPool.BBx()}{look}");
+            Plugin.Log($"{StringPool.BBW()}{Route9.Id}{StringPool.BBw()}{pawn.Position - expected}{StringPool.BBX()}{GetPawnAngles(pawn)}{StringPool.BBx()}{look}");
         }
     }
 
@@ -204,7 +204,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public bool missed;
         public MasteryResult mastery;
-        public TelvaViaPlugin Plugin2;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public PlayerState State;
 
@@ -214,7 +214,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 var message = BuildResultMessage(false, false, mastery.LimitMs, true, mastery.ResultMs);
                 if (message != null)
-                    Plugin2.ShowHudMessage(slot, message);
+                    Plugin.ShowHudMessage(slot, message);
             }
         }
     }
@@ -228,8 +228,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // Each delayed step checks the activity token first, so a callback left over from an
             // older attempt does nothing.
-            if (Parent.Plugin2.IsCurrentAttempt(Parent.slot, Parent.State, activity))
-                Parent.Plugin2.BeginAttempt(Parent.slot, Parent.State, true);
+            if (Parent.Plugin.IsCurrentAttempt(Parent.slot, Parent.State, activity))
+                Parent.Plugin.BeginAttempt(Parent.slot, Parent.State, true);
         }
     }
 
@@ -240,18 +240,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void AdvanceChain()
         {
-            if (!Parent.Plugin2.IsCurrentAttempt(Parent.slot, Parent.State, activity))
+            if (!Parent.Plugin.IsCurrentAttempt(Parent.slot, Parent.State, activity))
                 return;
             // Moving to the next chain entry resets the attempt count for the new step.
             Parent.State.ChainIdx++;
             Parent.State.Attempt = 0;
-            Parent.Plugin2.BeginAttempt(Parent.slot, Parent.State, true);
+            Parent.Plugin.BeginAttempt(Parent.slot, Parent.State, true);
         }
     }
 
     private sealed class ChainStepContext
     {
-        public TelvaViaPlugin Plugin7;
+        public TelvaViaPlugin Plugin;
         public int slot;
         public PlayerState State;
         public long activity;
@@ -261,29 +261,29 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // The chain index is also checked, so a step scheduled for an earlier position in the
             // chain does nothing.
-            if (!Plugin7.IsCurrentAttempt(slot, State, activity) || State.ChainIdx != idx)
+            if (!Plugin.IsCurrentAttempt(slot, State, activity) || State.ChainIdx != idx)
                 return;
             if (State.Pov != null)
-                Plugin7.StopPov(slot, State, false, StringPool.BBY());
-            Plugin7.EndReplay(State);
+                Plugin.StopPov(slot, State, false, StringPool.BBY());
+            Plugin.EndReplay(State);
             // Steps that need no recording start at once. Steps that do need one first clear the
             // ghost, visuals and HUD, then wait StepSettleMs before starting.
             if (!State.Chain[idx].NeedsRecording)
             {
-                Plugin7.BeginAttempt(slot, State, true);
+                Plugin.BeginAttempt(slot, State, true);
                 return;
             }
             RemoveGhost(State);
             ClearVisuals(State);
-            Plugin7.ClearRouteHud(slot);
-            Plugin7.RefreshHud(slot, State);
-            Plugin7.Timer.Once(StepSettleMs.Milliseconds(), FinishStep);
+            Plugin.ClearRouteHud(slot);
+            Plugin.RefreshHud(slot, State);
+            Plugin.Timer.Once(StepSettleMs.Milliseconds(), FinishStep);
         }
 
         internal void FinishStep()
         {
-            if (Plugin7.IsCurrentAttempt(slot, State, activity) && State.ChainIdx == idx)
-                Plugin7.BeginAttempt(slot, State, true);
+            if (Plugin.IsCurrentAttempt(slot, State, activity) && State.ChainIdx == idx)
+                Plugin.BeginAttempt(slot, State, true);
         }
     }
 
@@ -291,7 +291,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public Dictionary<string, List<Area>> @file;
         public string map;
-        public TelvaViaPlugin Plugin3;
+        public TelvaViaPlugin Plugin;
         public List<Area> old;
 
         internal void RemoveMap()
@@ -305,11 +305,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     File.Delete(AimZonesFilePath);
                 else
                     File.WriteAllText(AimZonesFilePath, JsonSerializer.Serialize(@file, new JsonSerializerOptions { WriteIndented = true }));
-                Plugin3.Log($"{StringPool.nA()}{old.Count}{StringPool.JQ()}{map}{StringPool.BBy()}{AimZonesFilePath}{StringPool.BBZ()}");
+                Plugin.Log($"{StringPool.nA()}{old.Count}{StringPool.JQ()}{map}{StringPool.BBy()}{AimZonesFilePath}{StringPool.BBZ()}");
             }
             catch (Exception e)
             {
-                Plugin3.Log(StringPool.nA() + map + StringPool.BBz() + e.Message);
+                Plugin.Log(StringPool.nA() + map + StringPool.BBz() + e.Message);
             }
         }
     }
@@ -332,7 +332,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public string arg;
         public CCitadelPlayerPawn pawn;
-        public TelvaViaPlugin Plugin4;
+        public TelvaViaPlugin Plugin;
 
         internal bool MatchesId(Area zone) => zone.Id == arg;
 
@@ -342,8 +342,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal void RefreshAll()
         {
-            foreach (var player in Plugin4._players.Values)
-                Plugin4.AimModel(player);
+            foreach (var player in Plugin._players.Values)
+                Plugin.AimModel(player);
         }
     }
 
@@ -377,9 +377,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class LineSender
     {
         public string line;
-        public TelvaViaPlugin Plugin8;
+        public TelvaViaPlugin Plugin;
 
-        internal void SendLine() => Plugin8.Log(line);
+        internal void SendLine() => Plugin.Log(line);
     }
 
     private sealed class UpOffsetter
@@ -391,17 +391,17 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ClientConnectContext
     {
-        public TelvaViaPlugin Plugin9;
+        public TelvaViaPlugin Plugin;
         public Heroes? hero;
 
         internal void ApplyCounter()
         {
             // One bot is put back into the pool for the connecting player's hero before the pool
             // is filled again. Bots are allocated only while a counterspell is active.
-            Plugin9.RefillBotPool(hero, 1);
-            if (Plugin9.InCounterspell)
-                Plugin9.AllocateBots();
-            Plugin9.FillBotPool();
+            Plugin.RefillBotPool(hero, 1);
+            if (Plugin.InCounterspell)
+                Plugin.AllocateBots();
+            Plugin.FillBotPool();
         }
     }
 
@@ -409,7 +409,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public string map;
         public RouteCatalog catalog;
-        public TelvaViaPlugin Plugin5;
+        public TelvaViaPlugin Plugin;
 
         internal void ApplyCatalog()
         {
@@ -417,11 +417,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // never replace another map's routes.
             if (Server.MapName != map)
                 return;
-            Plugin5._routes = catalog.Routes;
-            Plugin5._routeAnchors = catalog.Anchors;
-            Plugin5._catalogLoaded = true;
-            Plugin5.RefreshAnchors();
-            foreach (var player in Plugin5._players.Values)
+            Plugin._routes = catalog.Routes;
+            Plugin._routeAnchors = catalog.Anchors;
+            Plugin._catalogLoaded = true;
+            Plugin.RefreshAnchors();
+            foreach (var player in Plugin._players.Values)
                 player.Menu.Dirty = true;
         }
     }
@@ -437,7 +437,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class HttpPostRequest
     {
-        public TelvaViaPlugin Plugin6;
+        public TelvaViaPlugin Plugin;
         public string path;
         public object body;
         public Action OnOk;
@@ -446,11 +446,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             try
             {
-                var response = await Plugin6._http.PostAsJsonAsync(path, body);
+                var response = await Plugin._http.PostAsJsonAsync(path, body);
                 // A failed status is dropped without logging. OnOk runs on the main thread only
                 // after success.
                 if (response.IsSuccessStatusCode && OnOk != null)
-                    Plugin6._mainThread.Enqueue(OnOk);
+                    Plugin._mainThread.Enqueue(OnOk);
             }
             catch (Exception e)
             {
@@ -461,22 +461,22 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class BookCommandRunner
     {
-        public TelvaViaPlugin Plugin10;
+        public TelvaViaPlugin Plugin;
         public bool zoom;
         public int slot;
         public string[] args;
 
         internal void RunBookCommand()
         {
-            if (!Plugin10.Live)
+            if (!Plugin.Live)
                 return;
             var controller = Players.FromSlot(slot);
             if (controller == null)
                 return;
-            var started = Plugin10.PerfNow;
+            var started = Plugin.PerfNow;
             if (zoom)
             {
-                Plugin10.HandleShotKey(controller, args.Contains(StringPool.BbA()) ? StringPool.aoS() : StringPool.aor());
+                Plugin.HandleShotKey(controller, args.Contains(StringPool.BbA()) ? StringPool.aoS() : StringPool.aor());
             }
             else
             {
@@ -484,9 +484,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // A missing hero pawn gives the default hero value, which is then checked against
                 // the filter.
                 if (MatchesHeroFilter(args, hero.GetValueOrDefault()))
-                    Plugin10.CmdBookUse(controller);
+                    Plugin.CmdBookUse(controller);
             }
-            Plugin10.RecordPerf(StringPool.Bba(), started);
+            Plugin.RecordPerf(StringPool.Bba(), started);
         }
     }
 

@@ -82,29 +82,29 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     private sealed class ApiRolesSync
     {
-        public TelvaViaPlugin Plugin15;
+        public TelvaViaPlugin Plugin;
         public RoleSet Source;
 
         internal void SyncRoles()
         {
-            Plugin15._apiRoles = Source?.Roles ?? [];
-            Plugin15.RefreshPlayerHuds();
+            Plugin._apiRoles = Source?.Roles ?? [];
+            Plugin.RefreshPlayerHuds();
         }
     }
 
     private sealed class ErrorReporter
     {
-        public TelvaViaPlugin Plugin23;
+        public TelvaViaPlugin Plugin;
         public Exception Error2;
 
-        internal void Report() => Plugin23.LogThrottled(Error2.Message);
+        internal void Report() => Plugin.LogThrottled(Error2.Message);
     }
 
     /// <summary>Plan rows for the HUD: the planned attacks still ahead of the clock, as hero and
     /// milliseconds to the hit; target points give no row.</summary>
     private sealed class AttackTargetFilter
     {
-        public TelvaViaPlugin Plugin34;
+        public TelvaViaPlugin Plugin;
         public SessionState? Snapshot;
         public int clock;
 
