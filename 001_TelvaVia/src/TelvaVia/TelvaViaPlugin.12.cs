@@ -52,7 +52,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     private void SweepClipWalls(Vector3 from, Vector3 to, CollisionFilter m)
     {
-        var state = new ClipState { First2 = m, Owner = this };
+        var state = new ClipState { Filter = m, Owner = this };
         // Bounds are inclusive, so a face exactly on to is still sampled.
         for (var y = from.Y; y <= to.Y; y += 64f)
             for (var z = from.Z; z <= to.Z; z += 64f)

@@ -503,7 +503,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (session != null && run.Phase is MatchPhase.Wait or MatchPhase.Play && session.Plan is { } plan)
         {
             var done = run.History.Select(DelegateCache.Instance.GetPlanId).ToHashSet();
-            var builder = new BuildClosure { run = run, Settings = session, Plugin = this, plan = plan, done2 = done };
+            var builder = new BuildClosure { run = run, Settings = session, Plugin = this, plan = plan, done = done };
             var slots = PlanCounterSlots(
                 plan.Planned.Select(DelegateCache.Instance.PairWithMoment).Where(new PlanClosure { done = done, PlanBuilder = builder }.IsUnfinishedStep).Select(DelegateCache.Instance.ToMomentPair),
                 (int)(Environment.TickCount64 - session.Origin));
@@ -535,7 +535,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
         }
         var recorded = run.History.Select(DelegateCache.Instance.GetPlanRef).ToHashSet();
-        var pending = new BuildClosure { run = run, Plugin = this, done2 = recorded };
+        var pending = new BuildClosure { run = run, Plugin = this, done = recorded };
         var active = run.Bots.Where(pending.IsPendingTarget).Select(pending.BuildTargetLine);
         // Missed steps come before history, and only two rows are sent.
         var tail = missed.Concat(run.History.Select(DelegateCache.Instance.ToPlanRow)).Take(2);

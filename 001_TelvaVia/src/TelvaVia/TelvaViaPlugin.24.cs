@@ -142,7 +142,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void RecordFarmTake(int ej, PlayerState s, Recording rec, Vector3 pos, string name)
     {
-        var nearby = new FarmBoxNearby { Center2 = pos };
+        var nearby = new FarmBoxNearby { Center = pos };
         // A box already recorded near this position is skipped, so the same pickup cannot be
         // stored twice in one take.
         if (s.Farm.TakeBoxes.Any(nearby.IsAt))
@@ -150,7 +150,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         var want = name.ToLowerInvariant();
         s.Farm.TakeBoxes.Add(new FarmBox
         {
-            Coords = [nearby.Center2.X, nearby.Center2.Y, nearby.Center2.Z],
+            Coords = [nearby.Center.X, nearby.Center.Y, nearby.Center.Z],
             Index = rec.Cmds.Count,
             Model = Regex.IsMatch(want, @"^[a-z0-9_]+$") ? want : null,
         });
@@ -158,7 +158,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void CollectNearestSoulBox(int ej, RunTracker r, Vector3 at, float maxHorizontal)
     {
-        var inRadius = new BoxInRadius { Center3 = at, radius = maxHorizontal };
+        var inRadius = new BoxInRadius { Center = at, radius = maxHorizontal };
         // Only boxes inside the given radius are considered, and the closest one is marked
         // collected. Nothing is marked when none is in range.
         var best = r.Boxes.Where(inRadius.IsUncollectedInRadius).MinBy(inRadius.DistanceTo);

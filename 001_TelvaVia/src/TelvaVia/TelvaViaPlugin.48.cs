@@ -190,7 +190,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         for (var step = 0; step < 160 && travelled < length - 1f; step++)
         {
             var start = from + direction * travelled;
-            var hit = TraceSegment(start, to, state.First2, true);
+            var hit = TraceSegment(start, to, state.Filter, true);
             _clipTraces++;
             // No hit from this point means the rest of the segment is open, so sampling stops
             // early.
@@ -213,7 +213,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // Stepping 16 units past the wall puts the next trace start beyond the surface
                 // just found.
                 travelled += wallDistance + 16f;
-                var other = TraceSegment(start, to, state.First2, false);
+                var other = TraceSegment(start, to, state.Filter, false);
                 _clipTraces++;
                 // The second trace uses the other filter setting; if it also starts solid or stops
                 // within 4 units of the same wall, the wall blocks both kinds and is only counted,
@@ -324,7 +324,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private static int GetRunScore(DuelOutcome outcome, ref RunHolder holder)
     {
-        return holder.Run2.Score.GetValueOrDefault(outcome);
+        return holder.Run.Score.GetValueOrDefault(outcome);
     }
 
     internal static List<Vector3> BuildBoxCorners(Vector3 center)

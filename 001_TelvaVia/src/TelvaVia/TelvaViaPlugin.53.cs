@@ -239,18 +239,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// </summary>
     private sealed class FunnelEntry : IEquatable<FunnelEntry>
     {
-        private readonly string name4;
+        private readonly string name;
         private readonly long timestamp;
-        private readonly string source2;
-        private readonly string target2;
+        private readonly string source;
+        private readonly string target;
         private readonly string note;
 
         public FunnelEntry(string name, long timestamp, string source, string target, string note)
         {
-            this.name4 = name;
+            this.name = name;
             this.timestamp = timestamp;
-            this.source2 = source;
-            this.target2 = target;
+            this.source = source;
+            this.target = target;
             this.note = note;
         }
 
@@ -270,11 +270,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             get
             {
-                return this.name4;
+                return this.name;
             }
             init
             {
-                this.name4 = value;
+                this.name = value;
             }
         }
 
@@ -294,11 +294,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             get
             {
-                return this.source2;
+                return this.source;
             }
             init
             {
-                this.source2 = value;
+                this.source = value;
             }
         }
 
@@ -306,11 +306,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             get
             {
-                return this.target2;
+                return this.target;
             }
             init
             {
-                this.target2 = value;
+                this.target = value;
             }
         }
 
@@ -376,7 +376,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // Hashes are combined as hash * -1521134295 + next. Overflow wraps in the default
             // unchecked context, so large intermediate values are expected and fine. Null strings
             // hash to 0 through EqualityComparer.Default.
-            return ((((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.name4)) * -1521134295 + EqualityComparer<long>.Default.GetHashCode(this.timestamp)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.source2)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.target2)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.note);
+            return ((((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.name)) * -1521134295 + EqualityComparer<long>.Default.GetHashCode(this.timestamp)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.source)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.target)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.note);
         }
 
         public override bool Equals(object obj)
@@ -387,7 +387,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public bool Equals(FunnelEntry other)
         {
             // String fields compare ordinally and are case-sensitive. Null equals only null.
-            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.name4, other.name4) && EqualityComparer<long>.Default.Equals(this.timestamp, other.timestamp) && EqualityComparer<string>.Default.Equals(this.source2, other.source2) && EqualityComparer<string>.Default.Equals(this.target2, other.target2) && EqualityComparer<string>.Default.Equals(this.note, other.note));
+            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.name, other.name) && EqualityComparer<long>.Default.Equals(this.timestamp, other.timestamp) && EqualityComparer<string>.Default.Equals(this.source, other.source) && EqualityComparer<string>.Default.Equals(this.target, other.target) && EqualityComparer<string>.Default.Equals(this.note, other.note));
         }
 
         /// <summary>
@@ -401,10 +401,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         private FunnelEntry(FunnelEntry original)
         {
-            this.name4 = original.name4;
+            this.name = original.name;
             this.timestamp = original.timestamp;
-            this.source2 = original.source2;
-            this.target2 = original.target2;
+            this.source = original.source;
+            this.target = original.target;
             this.note = original.note;
         }
 
@@ -504,7 +504,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     internal sealed class CreepKind : IEquatable<CreepKind>
     {
         private readonly string title;
-        private readonly string model2;
+        private readonly string model;
         private readonly bool directional;
         private readonly AnimationRun[] runs;
         private readonly string idle;
@@ -515,7 +515,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public CreepKind(string Title, string Model, bool Directional, AnimationRun[] Runs, string Idle = null, string Takeoff = null, string Air = null, string Land = null)
         {
             this.title = Title;
-            this.model2 = Model;
+            this.model = Model;
             this.directional = Directional;
             this.runs = Runs;
             this.idle = Idle;
@@ -548,11 +548,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             get
             {
-                return this.model2;
+                return this.model;
             }
             init
             {
-                this.model2 = value;
+                this.model = value;
             }
         }
 
@@ -678,7 +678,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // The Runs array takes part by reference. Two kinds whose arrays hold equal runs but
             // are different array instances hash and compare as different.
-            return (((((((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.title)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.model2)) * -1521134295 + EqualityComparer<bool>.Default.GetHashCode(this.directional)) * -1521134295 + EqualityComparer<AnimationRun[]>.Default.GetHashCode(this.runs)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.idle)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.takeoff)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.air)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.land);
+            return (((((((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.title)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.model)) * -1521134295 + EqualityComparer<bool>.Default.GetHashCode(this.directional)) * -1521134295 + EqualityComparer<AnimationRun[]>.Default.GetHashCode(this.runs)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.idle)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.takeoff)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.air)) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.land);
         }
 
         public override bool Equals(object obj)
@@ -690,7 +690,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // As with the hash, Runs compares by array identity. The optional animation names
             // compare as strings, and null equals null.
-            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.title, other.title) && EqualityComparer<string>.Default.Equals(this.model2, other.model2) && EqualityComparer<bool>.Default.Equals(this.directional, other.directional) && EqualityComparer<AnimationRun[]>.Default.Equals(this.runs, other.runs) && EqualityComparer<string>.Default.Equals(this.idle, other.idle) && EqualityComparer<string>.Default.Equals(this.takeoff, other.takeoff) && EqualityComparer<string>.Default.Equals(this.air, other.air) && EqualityComparer<string>.Default.Equals(this.land, other.land));
+            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.title, other.title) && EqualityComparer<string>.Default.Equals(this.model, other.model) && EqualityComparer<bool>.Default.Equals(this.directional, other.directional) && EqualityComparer<AnimationRun[]>.Default.Equals(this.runs, other.runs) && EqualityComparer<string>.Default.Equals(this.idle, other.idle) && EqualityComparer<string>.Default.Equals(this.takeoff, other.takeoff) && EqualityComparer<string>.Default.Equals(this.air, other.air) && EqualityComparer<string>.Default.Equals(this.land, other.land));
         }
 
         public CreepKind Clone16()
@@ -705,7 +705,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         private CreepKind(CreepKind original)
         {
             this.title = original.title;
-            this.model2 = original.model2;
+            this.model = original.model;
             this.directional = original.directional;
             this.runs = original.runs;
             this.idle = original.idle;
@@ -738,13 +738,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class HeroChoice : IEquatable<HeroChoice>
     {
         private readonly string label;
-        private readonly Heroes hero3;
+        private readonly Heroes hero;
         private readonly Action<int, CCitadelPlayerController> pick;
 
         public HeroChoice(string Label, Heroes Hero, Action<int, CCitadelPlayerController> Pick)
         {
             this.label = Label;
-            this.hero3 = Hero;
+            this.hero = Hero;
             this.pick = Pick;
         }
 
@@ -772,11 +772,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             get
             {
-                return this.hero3;
+                return this.hero;
             }
             init
             {
-                this.hero3 = value;
+                this.hero = value;
             }
         }
 
@@ -832,7 +832,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // The Pick delegate is hashed with the default delegate comparer, which is based on
             // the delegate's target and method.
-            return ((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.label)) * -1521134295 + EqualityComparer<Heroes>.Default.GetHashCode(this.hero3)) * -1521134295 + EqualityComparer<Action<int, CCitadelPlayerController>>.Default.GetHashCode(this.pick);
+            return ((EqualityComparer<Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.label)) * -1521134295 + EqualityComparer<Heroes>.Default.GetHashCode(this.hero)) * -1521134295 + EqualityComparer<Action<int, CCitadelPlayerController>>.Default.GetHashCode(this.pick);
         }
 
         public override bool Equals(object obj)
@@ -844,7 +844,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // Two choices with the same label and hero are unequal unless their Pick delegates are
             // also equal. Delegates built from different lambdas usually differ.
-            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.label, other.label) && EqualityComparer<Heroes>.Default.Equals(this.hero3, other.hero3) && EqualityComparer<Action<int, CCitadelPlayerController>>.Default.Equals(this.pick, other.pick));
+            return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.label, other.label) && EqualityComparer<Heroes>.Default.Equals(this.hero, other.hero) && EqualityComparer<Action<int, CCitadelPlayerController>>.Default.Equals(this.pick, other.pick));
         }
 
         public HeroChoice Clone17()
@@ -858,7 +858,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         private HeroChoice(HeroChoice original)
         {
             this.label = original.label;
-            this.hero3 = original.hero3;
+            this.hero = original.hero;
             this.pick = original.pick;
         }
 

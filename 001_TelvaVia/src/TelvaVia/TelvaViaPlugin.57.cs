@@ -25,7 +25,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             var reporter = new ErrorReporter();
             reporter.Plugin = this;
-            reporter.Error2 = ex;
+            reporter.Error = ex;
             _mainThread.Enqueue(reporter.Report);
         }
     }

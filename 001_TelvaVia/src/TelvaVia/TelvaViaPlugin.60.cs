@@ -797,18 +797,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class FarmBoxNearby
     {
-        public Vector3 Center2;
+        public Vector3 Center;
 
         internal bool IsAt(FarmBox box)
         {
             // Strictly under 16 units counts as the same box position.
-            return Vector3.Distance(box.Position, Center2) < 16f;
+            return Vector3.Distance(box.Position, Center) < 16f;
         }
     }
 
     private sealed class BoxInRadius
     {
-        public Vector3 Center3;
+        public Vector3 Center;
         public float radius;
 
         /// <summary>
@@ -816,12 +816,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal bool IsUncollectedInRadius(global::Aiming.BoxMarker box)
         {
-            return !box.Collected && Vector3.Distance(box.Pos, Center3) <= radius;
+            return !box.Collected && Vector3.Distance(box.Pos, Center) <= radius;
         }
 
         internal float DistanceTo(global::Aiming.BoxMarker box)
         {
-            return Vector3.Distance(box.Pos, Center3);
+            return Vector3.Distance(box.Pos, Center);
         }
     }
 

@@ -73,7 +73,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class MovementProgressFetcher
     {
         public TelvaViaPlugin Owner;
-        public PlayerState Player5;
+        public PlayerState Player;
         public int slot;
         public int request;
 
@@ -84,7 +84,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 var applier = new MovementProgressApplier { Fetcher = this };
                 // The SteamId is URL-escaped before it is appended to the query.
                 applier.progress = await Owner._http.GetFromJsonAsync<MovementSnapshot>(
-                    StringPool.LoadString5784() + Uri.EscapeDataString(Player5.SteamId),
+                    StringPool.LoadString5784() + Uri.EscapeDataString(Player.SteamId),
                     MovementProgressSerializer);
                 // A JSON "null" body deserializes to null. It is skipped so existing progress is
                 // not overwritten with an empty value.
@@ -115,15 +115,15 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // reconnect into the same slot, or a later request, makes this reply stale, and it is
             // dropped.
             if (!Fetcher.Owner._players.TryGetValue(Fetcher.slot, out var player)
-                || !ReferenceEquals(player, Fetcher.Player5)
-                || Fetcher.request != Fetcher.Player5.MovementProgressRequest)
+                || !ReferenceEquals(player, Fetcher.Player)
+                || Fetcher.request != Fetcher.Player.MovementProgressRequest)
             {
                 return;
             }
             // The snapshot is re-serialized with the plugin's own options before it is stored and
             // pushed to the linked field.
-            Fetcher.Player5.MovementProgressJson = JsonSerializer.Serialize(progress, MovementProgressSerializer);
-            TelvaViaPlugin.SetLinkedField(Fetcher.slot, StringPool.aCf(), StringPool.mc() + Fetcher.Player5.MovementProgressJson + StringPool.mD());
+            Fetcher.Player.MovementProgressJson = JsonSerializer.Serialize(progress, MovementProgressSerializer);
+            TelvaViaPlugin.SetLinkedField(Fetcher.slot, StringPool.aCf(), StringPool.mc() + Fetcher.Player.MovementProgressJson + StringPool.mD());
         }
     }
 
@@ -256,12 +256,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class RouteStep
     {
-        public int Level2;
+        public int Level;
         public HudMessageSet Messages;
 
         internal void ShowScore()
         {
-            Messages.Owner.ShowHudMessage(Messages.slot, new HudMessage($"{StringPool.BBc()}{Level2}", 40 * Level2, TimingRating.Great, null, StringPool.BBD(), 0f));
+            Messages.Owner.ShowHudMessage(Messages.slot, new HudMessage($"{StringPool.BBc()}{Level}", 40 * Level, TimingRating.Great, null, StringPool.BBD(), 0f));
         }
     }
 

@@ -94,9 +94,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class IdMatcher
     {
-        public string Id3;
+        public string Id;
 
-        internal bool MatchesId(Menu.PlacedProp prop) => prop.Data.Id == Id3;
+        internal bool MatchesId(Menu.PlacedProp prop) => prop.Data.Id == Id;
     }
 
     private sealed class MovingPropState
@@ -383,11 +383,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ModeLoadContext
     {
-        public string Id4;
+        public string Id;
         public TelvaViaPlugin Owner;
         public GameMode mode;
 
-        internal bool MatchesId(GameMode candidate) => candidate.Id == Id4;
+        internal bool MatchesId(GameMode candidate) => candidate.Id == Id;
 
         internal void SwitchMode()
         {
@@ -401,18 +401,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ModeIdFilter
     {
-        public string Id5;
+        public string Id;
 
-        internal bool MatchesId(GameMode candidate) => candidate.Id == Id5;
+        internal bool MatchesId(GameMode candidate) => candidate.Id == Id;
     }
 
     private sealed class ModeSelection
     {
         public TelvaViaPlugin Owner;
         public int slot;
-        public string Id6;
+        public string Id;
 
-        internal void SelectMode() => Owner.SwitchMode(slot, Id6);
+        internal void SelectMode() => Owner.SwitchMode(slot, Id);
     }
 
     private sealed class HeroMatcher

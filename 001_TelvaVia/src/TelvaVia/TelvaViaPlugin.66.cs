@@ -18,20 +18,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class BoardMessageHolder
     {
         public string message;
-        public BoardLoader Db2;
+        public BoardLoader Loader;
 
         internal void Apply()
         {
             // Only touch the board if the slot still maps to the same player state and that state
             // still shows this board; otherwise a late reply could write into a board that has
             // been replaced.
-            if (!Db2.Owner._players.TryGetValue(Db2.slot, out var current) || current != Db2.st || Db2.st.RecordBoard != Db2.board) return;
-            Db2.board.Pending = false;
+            if (!Loader.Owner._players.TryGetValue(Loader.slot, out var current) || current != Loader.st || Loader.st.RecordBoard != Loader.board) return;
+            Loader.board.Pending = false;
             // Pending is cleared even when the panel is gone, so the board is not left waiting;
             // input is sent only when the text actually changes.
-            if (!((NativeEntity)Db2.board.Panel).IsValid || Db2.board.Message == message) return;
-            Db2.board.Panel.AcceptInput(StringPool.abQ(), Db2.board.Panel, Db2.board.Panel, message);
-            Db2.board.Message = message;
+            if (!((NativeEntity)Loader.board.Panel).IsValid || Loader.board.Message == message) return;
+            Loader.board.Panel.AcceptInput(StringPool.abQ(), Loader.board.Panel, Loader.board.Panel, message);
+            Loader.board.Message = message;
         }
     }
 
@@ -386,16 +386,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class RouteIdFilter
     {
-        public Route Route2;
+        public Route Route;
 
-        internal bool HasRouteId(Route route) => route.Id == Route2.Id;
+        internal bool HasRouteId(Route route) => route.Id == Route.Id;
     }
 
     private sealed class LearningFilter
     {
-        public Route Route3;
+        public Route Route;
 
-        internal bool HasLearning((string, string) t) => Route3.Learning?.Contains(t.Item1) ?? false;
+        internal bool HasLearning((string, string) t) => Route.Learning?.Contains(t.Item1) ?? false;
     }
 
     private sealed class PathSampler2

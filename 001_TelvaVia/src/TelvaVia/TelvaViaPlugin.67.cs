@@ -249,7 +249,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             catch (Exception e)
             {
-                var failure = new ActionFailure { Context = context, Error7 = e };
+                var failure = new ActionFailure { Context = context, Error = e };
                 Plugin._mainThread.Enqueue(failure.Fail);
             }
         }
@@ -291,7 +291,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class ActionFailure
     {
-        public Exception Error7;
+        public Exception Error;
         public ActionContext3 Context;
 
         internal void Fail()
@@ -302,7 +302,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // On failure the unit list sent is null and only the exception message follows the
             // prefix.
-            Context.Handler.Plugin.SendUnitList(Context.Handler.slot, null, string.Concat(StringPool.BcB(), Error7.Message));
+            Context.Handler.Plugin.SendUnitList(Context.Handler.slot, null, string.Concat(StringPool.BcB(), Error.Message));
         }
     }
 

@@ -318,14 +318,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class AbilityKeyNameFilter
     {
-        public Int32 AbilityKey2;
+        public Int32 AbilityKey;
 
         public String name;
 
         internal Boolean HasAbilityKey(ItemEntry item)
         {
-            // Same offset of 4: an AbilityKey2 of 5 matches the item with key 1.
-            return item.Key == AbilityKey2 - 4;
+            // Same offset of 4: an AbilityKey of 5 matches the item with key 1.
+            return item.Key == AbilityKey - 4;
         }
 
         internal Boolean HasAbilityNamed(CCitadelBaseAbility ability)
@@ -505,11 +505,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class OutcomeClosure
     {
-        public String Id2;
+        public String Id;
 
         internal Boolean IsPickId(HistoryEntry entry)
         {
-            return entry.Id == Id2;
+            return entry.Id == Id;
         }
     }
 
@@ -550,7 +550,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         public AttackPlanner plan;
 
-        public HashSet<String> done2;
+        public HashSet<String> done;
 
         /// <summary>
         /// Returns null when there is no index or the planned attack's action can no longer be
@@ -586,7 +586,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // key is not yet done count as pending.
                 if (target != null && target.Until > 0 && !bot.Over)
                 {
-                    return !done2.Contains(TelvaViaPlugin.BuildPlanKey(run, bot));
+                    return !done.Contains(TelvaViaPlugin.BuildPlanKey(run, bot));
                 }
             }
             return false;
@@ -613,13 +613,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal Boolean IsUnfinishedStep((PlannedAttack, Int32) step)
         {
             PlanStepMatcher matcher = new PlanStepMatcher();
-            matcher.Step2 = step;
-            AttackVariant attack = matcher.Step2.Item1.Attack;
+            matcher.Step = step;
+            AttackVariant attack = matcher.Step.Item1.Attack;
             if (attack != null && !attack.Bait)
             {
-                if (!done.Contains($"{PlanBuilder.run.Round}{StringPool.Og()}{matcher.Step2.Item2}"))
+                if (!done.Contains($"{PlanBuilder.run.Round}{StringPool.Og()}{matcher.Step.Item2}"))
                 {
-                    if (matcher.Step2.Item2 < PlanBuilder.Settings.PutOut)
+                    if (matcher.Step.Item2 < PlanBuilder.Settings.PutOut)
                     {
                         return PlanBuilder.Settings.Bots.Any(matcher.IsStepTarget);
                     }
@@ -632,11 +632,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class PlanStepMatcher
     {
-        public (PlannedAttack, Int32) Step2;
+        public (PlannedAttack, Int32) Step;
 
         internal Boolean IsStepTarget(BotState bot)
         {
-            return bot.PlanIndex == Step2.Item2 && !bot.Void;
+            return bot.PlanIndex == Step.Item2 && !bot.Void;
         }
     }
 
@@ -806,13 +806,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private sealed class HeroPick
     {
-        public Heroes Hero2;
+        public Heroes Hero;
 
         public SpotPickState PickState;
 
         internal Boolean IsHeroSlot(Int32 slot)
         {
-            return PickState.Plugin.GetBotHero(slot) == Hero2;
+            return PickState.Plugin.GetBotHero(slot) == Hero;
         }
     }
 

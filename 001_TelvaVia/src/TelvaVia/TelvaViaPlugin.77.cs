@@ -201,7 +201,7 @@ public partial class TelvaViaPlugin
     private void SaveMovementProgress(int slot, PlayerState st)
     {
         if (string.IsNullOrEmpty(st.SteamId)) return;
-        var fetcher = new MovementProgressFetcher { Owner = this, Player5 = st, slot = slot, request = ++st.MovementProgressRequest };
+        var fetcher = new MovementProgressFetcher { Owner = this, Player = st, slot = slot, request = ++st.MovementProgressRequest };
         Task.Run(fetcher.StartFetch);
     }
 
@@ -241,7 +241,7 @@ public partial class TelvaViaPlugin
         messages.ShowAfterDelay(3, messages.ShowBadTier);
         messages.ShowAfterDelay(4, messages.ShowLateTier);
         for (int level = 1; level <= 3; level++)
-            messages.ShowAfterDelay(4 + level, new RouteStep { Level2 = level, Messages = messages }.ShowScore);
+            messages.ShowAfterDelay(4 + level, new RouteStep { Level = level, Messages = messages }.ShowScore);
         messages.ShowAfterDelay(8, messages.ClearMessage);
     }
 

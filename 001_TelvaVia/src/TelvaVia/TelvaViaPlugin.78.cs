@@ -277,7 +277,7 @@ public partial class TelvaViaPlugin
     private async Task StartLoad(int slot, PlayerState st, RoutePanel board)
     {
         var loaded = await LoadRouteAsync(board.RouteId);
-        var holder = new BoardMessageHolder { Db2 = new BoardLoader { Owner = this, slot = slot, st = st, board = board } };
+        var holder = new BoardMessageHolder { Loader = new BoardLoader { Owner = this, slot = slot, st = st, board = board } };
         _mainThread.Enqueue(() =>
         {
             holder.message = loaded is { Ok: true }

@@ -88,8 +88,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		var edges = new EdgeMeasurer();
 		edges.outline = outline;
 		var beams = new List<CBaseEntity>();
-		edges.Count3 = edges.outline.Count;
-		float[] lengths = Enumerable.Range(0, edges.Count3).Select(edges.EdgeLength).ToArray();
+		edges.Count = edges.outline.Count;
+		float[] lengths = Enumerable.Range(0, edges.Count).Select(edges.EdgeLength).ToArray();
 		float perimeter = lengths.Sum();
 		if (perimeter < 1f || height < 1f) return beams;
 
@@ -97,16 +97,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 		// floored at 48 units; then it is bent so a whole number of stripes fits. Example:
 		// perimeter 1000, 4 edges, height 60 gives max(48, 1240/96≈12.9)=48, round(1000/48)=21, so
 		// step ≈47.6.
-		float step = Math.Max(48f, (perimeter + edges.Count3 * height) / 96f);
+		float step = Math.Max(48f, (perimeter + edges.Count * height) / 96f);
 		// The Max(1, …) keeps the divisor at least one when the perimeter is shorter than half a
 		// step, so step never exceeds the perimeter.
 		step = perimeter / Math.Max(1f, MathF.Round(perimeter / step));
 
 		float walked = 0f;
-		for (int i = 0; i < edges.Count3; i++)
+		for (int i = 0; i < edges.Count; i++)
 		{
 			Vector3 from = edges.outline[i];
-			Vector3 to = edges.outline[(i + 1) % edges.Count3];
+			Vector3 to = edges.outline[(i + 1) % edges.Count];
 			float length = lengths[i];
 			// Starting one wall height behind the walked distance picks up a stripe that began on
 			// an earlier edge and still rises across this one, so diagonals carry over corners

@@ -180,7 +180,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public TelvaViaPlugin Plugin;
         public PlayerState State;
-        public Route Route9;
+        public Route Route;
         public CCitadelPlayerPawn pawn;
         public long activity;
         public int attempt;
@@ -191,12 +191,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // A delayed check runs only if nothing has moved on since it was scheduled. The
             // activity version, attempt number, route object, countdown phase and pawn must all
             // still match.
-            if (!Plugin.Live || State.ActivityVersion != activity || State.Attempt != attempt || !ReferenceEquals(State.Route, Route9) || State.Phase != Phase.Countdown || !pawn.IsValid)
+            if (!Plugin.Live || State.ActivityVersion != activity || State.Attempt != attempt || !ReferenceEquals(State.Route, Route) || State.Phase != Phase.Countdown || !pawn.IsValid)
                 return;
-            var look = State.StartLook.HasValue ? State.StartLook : Route9.StartViewV;
+            var look = State.StartLook.HasValue ? State.StartLook : Route.StartViewV;
             // This only logs how far the pawn drifted from the expected start position. It does
             // not correct the position.
-            Plugin.Log($"{StringPool.BBW()}{Route9.Id}{StringPool.BBw()}{pawn.Position - expected}{StringPool.BBX()}{GetPawnAngles(pawn)}{StringPool.BBx()}{look}");
+            Plugin.Log($"{StringPool.BBW()}{Route.Id}{StringPool.BBw()}{pawn.Position - expected}{StringPool.BBX()}{GetPawnAngles(pawn)}{StringPool.BBx()}{look}");
         }
     }
 
@@ -429,10 +429,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class EdgeMeasurer
     {
         public List<Vector3> outline;
-        public int Count3;
+        public int Count;
 
         internal float EdgeLength(int index)
-            => Vector2.Distance(PolygonMath.Flatten(outline[index]), PolygonMath.Flatten(outline[(index + 1) % Count3]));
+            => Vector2.Distance(PolygonMath.Flatten(outline[index]), PolygonMath.Flatten(outline[(index + 1) % Count]));
     }
 
     private sealed class HttpPostRequest

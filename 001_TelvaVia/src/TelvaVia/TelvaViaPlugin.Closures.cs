@@ -95,9 +95,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private sealed class ErrorReporter
     {
         public TelvaViaPlugin Plugin;
-        public Exception Error2;
+        public Exception Error;
 
-        internal void Report() => Plugin.LogThrottled(Error2.Message);
+        internal void Report() => Plugin.LogThrottled(Error.Message);
     }
 
     /// <summary>Plan rows for the HUD: the planned attacks still ahead of the clock, as hero and

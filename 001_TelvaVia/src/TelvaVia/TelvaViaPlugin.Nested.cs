@@ -211,7 +211,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     [StructLayout(LayoutKind.Auto)]
     private struct RunHolder
     {
-        public RunState Run2;
+        public RunState Run;
     }
 
     /// <summary>
@@ -264,7 +264,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     [StructLayout(LayoutKind.Auto)]
     private struct ClipState
     {
-        public CollisionFilter First2;
+        public CollisionFilter Filter;
         public TelvaViaPlugin Owner;
     }
 
