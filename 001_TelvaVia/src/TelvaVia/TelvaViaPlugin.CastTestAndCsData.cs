@@ -158,9 +158,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!probe.Methods.TryDequeue(out string? method)) { EndCastTest("Все касты опробованы."); return; }
 
         probe.Method = method;
-        // The yaw in degrees is scaled by PI over CastTestDistance rather than PI over 180, so the
-        // bot lands at the true facing only when that distance is 180.
-        float yaw = GetPawnAngles(owner).Y * MathF.PI / CastTestDistance;
+        float yaw = GetPawnAngles(owner).Y * DegreesToRadians;
         Vector3 place = owner.Position + new Vector3(MathF.Cos(yaw), MathF.Sin(yaw), 0f) * CastTestDistance;
         Vector3 toOwner = owner.Position - place;
         bot.SetMoveType(MoveType.Walk);
@@ -426,7 +424,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The generation number lets LoadDataAsync tell whether a newer load replaced it.
         int gen = ++_csLoadGen;
         long started = Environment.TickCount64;
-        Task.Run(new ContentDataLoader { Plugin59 = this, gen = gen, started = started }.LoadDataAsync);
+        Task.Run(new ContentDataLoader { Plugin = this, gen = gen, started = started }.LoadDataAsync);
         return _csWaiting;
     }
 
@@ -460,12 +458,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void PostMessage(string message)
     {
-        _mainThread.Enqueue(new MainThreadMessage { Plugin60 = this, message = message }.Send);
+        _mainThread.Enqueue(new MainThreadMessage { Plugin = this, message = message }.Send);
     }
 
     private void PostByteCount(int bytes)
     {
-        _mainThread.Enqueue(new MainThreadByteCount { Plugin66 = this, bytes = bytes }.UpdateSaveSize);
+        _mainThread.Enqueue(new MainThreadByteCount { Plugin = this, bytes = bytes }.UpdateSaveSize);
     }
 
     private void FlushCsSave(bool now = false)
@@ -508,7 +506,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         PlayerState? player = _players.Values.FirstOrDefault(p => !string.IsNullOrEmpty(p.SteamId));
         string url = player == null ? StringPool.tf() : StringPool.tF() + Uri.EscapeDataString(player.SteamId) + StringPool.nD() + Uri.EscapeDataString(player.Name);
         // Saves are chained, so uploads run one at a time and in order.
-        _csSave = _csSave.ContinueWith(new BodySender { body = body, Plugin61 = this, url = url, now = now }.SendAsync, TaskScheduler.Default).Unwrap();
+        _csSave = _csSave.ContinueWith(new BodySender { body = body, Plugin = this, url = url, now = now }.SendAsync, TaskScheduler.Default).Unwrap();
         if (now)
         {
             // A forced flush blocks for at most 3 seconds, and the upload may still be running

@@ -25,7 +25,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!PreviewsTaken || st.Shot != null || IsBusy(st) || st.InHub || GetHeroPawnForSlot(slot) is not { IsValid: true } pawn) return false;
         // The ring is always exactly 32 points spaced 11.25 degrees apart (32 × 11.25 = 360), and
         // DrawShotDots skips the first 32 points on that count, so both must change together.
-        var ring = Enumerable.Range(0, 32).Select(i => center + new Vector3(MathF.Cos(i * 11.25f * MathF.PI / 180) * radius, MathF.Sin(i * 11.25f * MathF.PI / 180) * radius, 0)).ToList();
+        var ring = Enumerable.Range(0, 32).Select(i => center + new Vector3(MathF.Cos(i * 11.25f * DegreesToRadians) * radius, MathF.Sin(i * 11.25f * DegreesToRadians) * radius, 0)).ToList();
         // BackPos and BackView are taken before the pawn is moved, so EndShot can return the
         // player to where they stood. Pitch 60 looks down steeply; yaw comes from the caller.
         var shot = new ShotState { RouteId = id, BackPos = pawn.Position, BackView = GetPawnAngles(pawn), Center = center, Points = [.. ring, .. spots],
@@ -48,7 +48,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // The pawn is stopped and set to MoveType.None before the camera teleport, then frozen, so
         // the overhead view does not drift while the preview is shown.
         pawn.Teleport(null, null, Vector3.Zero); pawn.SetMoveType(MoveType.None); pawn.TeleportWithView(CameraPosition(shot, shot.View), shot.View); pawn.Freeze(null, true);
-        SetPawnHidden(pawn, false); ShowHudPanel(slot, st, StringPool.aoU()); UpdateCursor(slot, st, false);
+        SetPawnVisible(pawn, false); ShowHudPanel(slot, st, StringPool.aoU()); UpdateCursor(slot, st, false);
         Log(StringPool.aou() + shot.RouteId + StringPool.jx() + zoom.ToString(StringPool.Jr()) + StringPool.aoV());
         return true;
     }
@@ -119,7 +119,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // This undoes BeginShot in reverse order: unfreeze, restore walking, then return to
             // the saved position and view.
-            SetPawnHidden(pawn, true); pawn.Unfreeze(); pawn.SetMoveType(MoveType.Walk); pawn.TeleportWithView(shot.BackPos, shot.BackView);
+            SetPawnVisible(pawn, true); pawn.Unfreeze(); pawn.SetMoveType(MoveType.Walk); pawn.TeleportWithView(shot.BackPos, shot.BackView);
         }
         Log(StringPool.aop() + shot.RouteId + StringPool.Jx() + (play ? StringPool.Mb() : StringPool.aow()));
         if (play)
@@ -194,7 +194,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     internal static (Vector3, Vector3) ComputeCameraView(Vector3 start, float yaw, IReadOnlyList<PathSample>? path = null)
     {
-        var rad = yaw * MathF.PI / 180f;
+        var rad = yaw * DegreesToRadians;
         var forward = new Vector3(MathF.Cos(rad), MathF.Sin(rad), 0f);
         // This is the right-hand side of a yaw-only forward direction.
         var side = new Vector3(forward.Y, -forward.X, 0f);
@@ -328,7 +328,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (anchor != null) TeleportToAnchor(pawn, anchor, st.ArmedRecording.StartView);
         var eye = anchor != null ? anchor.Position + new Vector3(0f, 0f, 64f) : pawn.EyePosition;
         var yaw = anchor != null ? st.ArmedRecording.StartView?.Y ?? anchor.Angles.Y : GetPawnAngles(pawn).Y;
-        var rad = yaw * MathF.PI / 180f;
+        var rad = yaw * DegreesToRadians;
         var textAt = eye + new Vector3(MathF.Cos(rad), MathF.Sin(rad), 0f) * 150f;
         st.RecCountdownText = StringPool.aPg() + 1.2f.ToString(StringPool.KH()) + StringPool.zq();
         if (!st.HudLoaded)
