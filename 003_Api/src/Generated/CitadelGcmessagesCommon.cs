@@ -1306,7 +1306,7 @@ public sealed partial class CMsgTrackedStat : pb::IMessage<CMsgTrackedStat>
 
 /// <summary>
 /// Its own fields are in no file; the nested messages hold the fields their first-commit parts
-/// read and write (PlayerStats: its part, Native.g.cs, holds fields 40-51 of a larger layout, so it
+/// read and write (PlayerStats: its part, CMsgMatchMetaDataContents.PlayerStats.g.cs, holds fields 40-51 of a larger layout, so it
 /// stays out and PlayerStats is empty here).
 /// </summary>
 public sealed partial class CMsgMatchMetaDataContents : pb::IMessage<CMsgMatchMetaDataContents>
