@@ -1,4 +1,4 @@
-"""Member-level view of C# type bodies, enough to merge protoc output into the partial types of 003_Api/src."""
+"""Member-level view of C# type bodies, enough to merge protoc output into the partial types of DranoLin/src."""
 import re
 
 TYPE = re.compile(r'\b(class|struct|enum|record|interface) (\w+)')
@@ -90,7 +90,7 @@ def keys(items, prefix, out):
 
 
 def filtered(lines, items, prefix, have):
-    """Generated text without what 003_Api/src holds: whole non-partial types, else members."""
+    """Generated text without what DranoLin/src holds: whole non-partial types, else members."""
     out = []
     for kind, key, s, e, children, partial in items:
         if kind == 'type' and prefix + key in have:

@@ -1,12 +1,12 @@
 #!/usr/bin/env python3
-"""Generates the protobuf message classes that 003_Api/src lacks (into 003_Api/src/Generated).
+"""Generates the protobuf message classes that DranoLin/src lacks (into DranoLin/src/Generated).
 
-Descriptors come from the FileDescriptorProto bytes that the *Reflection.cs files of 003_Api/src
+Descriptors come from the FileDescriptorProto bytes that the *Reflection.cs files of DranoLin/src
 embed; imports no file holds are the small .proto files beside this script (messages with the
 fields their callers use). protoc is the one in the Google.Protobuf.Tools NuGet package:
     python3 tools/protogen/protogen.py PATH/TO/protoc
-Types that 003_Api/src already defines (any namespace) are dropped from the output and referred to
-by their existing name; so is every Reflection class that 003_Api/src already has.
+Types that DranoLin/src already defines (any namespace) are dropped from the output and referred to
+by their existing name; so is every Reflection class that DranoLin/src already has.
 """
 import base64, glob, os, re, subprocess, sys, tempfile
 
@@ -15,7 +15,7 @@ import csmerge
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 ROOT = os.path.normpath(os.path.join(HERE, '..', '..'))
-SRC = os.path.join(ROOT, '003_Api', 'src')
+SRC = os.path.join(ROOT, 'DranoLin', 'src')
 OUT = os.path.join(SRC, 'Generated')
 LIT = re.compile(r'^\s*(?:\.\.\s*)?(?:global::System\.Convert\.FromBase64String\(\s*)?(?:string\.Concat\(\s*)?"([A-Za-z0-9+/=]*)"')
 DECL = re.compile(r'^\s*(?:\[[^\]]*\]\s*)*(?:public |internal )?(?:static |sealed |abstract |readonly )*(?:partial )?(?:class|enum|struct|record) (\w+)')
@@ -62,7 +62,7 @@ def unwrap(text):
 
 
 def existing():
-    """Type path -> [member keys, all parts partial] and top-level name -> namespace, of 003_Api/src."""
+    """Type path -> [member keys, all parts partial] and top-level name -> namespace, of DranoLin/src."""
     have, where = {}, {}
     csproj = open(os.path.join(SRC, '..', 'DranoLin.csproj')).read()
     removed = {os.path.normpath(os.path.join(SRC, '..', r)) for r in re.findall(r'<Compile Remove="(src/[^"]+)"', csproj)}
@@ -125,7 +125,7 @@ def main():
     for path, ns, body, pieces in results:
         if not any(i[0] == 'type' for i in csmerge.tree(body)[1]):
             continue
-        for name, to in moved.items():  # 003_Api/src holds the type in another namespace
+        for name, to in moved.items():  # DranoLin/src holds the type in another namespace
             full = 'global::' + (to + '.' if to else '') + name
             body = re.sub(r'global::(?:DranoLin\.Api\.)?' + name + r'\.(\w+)\b',  # its members may be named otherwise
                           lambda m: '(%s)%s' % (full, values[(name, m.group(1))]) if (name, m.group(1)) in values else m.group(0), body)
