@@ -47,19 +47,19 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ForwardCallerArg(UIEvent uiEvent)
+    private void OnMenuCommandEvent(UIEvent uiEvent)
         => HandleMenuCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
     private void SetCallerFlag(UIEvent uiEvent)
         => HandleMenuItem(uiEvent.Caller.Slot, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()) == StringPool.nv());
 
-    private void ForwardCallerPair(UIEvent uiEvent)
+    private void OnGalleryCommandEvent(UIEvent uiEvent)
         => HandleGalleryCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardCallerBinding(UIEvent uiEvent)
+    private void OnModeSwitchEvent(UIEvent uiEvent)
         => NotifyNextTick(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardCaller(UIEvent uiEvent)
+    private void OnNoclipToggleEvent(UIEvent uiEvent)
         => ToggleNoclip(uiEvent.Caller);
 
     private void EnableCallerHud(UIEvent uiEvent)
@@ -71,34 +71,34 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void ApplyCallerValues(UIEvent uiEvent)
         => OnChatCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2));
 
-    private void ForwardPairToD(UIEvent uiEvent)
+    private void OnChatCommandEvent(UIEvent uiEvent)
         => HandleChatCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToDTwo(UIEvent uiEvent)
+    private void OnOptionCommandEvent(UIEvent uiEvent)
         => HandleOptionCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void SetCallerPair(UIEvent uiEvent)
         => OnAimAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToC(UIEvent uiEvent)
+    private void OnFarmCommandEvent(UIEvent uiEvent)
         => HandleFarmCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToB(UIEvent uiEvent)
+    private void OnContentActionEvent(UIEvent uiEvent)
         => RunContentAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardArgToD(UIEvent uiEvent)
+    private void OnShotKeyEvent(UIEvent uiEvent)
         => HandleShotKey(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardArgToB(UIEvent uiEvent)
+    private void OnFlowToggleEvent(UIEvent uiEvent)
         => HandleFlowToggle(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardPairToE(UIEvent uiEvent)
+    private void OnCommandEvent(UIEvent uiEvent)
         => HandleCommandEvent(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void ApplyCallerPair(UIEvent uiEvent)
         => CmdRoute(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardArgToC(UIEvent uiEvent)
+    private void OnRouteActionEvent(UIEvent uiEvent)
         => OnRouteAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
     private void EnableCallerPair(UIEvent uiEvent)
@@ -118,7 +118,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ForwardPairToF(UIEvent uiEvent)
+    private void OnBenchTimingEvent(UIEvent uiEvent)
         => OnBenchTiming(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void HandleLauncherToggle(UIEvent uiEvent)
