@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Log(StringPool.asi() + content);
     }
 
-    private void RefreshCallerState(UIEvent uiEvent)
+    private void OnHudTabToggleEvent(UIEvent uiEvent)
     {
         if (_players.TryGetValue(uiEvent.Caller.Slot, out var state))
         {
@@ -39,7 +39,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ResetCallerState(UIEvent uiEvent)
+    private void OnMenuStateRefreshEvent(UIEvent uiEvent)
     {
         if (_players.TryGetValue(uiEvent.Caller.Slot, out var state))
         {
@@ -50,7 +50,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void OnMenuCommandEvent(UIEvent uiEvent)
         => HandleMenuCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void SetCallerFlag(UIEvent uiEvent)
+    private void OnMenuItemEvent(UIEvent uiEvent)
         => HandleMenuItem(uiEvent.Caller.Slot, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()) == StringPool.nv());
 
     private void OnGalleryCommandEvent(UIEvent uiEvent)
@@ -62,13 +62,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void OnNoclipToggleEvent(UIEvent uiEvent)
         => ToggleNoclip(uiEvent.Caller);
 
-    private void EnableCallerHud(UIEvent uiEvent)
+    private void OnBotParkSaveEvent(UIEvent uiEvent)
         => SaveBotPark(uiEvent.Caller, true);
 
-    private void RefreshCallerEvent(UIEvent uiEvent)
+    private void OnUiActionEvent(UIEvent uiEvent)
         => OnUiAction(uiEvent.Caller, uiEvent);
 
-    private void ApplyCallerValues(UIEvent uiEvent)
+    private void OnEditorChatCommandEvent(UIEvent uiEvent)
         => OnChatCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2));
 
     private void OnChatCommandEvent(UIEvent uiEvent)
@@ -77,7 +77,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void OnOptionCommandEvent(UIEvent uiEvent)
         => HandleOptionCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void SetCallerPair(UIEvent uiEvent)
+    private void OnAimActionEvent(UIEvent uiEvent)
         => OnAimAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void OnFarmCommandEvent(UIEvent uiEvent)
@@ -95,22 +95,22 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void OnCommandEvent(UIEvent uiEvent)
         => HandleCommandEvent(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ApplyCallerPair(UIEvent uiEvent)
+    private void OnRouteCommandEvent(UIEvent uiEvent)
         => CmdRoute(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void OnRouteActionEvent(UIEvent uiEvent)
         => OnRouteAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void EnableCallerPair(UIEvent uiEvent)
+    private void OnMenuCommandStepEvent(UIEvent uiEvent)
         => HandleMenuCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ApplyCallerFiveValues(UIEvent uiEvent)
+    private void OnHubCommandEvent(UIEvent uiEvent)
         => HandleHubCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2), ArgOrDefault(uiEvent, 3), ArgOrDefault(uiEvent, 4));
 
-    private void SetCallerFiveValues(UIEvent uiEvent)
+    private void OnAimCommandEvent(UIEvent uiEvent)
         => HandleAimCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2), ArgOrDefault(uiEvent, 3), ArgOrDefault(uiEvent, 4));
 
-    private void ToggleCallerOnLobby(UIEvent uiEvent)
+    private void OnHudLinkConfirmEvent(UIEvent uiEvent)
     {
         if (uiEvent.ArgAt(0, StringPool.jj()) == StringPool.lW())
         {

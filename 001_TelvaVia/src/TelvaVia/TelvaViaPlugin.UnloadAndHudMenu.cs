@@ -214,30 +214,30 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void BindPanelEvents()
     {
         var panel = UI.Panel(Strings.LobbyPanel());
-        BindPanelEvent(panel, Strings.RefreshCallerStateKey(), RefreshCallerState);
-        BindPanelEvent(panel, Strings.ResetCallerStateKey(), ResetCallerState);
+        BindPanelEvent(panel, Strings.HudTabToggleEventKey(), OnHudTabToggleEvent);
+        BindPanelEvent(panel, Strings.MenuStateRefreshEventKey(), OnMenuStateRefreshEvent);
         BindPanelEvent(panel, Strings.MenuCommandEventKey(), OnMenuCommandEvent);
-        BindPanelEvent(panel, Strings.SetCallerFlagKey(), SetCallerFlag);
+        BindPanelEvent(panel, Strings.MenuItemEventKey(), OnMenuItemEvent);
         BindPanelEvent(panel, Strings.GalleryCommandEventKey(), OnGalleryCommandEvent);
         BindPanelEvent(panel, Strings.ModeSwitchEventKey(), OnModeSwitchEvent);
         BindPanelEvent(panel, Strings.NoclipToggleEventKey(), OnNoclipToggleEvent);
-        BindPanelEvent(panel, Strings.EnableCallerHudKey(), EnableCallerHud);
-        BindPanelEvent(panel, Strings.RefreshCallerEventKey(), RefreshCallerEvent);
-        BindPanelEvent(panel, Strings.ApplyCallerValuesKey(), ApplyCallerValues);
+        BindPanelEvent(panel, Strings.BotParkSaveEventKey(), OnBotParkSaveEvent);
+        BindPanelEvent(panel, Strings.UiActionEventKey(), OnUiActionEvent);
+        BindPanelEvent(panel, Strings.EditorChatCommandEventKey(), OnEditorChatCommandEvent);
         BindPanelEvent(panel, Strings.ChatCommandEventKey(), OnChatCommandEvent);
         BindPanelEvent(panel, Strings.OptionCommandEventKey(), OnOptionCommandEvent);
-        BindPanelEvent(panel, Strings.SetCallerPairKey(), SetCallerPair);
+        BindPanelEvent(panel, Strings.AimActionEventKey(), OnAimActionEvent);
         BindPanelEvent(panel, Strings.FarmCommandEventKey(), OnFarmCommandEvent);
         BindPanelEvent(panel, Strings.ContentActionEventKey(), OnContentActionEvent);
         BindPanelEvent(panel, Strings.ShotKeyEventKey(), OnShotKeyEvent);
         BindPanelEvent(panel, Strings.FlowToggleEventKey(), OnFlowToggleEvent);
         BindPanelEvent(panel, Strings.CommandEventKey(), OnCommandEvent);
-        BindPanelEvent(panel, Strings.ApplyCallerPairKey(), ApplyCallerPair);
+        BindPanelEvent(panel, Strings.RouteCommandEventKey(), OnRouteCommandEvent);
         BindPanelEvent(panel, Strings.RouteActionEventKey(), OnRouteActionEvent);
-        BindPanelEvent(panel, Strings.EnableCallerPairKey(), EnableCallerPair);
-        BindPanelEvent(panel, Strings.ApplyCallerFiveValuesKey(), ApplyCallerFiveValues);
-        BindPanelEvent(panel, Strings.SetCallerFiveValuesKey(), SetCallerFiveValues);
-        BindPanelEvent(panel, Strings.ToggleCallerOnLobbyKey(), ToggleCallerOnLobby);
+        BindPanelEvent(panel, Strings.MenuCommandStepEventKey(), OnMenuCommandStepEvent);
+        BindPanelEvent(panel, Strings.HubCommandEventKey(), OnHubCommandEvent);
+        BindPanelEvent(panel, Strings.AimCommandEventKey(), OnAimCommandEvent);
+        BindPanelEvent(panel, Strings.HudLinkConfirmEventKey(), OnHudLinkConfirmEvent);
         BindPanelEvent(panel, Strings.BenchTimingEventKey(), OnBenchTimingEvent);
         BindPanelEvent(panel, Strings.LauncherToggleKey(), HandleLauncherToggle);
         BindPanelEvent(panel, Strings.ShowCallerHudKey(), ShowCallerHud);
@@ -304,7 +304,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         SaveMovementProgress(slot, s);
         RequestProgress(slot, s);
         FetchPlayerStats(slot, s);
-        if (s.Pass != null) SetLinkedField(slot, Strings.EnableCallerPairKey(), s.Pass);
+        if (s.Pass != null) SetLinkedField(slot, Strings.MenuCommandStepEventKey(), s.Pass);
         // Reload is switched off before Ready is switched on.
         UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReloadField(), Strings.OffValue());
         UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReadyField(), Strings.OnValue());
