@@ -524,7 +524,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return null;
     }
 
-    private static string ParseHeroName2(string name)
+    private static string ParseHeroDisplayName(string name)
     {
         if (!HeroTypeExtensions.TryParse(name, out Heroes hero))
         {

@@ -260,7 +260,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             action.SpotId ?? StringPool.jj(),
             action.ScenarioId ?? StringPool.jj(),
             action.Name,
-            ParseHeroName2(action.Hero),
+            ParseHeroDisplayName(action.Hero),
             action.Bait != false ? 1 : 0,
             action.NoAim != true ? 1 : 0,
             action.Approach == true ? 1 : 0,

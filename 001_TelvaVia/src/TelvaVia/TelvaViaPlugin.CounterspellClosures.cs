@@ -233,7 +233,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // An empty GroupHero means no hero restriction. Actions with no frames never count,
             // whatever their hero.
-            return action.ScenarioId == scenario.Id && (GroupSettings.GroupHero == StringPool.jj() || TelvaViaPlugin.ParseHeroName2(action.Hero) == GroupSettings.GroupHero) && action.Frames.Count > 0;
+            return action.ScenarioId == scenario.Id && (GroupSettings.GroupHero == StringPool.jj() || TelvaViaPlugin.ParseHeroDisplayName(action.Hero) == GroupSettings.GroupHero) && action.Frames.Count > 0;
         }
     }
 
@@ -828,7 +828,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // then its parsed name.
             if (Settings.Wanted.Count != 0 && !Settings.Wanted.Contains(action.Hero))
             {
-                return Settings.Wanted.Contains(TelvaViaPlugin.ParseHeroName2(action.Hero));
+                return Settings.Wanted.Contains(TelvaViaPlugin.ParseHeroDisplayName(action.Hero));
             }
             return true;
         }

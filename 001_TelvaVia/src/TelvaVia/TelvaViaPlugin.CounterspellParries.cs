@@ -471,7 +471,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return new object[]
         {
             key,
-            hero == StringPool.GetString1007() ? StringPool.GetString1007() : ParseHeroName2(hero),
+            hero == StringPool.GetString1007() ? StringPool.GetString1007() : ParseHeroDisplayName(hero),
             Heroes2.Minimap.GetValueOrDefault(ParseHeroName(hero), StringPool.GetString1007()),
             label != StringPool.GetString1007() ? label : ability == StringPool.GetString1007() ? StringPool.GetString1007() : DisplayAbilityName(ability),
             GetItemIcon(ability),

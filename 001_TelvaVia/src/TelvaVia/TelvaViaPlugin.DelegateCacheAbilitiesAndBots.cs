@@ -373,10 +373,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal string GetHeroName(ScenarioAction action) => TelvaViaPlugin.ParseHeroName(action.Hero);
 
-        internal string GetDisplayName(string name) => TelvaViaPlugin.ParseHeroName2(name);
+        internal string GetDisplayName(string name) => TelvaViaPlugin.ParseHeroDisplayName(name);
 
         internal string[] GetNameDetails(string name) =>
-            new[] { name, TelvaViaPlugin.ParseHeroName2(name), global::Menu.Heroes2.Minimap.GetValueOrDefault(name, Strings.jj()) };
+            new[] { name, TelvaViaPlugin.ParseHeroDisplayName(name), global::Menu.Heroes2.Minimap.GetValueOrDefault(name, Strings.jj()) };
 
         internal bool IsBaitFree(ScenarioAction action) => !action.Bait;
 

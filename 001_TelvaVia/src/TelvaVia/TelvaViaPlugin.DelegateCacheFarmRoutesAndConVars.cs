@@ -35,7 +35,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// allocate a new one. Output is the hero name, the non-bait count, then the bait count.
         /// </summary>
         internal string CountPicksByHero(IGrouping<string, AttackVariant> group) =>
-            $"{TelvaViaPlugin.ParseHeroName2(group.Key)}{StringPool.NameValueSeparator()}{group.Count(HeroRoutePredicateThree ??= Instance.IsNotBait)}{StringPool.BaitCountSeparator()}{group.Count(BaitFilter ??= Instance.IsBait)}{StringPool.BaitCountSuffix()}";
+            $"{TelvaViaPlugin.ParseHeroDisplayName(group.Key)}{StringPool.NameValueSeparator()}{group.Count(HeroRoutePredicateThree ??= Instance.IsNotBait)}{StringPool.BaitCountSeparator()}{group.Count(BaitFilter ??= Instance.IsBait)}{StringPool.BaitCountSuffix()}";
 
         internal bool IsNotBait(AttackVariant variant) => !variant.Bait;
 
@@ -90,7 +90,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             bot != null && bot.Target == null && !bot.Bait && bot.Hit && !bot.Void;
 
         internal string FormatPairEntry(KeyValuePair<string, (int, int)> pair) =>
-            $"{TelvaViaPlugin.ParseHeroName2(pair.Key)}{StringPool.NameValueSeparator()}{pair.Value.Item1}";
+            $"{TelvaViaPlugin.ParseHeroDisplayName(pair.Key)}{StringPool.NameValueSeparator()}{pair.Value.Item1}";
 
         internal (PlannedAttack, int) PairWithMoment2(PlannedAttack attack, int index) => (attack, index);
 
