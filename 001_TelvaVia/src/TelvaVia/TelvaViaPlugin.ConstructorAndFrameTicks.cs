@@ -376,7 +376,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private bool IsMapPropMissing(PlacedProp prop)
     {
-        return !IsAssetPrecached2(prop.Data.Asset);
+        return !IsMapOrGalleryAssetPrecached(prop.Data.Asset);
     }
 
     internal static float CosineEase(float t)
@@ -388,7 +388,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private object[] BuildMapAssetRow(RecentMap map)
     {
-        return [Path.GetFileNameWithoutExtension(map.Asset), IsAssetPrecached2(map.Asset) ? 1 : 0];
+        return [Path.GetFileNameWithoutExtension(map.Asset), IsMapOrGalleryAssetPrecached(map.Asset) ? 1 : 0];
     }
 
     private void SendConsoleLine(string line)

@@ -47,7 +47,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             if (!int.TryParse(arg, out int index) || index < 0 || index >= MapRecent.Count)
                 return null;
             RecentMap recent = MapRecent[index];
-            if (!IsAssetPrecached2(recent.Asset))
+            if (!IsMapOrGalleryAssetPrecached(recent.Asset))
                 return StringPool.GetString1660() + Path.GetFileNameWithoutExtension(recent.Asset) + StringPool.GetString3062();
             SelectAsset(ed, recent.Asset, recent.Anim);
             return null;
@@ -345,7 +345,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         // Particles and assets that are not precached get no ghost. A ghost is only shown for
         // placing or for moving a selected prop.
-        bool show = visible && (ed.Tool == EditAction.Place || moving != null) && asset != null && !IsParticlePath(asset) && IsAssetPrecached2(asset);
+        bool show = visible && (ed.Tool == EditAction.Place || moving != null) && asset != null && !IsParticlePath(asset) && IsMapOrGalleryAssetPrecached(asset);
         string key = show
             ? $"{asset}{StringPool.GetString1622()}{anim}{StringPool.GetString1622()}{scale}"
             : StringPool.GetString1007();
@@ -467,7 +467,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         EditorSession ed = ps.MapEd;
         string tool = ed.Tool.ToString().ToLowerInvariant();
         string assetName = ed.Asset == null ? StringPool.GetString1007() : Path.GetFileNameWithoutExtension(ed.Asset);
-        int ready = ed.Asset == null || !IsAssetPrecached2(ed.Asset) ? 0 : 1;
+        int ready = ed.Asset == null || !IsMapOrGalleryAssetPrecached(ed.Asset) ? 0 : 1;
 
         // The state is sent to the HUD only when its JSON differs from the last value sent, which
         // keeps per-tick traffic down. The recent list and the selection below follow the same

@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private static string MapAssetsPath => EnvOrDefault("TELVAVIA_MAP_ASSETS", Path.Combine(DataDir, "telvavia-mapassets.json")); // map → its prop assets, stored once
     private static string MapRecentPath => EnvOrDefault("TELVAVIA_MAP_RECENT", Path.Combine(DataDir, "telvavia-maprecent.json"));
 
-    private bool IsAssetPrecached2(string asset)
+    private bool IsMapOrGalleryAssetPrecached(string asset)
     {
         return _mapPrecached.Contains(asset) || IsAssetPrecached(asset);
     }
@@ -219,7 +219,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         prop.Last = data.Position;
         // Unprecached assets are left without an entity; such props count toward UnloadedMapProps
         // instead of failing to spawn.
-        if (!IsAssetPrecached2(data.Asset)) return;
+        if (!IsMapOrGalleryAssetPrecached(data.Asset)) return;
         if (IsParticlePath(data.Asset))
         {
             try { prop.Entity = CParticleSystem.Create(data.Asset).AtPosition(data.Position).Spawn(); }
@@ -459,7 +459,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             case EditAction.Place:
             {
                 if (me.Asset == null) return "Pick an asset first";
-                if (!this.IsAssetPrecached2(me.Asset)) return "That asset isn't precached yet (reload the map)";
+                if (!this.IsMapOrGalleryAssetPrecached(me.Asset)) return "That asset isn't precached yet (reload the map)";
                 var (mins, maxs) = GetGhostBounds(me);
                 var data = new PropDefinition
                 {
