@@ -511,7 +511,7 @@ namespace TelvaVia {
             // every tick.
             if (GlobalVars.TickCount % 32 == 0)
             {
-                RefreshFarmMarks2();
+                RebuildFarmMarks();
             }
             RefreshFarmMarks();
             foreach (WaypointMarker mark in _farmMarks.Values)
@@ -529,7 +529,7 @@ namespace TelvaVia {
             }
         }
 
-        private void RefreshFarmMarks2()
+        private void RebuildFarmMarks()
         {
             string map = Server.MapName;
             Dictionary<string, FarmPoint> live = _farmPoints.Where((FarmPoint p) => p.Map.Equals(map, StringComparison.OrdinalIgnoreCase)).ToDictionary((FarmPoint p) => p.Id);

@@ -15,7 +15,7 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    private void RefreshPlayers2()
+    private void ReloadPlayerHuds()
     {
         // The pending flag is cleared before the reload work, so a reload requested while this
         // runs is not lost.

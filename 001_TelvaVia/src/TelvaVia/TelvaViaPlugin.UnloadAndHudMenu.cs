@@ -198,7 +198,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ContentField(), Strings.EmptyText());
             UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReadyField(), Strings.OffValue());
         }
-        Timer.Once(1.Seconds(), RefreshPlayers2);
+        Timer.Once(1.Seconds(), ReloadPlayerHuds);
     }
 
     public override IReadOnlyList<string> ContentAddons
