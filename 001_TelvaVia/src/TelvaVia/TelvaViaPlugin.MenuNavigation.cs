@@ -184,7 +184,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             case global::Menu.MenuScreen.RouteMeta:
             case global::Menu.MenuScreen.RouteHeroes:
             case global::Menu.MenuScreen.RouteLearning:
-                return BuildMenuItems3(ej);
+                return BuildRouteSettingsItems(ej);
 
             case global::Menu.MenuScreen.FarmPoint:
                 return BuildFarmMenu(ej);

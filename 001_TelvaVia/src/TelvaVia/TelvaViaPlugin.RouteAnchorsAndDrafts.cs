@@ -508,7 +508,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     List<MenuItem> BuildMenu(PlayerState st)
     {
-        var rows = BuildMenuItems2(st);
+        var rows = BuildRouteBookItems(st);
         if (st.Menu.Page == MenuScreen.Anchor && HasRoutePermission(st))
             rows.Add(new MenuItem(BK.ey, LocalizeText(BK.ez, BK.I), true, BK.aQ, null, null, false, null, false));
         return rows;

@@ -10,7 +10,7 @@ namespace TelvaVia
 {
     public partial class TelvaViaPlugin : NorrarixPluginBase
     {
-        private List<MenuItem> BuildMenuItems2(PlayerState state)
+        private List<MenuItem> BuildRouteBookItems(PlayerState state)
         {
             // Builds the whole menu for the player's current page; the returned rows are the page,
             // and their order is the order shown.

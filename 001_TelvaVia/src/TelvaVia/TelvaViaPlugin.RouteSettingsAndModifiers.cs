@@ -13,7 +13,7 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    private List<MenuItem> BuildMenuItems3(PlayerState st)
+    private List<MenuItem> BuildRouteSettingsItems(PlayerState st)
     {
         var ctx = new MenuContext();
         ctx.Meta = FindSelectedRecording(st)?.Meta;
