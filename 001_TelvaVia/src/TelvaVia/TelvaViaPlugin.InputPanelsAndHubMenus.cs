@@ -181,13 +181,13 @@ public partial class TelvaViaPlugin
     // a shot, watching a POV replay, waiting for a farm run, and a route's countdown swallow every
     // held button. The demo is left to the skip check after the passes.
 
-    private bool HandleInputPass1(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Shot != null);
+    private bool BlockInputWhileFramingShot(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Shot != null);
 
-    private bool HandleInputPass2(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Pov != null);
+    private bool BlockInputWhileWatchingPov(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Pov != null);
 
-    private bool HandleInputPass3(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, IsWaitingRun(ps));
+    private bool BlockInputWhileFarmRunWaits(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, IsWaitingRun(ps));
 
-    private bool HandleInputPass4(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Route != null && ps.Phase == Phase.Countdown);
+    private bool BlockInputDuringRouteCountdown(AbilityAttemptEvent ev, PlayerState ps) => BlockAll(ev, ps.Route != null && ps.Phase == Phase.Countdown);
 
     private static bool BlockAll(AbilityAttemptEvent ev, bool when)
     {
@@ -199,7 +199,7 @@ public partial class TelvaViaPlugin
     private bool InterceptAbilityAttempt(AbilityAttemptEvent ev) => !_players.ContainsKey(ev.PlayerSlot);
 
     /// <summary>A visitor of the asset gallery flies in noclip: attacks and abilities are held back.</summary>
-    private bool InterceptAbilityAttempt2(AbilityAttemptEvent ev)
+    private bool InterceptGalleryVisitorAbility(AbilityAttemptEvent ev)
     {
         if (!_players.TryGetValue(ev.PlayerSlot, out var ps) || !_galleryVisitors.ContainsKey(ps.SteamId)) return false;
         HandleEditorClick(ev, ps);

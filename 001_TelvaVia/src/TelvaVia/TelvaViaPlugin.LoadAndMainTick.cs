@@ -452,7 +452,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void HandleAbilityAttempt(AbilityAttemptEvent ev) {
         // Earlier handlers can fully consume the event; when any of them returns true, no player
         // state below is touched.
-        if (this.HoldAbilityInput(ev) || this.OnAbilityAttempt2(ev) || this.InterceptAbilityAttempt(ev) || this.InterceptAbilityAttempt2(ev)) return;
+        if (this.HoldAbilityInput(ev) || this.ForceReplayBotButtons(ev) || this.InterceptAbilityAttempt(ev) || this.InterceptGalleryVisitorAbility(ev)) return;
         if (!_players.TryGetValue(ev.PlayerSlot, out PlayerState ps)) return;
         // In the hub every held button is blocked.
         if (ps.InHub) { ev.Block(ev.HeldButtons); return; }
@@ -476,12 +476,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ps.BookUntilRelease &= ev.HeldButtons;
         ev.Block(ps.BookUntilRelease);
 
-        if (this.HandleInputPass1(ev, ps)) return;
-        if (this.HandleInputPass2(ev, ps)) return;
+        if (this.BlockInputWhileFramingShot(ev, ps)) return;
+        if (this.BlockInputWhileWatchingPov(ev, ps)) return;
         if (this.HandleRecordInput(ev, ps) || this.HandleCounterspellInput(ev.PlayerSlot, ps, ev)) return;
-        if (this.HandleInputPass3(ev, ps)) return;
+        if (this.BlockInputWhileFarmRunWaits(ev, ps)) return;
         if (this.HandleMenuInput(ev, ps)) return;
-        if (this.HandleInputPass4(ev, ps)) return;
+        if (this.BlockInputDuringRouteCountdown(ev, ps)) return;
 
         // During the demo, Ability1 is kept from the hero. Only the press edge sets SkipDemo, so
         // holding the button does not set it again on every tick.

@@ -259,7 +259,7 @@ public partial class TelvaViaPlugin
     }
 
     /// <summary>A bot that replays a recording presses what the recording pressed at its current command.</summary>
-    private bool OnAbilityAttempt2(AbilityAttemptEvent ev)
+    private bool ForceReplayBotButtons(AbilityAttemptEvent ev)
     {
         if (FindReplayForSlot(ev.PlayerSlot) is not { Active: true } replay || replay.CmdIdx >= replay.Rec.Cmds.Count) return false;
         ev.Force(GetPressedButtons(CurrentCommand(replay)));
