@@ -210,7 +210,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return _players.Values.Any((PlayerState v) => v.Aim.Extras.Up?.Prop?.EntityIndex == entity.EntityIndex);
     }
 
-    private bool OnModifyCurrency2(ModifyCurrencyEvent ck)
+    private bool OnAimBallCurrency(ModifyCurrencyEvent ck)
     {
         // Only the default currency coming from Destroy or Orb sources is handled. A true return
         // means the event belongs to a player in an active level.
@@ -230,7 +230,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return true;
     }
 
-    private HookResult? OnTakeDamage4(TakeDamageEvent damage)
+    private HookResult? OnAimBallDamage(TakeDamageEvent damage)
     {
         CBaseEntity entity = damage.Entity;
         if (entity is null) {

@@ -430,7 +430,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private static bool IsPawnLookingAt(CCitadelPlayerPawn pawn, Vector3 point) => AimMath.IsInView(pawn.EyePosition, GetPawnAngles(pawn), point);
 
-    private void OnCheckTransmit3(CheckTransmitEvent transmit)
+    private void OnCheckTransmitBooks(CheckTransmitEvent transmit)
     {
         foreach (var book in _anchorBooks.Values)
             TransmitBookEntities(transmit, book);

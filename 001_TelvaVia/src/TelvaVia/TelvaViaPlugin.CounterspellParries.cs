@@ -16,7 +16,7 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    private void OnModifierEvent2(ModifierEvent e)
+    private void OnParryModifierEvent(ModifierEvent e)
     {
         var kind = ToModifierEventType(e.Event);
         if (kind != GameEventType.AttackReflected && kind != GameEventType.AbilityPreExecuted && kind != GameEventType.CheckForParry)

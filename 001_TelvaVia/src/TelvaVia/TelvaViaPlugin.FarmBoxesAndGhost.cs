@@ -89,7 +89,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // currency on a bot.
             if (CurrentMode is FarmMode && IsBotPoolEntity(e.Pawn) && e.Source == FarmSoulSource)
                 return HookHandled;
-            if (OnModifyCurrency2(e))
+            if (OnAimBallCurrency(e))
                 return HookHandled;
             // Earned souls reach here only when this hook is not already handling its own re-grant
             // (_farmGiving), the lobby is in farm mode, the amount is positive, and the pawn

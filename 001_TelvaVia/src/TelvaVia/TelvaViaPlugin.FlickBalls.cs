@@ -65,7 +65,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     public override HookResult OnTakeDamage(TakeDamageEvent e) {
         CheckLanding(e.Info.Attacker, e.Entity, nameof(OnTakeDamage));
         MarkBotDamage(e);
-        return ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnTakeDamage4(e) ?? HookResult.Continue;
+        return ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnAimBallDamage(e) ?? HookResult.Continue;
     }
 
     /// <summary>

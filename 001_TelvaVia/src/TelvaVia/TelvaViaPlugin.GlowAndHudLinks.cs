@@ -350,7 +350,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 if (register.IsValid) register.Remove();
     }
 
-    private void OnCheckTransmit2(CheckTransmitEvent ev)
+    private void OnCheckTransmitHudLinks(CheckTransmitEvent ev)
     {
         // Every player's linked registers are marked for this viewer except the viewer's own, so
         // they stay hidden from other players.

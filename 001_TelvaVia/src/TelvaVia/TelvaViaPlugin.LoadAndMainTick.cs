@@ -432,7 +432,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     public override void OnModifierEvent(ModifierEvent e) {
         long mark = PerfNow;
         try {
-            OnModifierEvent2(e);
+            OnParryModifierEvent(e);
         }
         catch (Exception ex) { LogThrottled($"{StringPool.GetString3640()}{ex.Message}"); }
         try {

@@ -234,12 +234,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void SetupTransmit(CheckTransmitEvent e)
     {
         Hud.OnCheckTransmit(e);
-        OnCheckTransmit2(e);
+        OnCheckTransmitHudLinks(e);
         _players.TryGetValue(e.PlayerSlot, out PlayerState? own);
         ApplyTransmitVisibility(e, own);
         if (HasActiveBookActivity(own))
         {
-            OnCheckTransmit3(e);
+            OnCheckTransmitBooks(e);
         }
         UpdateBookVisibility(e, own);
 
