@@ -65,14 +65,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
     public override HookResult OnTakeDamage(TakeDamageEvent e) {
         CheckLanding(e.Info.Attacker, e.Entity, nameof(OnTakeDamage));
         MarkBotDamage(e);
-        return ShouldBlockGhostDamage(e) ? HookResult.Stop : OnTakeDamage3(e) ?? OnAimBallDamage(e) ?? HookResult.Continue;
+        return ShouldBlockGhostDamage(e) ? HookResult.Stop : OnFlickBallDamage(e) ?? OnAimBallDamage(e) ?? HookResult.Continue;
     }
 
     /// <summary>
     /// Damage to a flick ball counts as a hit when the ball's player dealt it. The ball itself
     /// never takes the damage.
     /// </summary>
-    HookResult? OnTakeDamage3(TakeDamageEvent e) {
+    HookResult? OnFlickBallDamage(TakeDamageEvent e) {
         if (e.Entity is not { } target) return default;
         foreach (var (slot, state) in _players) {
             // Only the first player whose drill holds the struck prop is checked. The damage is
