@@ -447,7 +447,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return cached;
         }
-        var pawn = _botPool.Select(DelegateCache.Instance.GetHeroPawn2).FirstOrDefault(new HeroClosure { hero = hero }.IsHeroPawn);
+        var pawn = _botPool.Select(DelegateCache.Instance.GetHeroPawnOfSlot).FirstOrDefault(new HeroClosure { hero = hero }.IsHeroPawn);
         if (pawn == null)
         {
             return null;

@@ -446,7 +446,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal string FormatButtonCombo((InputButton, InputButton) combo) =>
             $"{combo.Item1}{Strings.TE()}{combo.Item2}";
 
-        internal string GetModifierName2(CBaseModifier modifier) => modifier.SubclassVData?.Name;
+        internal string GetModifierNameOrNull(CBaseModifier modifier) => modifier.SubclassVData?.Name;
 
         /// <summary>
         /// This is false when there is no run, even if MovePlayer would otherwise be set.
@@ -469,7 +469,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal int GetZeroBasedIndex(int[] pair) => pair[1] - 1;
 
-        internal CCitadelPlayerPawn GetHeroPawn2(int slot) =>
+        internal CCitadelPlayerPawn GetHeroPawnOfSlot(int slot) =>
             Players.FromSlot(slot)?.GetHeroPawn()?.As<CCitadelPlayerPawn>();
 
         internal string GetAbilityName(CCitadelBaseAbility ability) => ability.AbilityName;

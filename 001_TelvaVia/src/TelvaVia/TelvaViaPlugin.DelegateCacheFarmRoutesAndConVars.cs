@@ -133,7 +133,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal int GetAnchorIndex(CmdAnchor anchor) => anchor.I;
 
-        internal bool IsLiveEntity2(CBaseEntity entity) => entity.IsValid && entity.Health > 0;
+        internal bool IsValidWithHealth(CBaseEntity entity) => entity.IsValid && entity.Health > 0;
 
         /// <summary>
         /// A missing ring yields an empty sequence, so callers can enumerate without a null check.
