@@ -139,7 +139,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             Plugin.SpawnTestBot(index + 1);
         }
 
-        internal void SelectHero4()
+        internal void SelectHeroForSlot()
         {
             Players.FromSlot(slot)?.SelectHero(hero);
         }

@@ -214,7 +214,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             if (s.Farm.Active?.Id == request.route.Id)
                 CancelRoute(slot, s);
         request.body = new ActorSteamIdRecord<string, string>(request.route.Id, ek.SteamId);
-        Task.Run(request.Run4);
+        Task.Run(request.DeleteRouteAsync);
     }
 
     private static bool IsPhysicsExportAvailable()
@@ -538,7 +538,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// <summary>
         /// The local route goes only after the delete request succeeds, as with farm points.
         /// </summary>
-        internal async Task Run4()
+        internal async Task DeleteRouteAsync()
         {
             try
             {

@@ -391,10 +391,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
 
         /// <summary>
-        /// Clone18 makes a new instance holding the same field values. The strings are shared, not
+        /// Clone makes a new instance holding the same field values. The strings are shared, not
         /// copied.
         /// </summary>
-        public FunnelEntry Clone18()
+        public FunnelEntry Clone()
         {
             return new FunnelEntry(this);
         }
@@ -476,13 +476,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.format, other.format) && EqualityComparer<float>.Default.Equals(this.speed, other.speed));
         }
 
-        public AnimationRun Clone15()
+        public AnimationRun Clone()
         {
             return new AnimationRun(this);
         }
 
         /// <summary>
-        /// The copy constructor behind Clone15 copies the format reference and the speed value.
+        /// The copy constructor behind Clone copies the format reference and the speed value.
         /// </summary>
         private AnimationRun(AnimationRun original)
         {
@@ -693,7 +693,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.title, other.title) && EqualityComparer<string>.Default.Equals(this.model, other.model) && EqualityComparer<bool>.Default.Equals(this.directional, other.directional) && EqualityComparer<AnimationRun[]>.Default.Equals(this.runs, other.runs) && EqualityComparer<string>.Default.Equals(this.idle, other.idle) && EqualityComparer<string>.Default.Equals(this.takeoff, other.takeoff) && EqualityComparer<string>.Default.Equals(this.air, other.air) && EqualityComparer<string>.Default.Equals(this.land, other.land));
         }
 
-        public CreepKind Clone16()
+        public CreepKind Clone()
         {
             return new CreepKind(this);
         }
@@ -847,7 +847,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return ReferenceEquals(this, other) || (other is not null && this.EqualityContract == other.EqualityContract && EqualityComparer<string>.Default.Equals(this.label, other.label) && EqualityComparer<Heroes>.Default.Equals(this.hero, other.hero) && EqualityComparer<Action<int, CCitadelPlayerController>>.Default.Equals(this.pick, other.pick));
         }
 
-        public HeroChoice Clone17()
+        public HeroChoice Clone()
         {
             return new HeroChoice(this);
         }

@@ -216,7 +216,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public string file;
         public int generation;
 
-        internal void Run7() => Owner.PollMessageAudit(caller.Slot, file, generation);
+        internal void PollAudit() => Owner.PollMessageAudit(caller.Slot, file, generation);
     }
 
     private sealed class MessageAuditContext
@@ -226,7 +226,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         public string file;
         public int generation;
 
-        internal void Run8() => Owner.PollMessageAudit(slot, file, generation);
+        internal void PollAudit() => Owner.PollMessageAudit(slot, file, generation);
     }
 
     private sealed class BattleLogContext
@@ -284,7 +284,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         public Heroes current;
 
-        internal void SelectHero3(int slot, CCitadelPlayerController controller)
+        internal void SelectFirstMatchingHero(int slot, CCitadelPlayerController controller)
             => controller.SelectHero(FirstMatchingHero(current));
     }
 
