@@ -72,18 +72,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         float radius = band.Item1 + place.Rng.NextSingle() * (band.Item2 - band.Item1);
         Vector3 eye = GetAimRay(pawn).Item1;
         Vector3 angles = GetPawnAngles(pawn);
-        List<Vector3> list = new List<Vector3>(1)
+        List<Vector3> avoid = new List<Vector3>(1)
         {
             target.Position + Vector3.UnitZ * 40f
         };
         PlacementAttempt attempt = new PlacementAttempt();
         (Vector3, int)? spot = aim.Zone.Set
-            ? FindSpotInZone(place, aim.Zone, pawn, eye, angles, radius, rules.Item2, list, attempt, false)
-            : FindSpot(place, pawn, eye, angles, radius, rules.Item2, list, attempt, false, rules.Item5);
+            ? FindSpotInZone(place, aim.Zone, pawn, eye, angles, radius, rules.Item2, avoid, attempt, false)
+            : FindSpot(place, pawn, eye, angles, radius, rules.Item2, avoid, attempt, false, rules.Item5);
         // If no spot is found inside the zone, one unrestricted search is tried with a fresh
         // attempt record. The failure log still reports the first attempt.
         if (!spot.HasValue && aim.Zone.Set) {
-            spot = FindSpot(place, pawn, eye, angles, radius, rules.Item2, list, new PlacementAttempt(), false, rules.Item5);
+            spot = FindSpot(place, pawn, eye, angles, radius, rules.Item2, avoid, new PlacementAttempt(), false, rules.Item5);
         }
         if (!spot.HasValue) {
             LogThrottled($"{StringPool.GetString1031()}{radius.ToString(StringPool.GetString971())}{StringPool.GetString1032()}{attempt}{StringPool.GetString1003()}");
@@ -95,19 +95,19 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         (Vector3, int) value = spot.GetValueOrDefault();
         place.LastQuadrant = value.Item2;
-        Vector3 item = value.Item1;
+        Vector3 position = value.Item1;
         CBaseEntity prop = null;
         if (rules.Item6) {
             // The orb marker is dropped up to 180 units toward the floor but is kept 8 units above
             // any floor the trace finds, and it is never raised above the chosen spot.
-            float num2 = item.Z - 180f;
-            Vector3? floor = TraceHit(item, item - Vector3.UnitZ * 180f, (uint)pawn.EntityIndex, false);
+            float markerZ = position.Z - 180f;
+            Vector3? floor = TraceHit(position, position - Vector3.UnitZ * 180f, (uint)pawn.EntityIndex, false);
             if (floor.HasValue) {
-                num2 = MathF.Min(item.Z, MathF.Max(num2, floor.GetValueOrDefault().Z + 8f));
+                markerZ = MathF.Min(position.Z, MathF.Max(markerZ, floor.GetValueOrDefault().Z + 8f));
             }
-            item.Z = num2;
+            position.Z = markerZ;
             // The marker belongs to the opposing team so that the player can destroy it.
-            extras.Carrier = CreateMarker(item, GetOpposingTeam(GetPlayerTeamOrDefault(slot)));
+            extras.Carrier = CreateMarker(position, GetOpposingTeam(GetPlayerTeamOrDefault(slot)));
             extras.KillTick = GlobalVars.TickCount + 2;
             extras.UpIsSoul = true;
             if (extras.Carrier == null) {
@@ -116,7 +116,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 return;
             }
         } else {
-            prop = SpawnBall(item, rules.Item2, StringPool.GetString1033(), null);
+            prop = SpawnBall(position, rules.Item2, StringPool.GetString1033(), null);
             if (prop == null) {
                 extras.NextAt = now + 300;
                 return;
@@ -125,8 +125,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         Ball ball = new Ball
         {
-            Center = item,
-            Anchor = item,
+            Center = position,
+            Anchor = position,
             Radius = rules.Item2,
             Prop = prop,
             UpAt = now,
@@ -136,7 +136,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ball.Number = extras.Count;
         extras.Up = ball;
         if (extras.Count <= 3 || extras.Count % 20 == 0) {
-            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{extras.Count}{StringPool.GetString1034()}{rules.Item1}{StringPool.GetString1035()}{radius.ToString(StringPool.GetString971())}{StringPool.GetString1036()}{Vector3.Distance(eye, item).ToString(StringPool.GetString971())}{StringPool.GetString1037()}");
+            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{extras.Count}{StringPool.GetString1034()}{rules.Item1}{StringPool.GetString1035()}{radius.ToString(StringPool.GetString971())}{StringPool.GetString1036()}{Vector3.Distance(eye, position).ToString(StringPool.GetString971())}{StringPool.GetString1037()}");
         }
     }
 
@@ -179,20 +179,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
 
         float curTime = GlobalVars.CurTime;
-        foreach (CBaseEntity item in Entities.ByDesignerName(StringPool.GetString1042()))
+        foreach (CBaseEntity orb in Entities.ByDesignerName(StringPool.GetString1042()))
         {
             // An orb is claimed only if it lies within 200 units of the marker and was launched
             // within 0.3 s of now, so orbs from other sources nearby are not picked up by mistake.
-            if (item.IsValid && !(Vector3.Distance(item.Position, ball.Center) > 200f) && !(MathF.Abs(OrbLaunchTime.Get(item.Handle) - curTime) > 0.3f))
+            if (orb.IsValid && !(Vector3.Distance(orb.Position, ball.Center) > 200f) && !(MathF.Abs(OrbLaunchTime.Get(orb.Handle) - curTime) > 0.3f))
             {
-                ball.Prop = item;
-                ball.Center = item.Position;
+                ball.Prop = orb;
+                ball.Center = orb.Position;
                 ball.UpAt = now;
                 // The deadline is the launch time plus 1.53 s, converted to ms and floored at zero
                 // so it never lands in the past.
-                ball.Until = now + (long)(Math.Max(0f, OrbLaunchTime.Get(item.Handle) + 1.53f - curTime) * 1000f);
+                ball.Until = now + (long)(Math.Max(0f, OrbLaunchTime.Get(orb.Handle) + 1.53f - curTime) * 1000f);
                 if (ball.Number <= 3) {
-                    Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1043()}{item.EntityIndex}{StringPool.GetString1044()}{(OrbAttackableTime.Get(item.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1046()}{(OrbEndAttackableTime.Get(item.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1047()}");
+                    Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1043()}{orb.EntityIndex}{StringPool.GetString1044()}{(OrbAttackableTime.Get(orb.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1046()}{(OrbEndAttackableTime.Get(orb.Handle) - curTime).ToString(StringPool.GetString1045())}{StringPool.GetString1047()}");
                 }
                 return;
             }
@@ -217,14 +217,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         if (!AimTargetsOn || ck.CurrencyType != default || ck.Source != ECurrencySource.Destroy && ck.Source != ECurrencySource.Orb) {
             return false;
         }
-        if (GetPlayerSlot(ck.Pawn) is not { } l || !_players.TryGetValue(l, out var value) || value.Aim.Extras.Level < 0) {
+        if (GetPlayerSlot(ck.Pawn) is not { } slot || !_players.TryGetValue(slot, out var player) || player.Aim.Extras.Level < 0) {
             return false;
         }
-        ExtrasState extras = value.Aim.Extras;
+        ExtrasState extras = player.Aim.Extras;
         if (ck.Source == ECurrencySource.Orb && extras.UpIsSoul) {
             Ball up = extras.Up;
             if (up is { Prop: not null, Shot: false }) {
-                RegisterHit(l, value, up, StringPool.GetString1050());
+                RegisterHit(slot, player, up, StringPool.GetString1050());
             }
         }
         return true;
@@ -238,7 +238,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         // Orb targets are scored through currency rather than damage. The loop stops at the first
         // player whose prop matches the damaged entity.
-        foreach (var (num, value) in _players) {
+        foreach (var (slot, value) in _players) {
             if (value.Aim.Extras.UpIsSoul) {
                 continue;
             }
@@ -251,14 +251,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 continue;
             }
             CTakeDamageInfo info = damage.Info;
-            CCitadelPlayerPawn cCitadelPlayerPawn = GetHeroPawnForSlot(num);
+            CCitadelPlayerPawn pawn = GetHeroPawnForSlot(slot);
             // The hit counts whether the damage came from the hero pawn as attacker or originator,
             // or from the player controller.
-            if (cCitadelPlayerPawn is not null
-                && (info.Attacker?.EntityIndex == cCitadelPlayerPawn.EntityIndex
-                    || info.Originator?.EntityIndex == cCitadelPlayerPawn.EntityIndex
-                    || info.Attacker?.EntityIndex == Players.FromSlot(num)?.EntityIndex)) {
-                RegisterHit(num, value, ball, $"{StringPool.GetString1051()}{info.Damage.ToString(StringPool.GetString971())}");
+            if (pawn is not null
+                && (info.Attacker?.EntityIndex == pawn.EntityIndex
+                    || info.Originator?.EntityIndex == pawn.EntityIndex
+                    || info.Attacker?.EntityIndex == Players.FromSlot(slot)?.EntityIndex)) {
+                RegisterHit(slot, value, ball, $"{StringPool.GetString1051()}{info.Damage.ToString(StringPool.GetString971())}");
             }
             return HookResult.Continue;
         }
@@ -266,10 +266,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return null;
     }
 
-    private void SweepBallHits(int slot, Vector3 position, Vector3 position2, int entityIndex2)
+    private void SweepBallHits(int slot, Vector3 start, Vector3 end, int struck)
     {
-        float num = Vector3.Distance(position, position2);
-        foreach (var (keyValuePair, playerState) in _players)
+        float length = Vector3.Distance(start, end);
+        foreach (var (ownerSlot, playerState) in _players)
         {
             PlayerState2 d = playerState.Aim;
             if (d.Drill != default || d.Phase != DeployStage.Live || d.Extras.UpIsSoul)
@@ -282,20 +282,20 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 continue;
             }
             // The shooter must be this player, matched either by hero pawn or by controller.
-            if (!MatchesEntityIndex(slot, GetHeroPawnForSlot(keyValuePair)) && !MatchesEntityIndex(slot, Players.FromSlot(keyValuePair)))
+            if (!MatchesEntityIndex(slot, GetHeroPawnForSlot(ownerSlot)) && !MatchesEntityIndex(slot, Players.FromSlot(ownerSlot)))
             {
                 continue;
             }
-            if (up.Prop is { IsValid: true } prop && MatchesEntityIndex(entityIndex2, prop))
+            if (up.Prop is { IsValid: true } prop && MatchesEntityIndex(struck, prop))
             {
-                RegisterHit(keyValuePair, playerState, up, StringPool.GetString1052());
+                RegisterHit(ownerSlot, playerState, up, StringPool.GetString1052());
             }
-            else if (num > 1f)
+            else if (length > 1f)
             {
-                float num2 = PointToRayDistance(position, (position2 - position) / num, num + up.Radius, up.Center);
-                if (num2 <= up.Radius)
+                float missDistance = PointToRayDistance(start, (end - start) / length, length + up.Radius, up.Center);
+                if (missDistance <= up.Radius)
                 {
-                    RegisterHit(keyValuePair, playerState, up, $"{StringPool.GetString1053()}{num2.ToString(StringPool.GetString1054())}{StringPool.GetString1055()}{up.Radius.ToString(StringPool.GetString1054())}{StringPool.GetString1037()}");
+                    RegisterHit(ownerSlot, playerState, up, $"{StringPool.GetString1053()}{missDistance.ToString(StringPool.GetString1054())}{StringPool.GetString1055()}{up.Radius.ToString(StringPool.GetString1054())}{StringPool.GetString1037()}");
                 }
             }
         }
@@ -305,10 +305,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         PlayerState2 d = state.Aim;
         ExtrasState extras = d.Extras;
-        long num = Environment.TickCount64;
+        long now = Environment.TickCount64;
         // Hits landing under 60 ms after spawn are dropped, as is a second hit on a ball already
         // marked Shot; the damage, currency and sweep paths can all report the same ball.
-        if (d.Drill != default || d.Phase != DeployStage.Live || extras.Level < 0 || ball.Shot || num - ball.UpAt < 60) {
+        if (d.Drill != default || d.Phase != DeployStage.Live || extras.Level < 0 || ball.Shot || now - ball.UpAt < 60) {
             return;
         }
         (string, float, int, int, float, bool, float, float) rules = LevelTable.Levels[extras.Level];
@@ -316,51 +316,51 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Shot is set before any scoring so that a hit arriving later in the same tick returns at
         // the guard above instead of scoring twice.
         ball.Shot = true;
-        long num2 = num - ball.UpAt;
+        long ageMs = now - ball.UpAt;
         extras.Downed++;
-        extras.TimeSum += num2;
+        extras.TimeSum += ageMs;
         d.Hits++;
         // A hit consumes one pending shot if one is queued; otherwise the hit time is queued so a
         // shot that arrives later can be matched against it.
         if (d.ShotsWaiting.Count > 0) {
             d.ShotsWaiting.Dequeue();
         } else {
-            d.HitsWaiting.Enqueue(num);
+            d.HitsWaiting.Enqueue(now);
         }
-        int num3 = 0;
+        int recentShots = 0;
         long result;
         // The queue is drained completely each hit. Shots older than 300 ms are discarded, and
         // every recent one past the first earns one forgiveness, so three shots within 300 ms
         // queue two.
         while (extras.AimedShots.TryDequeue(out result)) {
-            if (num - result <= 300) {
-                num3++;
+            if (now - result <= 300) {
+                recentShots++;
             }
         }
-        for (int i = 1; i < num3; i++) {
-            QueueForgiveness(d, num);
+        for (int i = 1; i < recentShots; i++) {
+            QueueForgiveness(d, now);
         }
         extras.DownCenter = ball.Center;
         // Orb targets get a larger reach than props, 90 versus 12 added to the radius.
         extras.DownReach = ball.Radius + (rules.Item6 ? 90f : 12f);
-        extras.DownAt = num;
-        long arg;
-        int arg2;
+        extras.DownAt = now;
+        long bonusElapsed;
+        int bonusWindow;
         if (!rules.Item6) {
-            arg = num2;
-            arg2 = rules.Item3;
+            bonusElapsed = ageMs;
+            bonusWindow = rules.Item3;
         } else {
             // For orb targets the clock starts 760 ms after spawn and runs over a 700 ms window.
             // For example, a pickup at 1110 ms gives 350 of 700, which is half the speed bonus;
             // anything at or before 760 ms earns the full bonus.
-            arg = num2 - 760;
-            arg2 = 700;
+            bonusElapsed = ageMs - 760;
+            bonusWindow = 700;
         }
-        int num4 = AimConfig.StreakMultiplier(d.Streak);
+        int streakMultiplier = AimConfig.StreakMultiplier(d.Streak);
         // Points are base plus the speed bonus scaled by the clamped fraction, then multiplied by
         // the streak multiplier. With Hits (10, 20), a lifetime of 1000 ms and a hit at 250 ms,
         // that is 10 + round(20 * 0.75) = 25 before the streak multiplier and the boost scaling.
-        int steps = d.LastHitPoints = ScaleForBoost(d, num4 * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)arg / (float)arg2, 0f, 1f))));
+        int steps = d.LastHitPoints = ScaleForBoost(d, streakMultiplier * (points.Item1 + (int)MathF.Round(points.Item2 * Math.Clamp(1f - (float)bonusElapsed / (float)bonusWindow, 0f, 1f))));
         bool step = d.Chain.RegisterHit(steps);
         state.Flow.Stack.Register(rules.Item6 ? StringPool.GetString1057() : StringPool.GetString1056(), steps, step, d.Chain.Raw, 1f);
         if (!rules.Item6) {
@@ -369,14 +369,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         UpdateStackHud(slot, state);
         if (extras.Downed <= 3 || extras.Downed % 20 == 0) {
-            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1058()}{num2}{StringPool.GetString1059()}{reason}{StringPool.GetString1060()}{steps}{StringPool.GetString1061()}{d.Chain.Raw}");
+            Log($"{StringPool.GetString1026()}{slot}{StringPool.GetString1027()}{ball.Number}{StringPool.GetString1058()}{ageMs}{StringPool.GetString1059()}{reason}{StringPool.GetString1060()}{steps}{StringPool.GetString1061()}{d.Chain.Raw}");
         }
     }
 
     private void StartRound(int slot, PlayerState state)
     {
-        CCitadelPlayerPawn cCitadelPlayerPawn = GetHeroPawnForSlot(slot);
-        if (cCitadelPlayerPawn is null) {
+        CCitadelPlayerPawn pawn = GetHeroPawnForSlot(slot);
+        if (pawn is null) {
             SendChatToSlot(slot, LocalizeText(StringPool.GetString1062(), StringPool.GetString1063()));
             return;
         }
@@ -404,9 +404,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         flick.TurnedYaw   = flick.StartYaw;
         flick.TurnedUntil = Environment.TickCount64 + 1000;
         flick.StartYaw    = null;
-        flick.AnchorYaw   = flick.TurnedYaw ?? GetPawnAngles(cCitadelPlayerPawn).Y;
+        flick.AnchorYaw   = flick.TurnedYaw ?? GetPawnAngles(pawn).Y;
         float anchorYaw   = flick.AnchorYaw;
-        flick.Places      = flick.OnGrid ? BuildCandidates(cCitadelPlayerPawn, anchorYaw, BallTheme.Levels[flick.Level].Item2) : null;
+        flick.Places      = flick.OnGrid ? BuildCandidates(pawn, anchorYaw, BallTheme.Levels[flick.Level].Item2) : null;
         flick.LastQuadrant = -1;
 
         flick.Freed   = 0;
@@ -421,37 +421,37 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         CloseMenu(slot, state, true);
 
-        (Vector3 Item, Vector3 right) tuple = GetAimRay(cCitadelPlayerPawn);
-        Vector3 item = tuple.Item1;
-        Vector3 item2 = tuple.Item2;
-        Vector3? x = TraceHit(item, item + item2 * 4000f, cCitadelPlayerPawn);
-        string v;
+        (Vector3 Item, Vector3 right) tuple = GetAimRay(pawn);
+        Vector3 eye = tuple.Item1;
+        Vector3 dir = tuple.Item2;
+        Vector3? x = TraceHit(eye, eye + dir * 4000f, pawn);
+        string aimDistanceText;
         if (x.HasValue) {
-            v = $"{Vector3.Distance(item, x.GetValueOrDefault()).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
+            aimDistanceText = $"{Vector3.Distance(eye, x.GetValueOrDefault()).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
         } else {
-            v = StringPool.GetString1064();
+            aimDistanceText = StringPool.GetString1064();
         }
 
-        x = TraceHit(cCitadelPlayerPawn.EyePosition, cCitadelPlayerPawn.EyePosition - Vector3.UnitZ * 400f, cCitadelPlayerPawn);
-        string v3;
+        x = TraceHit(pawn.EyePosition, pawn.EyePosition - Vector3.UnitZ * 400f, pawn);
+        string floorHeightText;
         if (x.HasValue) {
-            v3 = $"{(cCitadelPlayerPawn.EyePosition.Z - x.GetValueOrDefault().Z).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
+            floorHeightText = $"{(pawn.EyePosition.Z - x.GetValueOrDefault().Z).ToString(StringPool.GetString971())}{StringPool.GetString1037()}";
         } else {
-            v3 = StringPool.GetString1065();
+            floorHeightText = StringPool.GetString1065();
         }
 
-        Log(StringPool.GetString1066() + v + StringPool.GetString1067() + v3);
+        Log(StringPool.GetString1066() + aimDistanceText + StringPool.GetString1067() + floorHeightText);
         string header = $"{StringPool.GetString1068()}{slot}{StringPool.GetString1001()}{BallTheme.Levels[flick.Level].Item1}{StringPool.GetString1035()}{flick.Count}{StringPool.GetString1069()}{flick.LifeMs}{StringPool.GetString1070()}{flick.Moving}{StringPool.GetString1071()}{flick.Seed}{StringPool.GetString1035()}";
-        string v4;
+        string placementText;
         if (flick.Places != null) {
-            v4 = $"{StringPool.GetString1073()}{flick.Places.Length}{StringPool.GetString1074()}{anchorYaw.ToString(StringPool.GetString971())}";
+            placementText = $"{StringPool.GetString1073()}{flick.Places.Length}{StringPool.GetString1074()}{anchorYaw.ToString(StringPool.GetString971())}";
         } else if (d.Zone.Set) {
-            v4 = $"{StringPool.GetString981()}{d.Zone.Name}{StringPool.GetString982()}{d.Zone.Id}{StringPool.GetString1003()}";
+            placementText = $"{StringPool.GetString981()}{d.Zone.Name}{StringPool.GetString982()}{d.Zone.Id}{StringPool.GetString1003()}";
         } else {
-            v4 = $"{StringPool.GetString1072()}{flick.AnchorYaw.ToString(StringPool.GetString971())}";
+            placementText = $"{StringPool.GetString1072()}{flick.AnchorYaw.ToString(StringPool.GetString971())}";
         }
 
-        Log(header + v4);
+        Log(header + placementText);
         if (flick.OnGrid) {
             SendChatToSlot(slot, (flick.Places != null) ? LocalizeText(StringPool.GetString1077(), StringPool.GetString1078()) : LocalizeText(StringPool.GetString1075(), StringPool.GetString1076()));
         } else if (flick.Scenario) {
@@ -459,13 +459,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         } else if (flick.Track) {
             int player2 = slot;
             string text = $"{StringPool.GetString1081()}{BallTheme.TrackLevels[flick.Level].Item1}{StringPool.GetString1082()}";
-            string text2 = $"{StringPool.GetString1083()}{BallTheme.TrackLevels[flick.Level].Item1}{StringPool.GetString1084()}";
-            SendChatToSlot(player2, LocalizeText(text, text2));
+            string localizedText = $"{StringPool.GetString1083()}{BallTheme.TrackLevels[flick.Level].Item1}{StringPool.GetString1084()}";
+            SendChatToSlot(player2, LocalizeText(text, localizedText));
         } else {
             SendChatToSlot(slot, d.Zone.Set ? LocalizeText(StringPool.GetString1087(), StringPool.GetString1088()) : LocalizeText(StringPool.GetString1085(), StringPool.GetString1086()));
         }
         for (int i = 0; i < flick.Count; i++) {
-            ReplaceBall(slot, state, cCitadelPlayerPawn, null);
+            ReplaceBall(slot, state, pawn, null);
         }
     }
 
