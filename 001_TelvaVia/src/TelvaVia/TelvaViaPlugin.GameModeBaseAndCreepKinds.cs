@@ -56,22 +56,22 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // entries. ConfigLeaf puts its exit entry last instead.
                 var roundEnd = new MenuItem(StringPool.compass_exit(), TelvaViaPlugin.LocalizeText("End round", "Concluir rodada"), true);
                 List<MenuItem> items = Plugin.BuildFarmMenu(state);
-                List<MenuItem> list = new List<MenuItem>(1 + items.Count);
+                List<MenuItem> menu = new List<MenuItem>(1 + items.Count);
                 // SetCount sizes the list to exactly 1 + items.Count before the span is taken.
                 // Every slot is then written through the span, so no default (null) entries are
                 // left in the list.
-                CollectionsMarshal.SetCount(list, 1 + items.Count);
-                Span<MenuItem> span = CollectionsMarshal.AsSpan(list);
+                CollectionsMarshal.SetCount(menu, 1 + items.Count);
+                Span<MenuItem> menuSpan = CollectionsMarshal.AsSpan(menu);
                 int index = 0;
-                span[index] = roundEnd;
+                menuSpan[index] = roundEnd;
                 index++;
-                Span<MenuItem> span2 = CollectionsMarshal.AsSpan(items);
+                Span<MenuItem> itemSpan = CollectionsMarshal.AsSpan(items);
                 // The copy lands at index 1, so "End round" always stays first and the farm
                 // entries keep their order after it. For example, 3 farm entries give a list of 4
                 // with "End round" at index 0 and the entries at 1 to 3.
-                span2.CopyTo(span.Slice(index, span2.Length));
-                index += span2.Length;
-                return list;
+                itemSpan.CopyTo(menuSpan.Slice(index, itemSpan.Length));
+                index += itemSpan.Length;
+                return menu;
             }
             return TelvaViaPlugin.CreateMenuItems();
         }
@@ -121,14 +121,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         public virtual List<MenuItem> BuildOptions(PlayerState state)
         {
-            int num = 2;
-            List<MenuItem> list = new List<MenuItem>(num);
-            CollectionsMarshal.SetCount(list, num);
-            Span<MenuItem> span = CollectionsMarshal.AsSpan(list);
+            int count = 2;
+            List<MenuItem> menu = new List<MenuItem>(count);
+            CollectionsMarshal.SetCount(menu, count);
+            Span<MenuItem> menuSpan = CollectionsMarshal.AsSpan(menu);
             // ToUpperInvariant keeps the casing the same whatever the server culture is.
-            span[0] = new MenuItem(StringPool.cashflow(), TelvaViaPlugin.LocalizeText(Title.ToUpperInvariant() + " READY", Title.ToUpperInvariant() + " PRONTO"), true);
-            span[1] = new MenuItem(StringPool.cash_to_start(), TelvaViaPlugin.LocalizeText("Back", "Voltar"), true);
-            return list;
+            menuSpan[0] = new MenuItem(StringPool.cashflow(), TelvaViaPlugin.LocalizeText(Title.ToUpperInvariant() + " READY", Title.ToUpperInvariant() + " PRONTO"), true);
+            menuSpan[1] = new MenuItem(StringPool.cash_to_start(), TelvaViaPlugin.LocalizeText("Back", "Voltar"), true);
+            return menu;
         }
 
         /// <summary>
@@ -160,13 +160,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         public override List<MenuItem> BuildOptions(PlayerState state)
         {
-            int num = 2;
-            List<MenuItem> list = new List<MenuItem>(num);
-            CollectionsMarshal.SetCount(list, num);
-            Span<MenuItem> span = CollectionsMarshal.AsSpan(list);
-            span[0] = new MenuItem(StringPool.cashflow(), TelvaViaPlugin.LocalizeText("Exchange my crates for items", "Troca meus crates por itens"), true);
-            span[1] = new MenuItem(StringPool.cash_to_start(), TelvaViaPlugin.LocalizeText("Back", "Voltar"), true);
-            return list;
+            int count = 2;
+            List<MenuItem> menu = new List<MenuItem>(count);
+            CollectionsMarshal.SetCount(menu, count);
+            Span<MenuItem> menuSpan = CollectionsMarshal.AsSpan(menu);
+            menuSpan[0] = new MenuItem(StringPool.cashflow(), TelvaViaPlugin.LocalizeText("Exchange my crates for items", "Troca meus crates por itens"), true);
+            menuSpan[1] = new MenuItem(StringPool.cash_to_start(), TelvaViaPlugin.LocalizeText("Back", "Voltar"), true);
+            return menu;
         }
     }
 
@@ -209,10 +209,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // the hub, the help entries are shown instead.
             if (!state.InHub)
             {
-                List<MenuItem> list = new List<MenuItem>();
-                list.AddRange(TelvaViaPlugin.BuildCheckpointMenu(state));
-                list.Add(new MenuItem(StringPool.compass_exit(), TelvaViaPlugin.LocalizeText("End round", "Concluir rodada"), true));
-                return list;
+                List<MenuItem> menu = new List<MenuItem>();
+                menu.AddRange(TelvaViaPlugin.BuildCheckpointMenu(state));
+                menu.Add(new MenuItem(StringPool.compass_exit(), TelvaViaPlugin.LocalizeText("End round", "Concluir rodada"), true));
+                return menu;
             }
             return TelvaViaPlugin.BuildHelpEntries();
         }
