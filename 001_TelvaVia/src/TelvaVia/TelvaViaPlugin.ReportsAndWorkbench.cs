@@ -27,10 +27,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         long unixTimeMilliseconds = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         string key = context + "\0" + exception.GetType().Name;
-        long value;
+        long lastSentAt;
         // Errors with the same context and exception type are throttled to one report per 60
         // seconds; the key joins both with a NUL so distinct pairs cannot collide.
-        if (_telemetryErrors.TryGetValue(key, out value) && unixTimeMilliseconds - value < 60000)
+        if (_telemetryErrors.TryGetValue(key, out lastSentAt) && unixTimeMilliseconds - lastSentAt < 60000)
         {
             return;
         }
@@ -40,8 +40,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         try
         {
             string? directoryName = Path.GetDirectoryName(dirFile);
-            using JsonDocument val = JsonDocument.Parse(File.ReadAllText(Path.Combine(directoryName, "settings.json")));
-            if (!val.RootElement.GetProperty("consent").GetBoolean())
+            using JsonDocument settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(directoryName, "settings.json")));
+            if (!settings.RootElement.GetProperty("consent").GetBoolean())
             {
                 return;
             }
@@ -69,8 +69,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     internal static bool IsPlayerFreeForBench(PlayerState player, bool inMovement, bool noclip, float speedSquared)
     {
-        bool flag = inMovement && !noclip && !player.InHub && !player.Menu.IsOpen && !player.HudCursor && !player.HudInspector && !player.Recording && !player.RecArmed && player.ViewPick == null && player.Shot == null;
-        if (flag)
+        bool free = inMovement && !noclip && !player.InHub && !player.Menu.IsOpen && !player.HudCursor && !player.HudInspector && !player.Recording && !player.RecArmed && player.ViewPick == null && player.Shot == null;
+        if (free)
         {
             Phase phase = player.Phase;
             // Phase values 1 through 3 count as free whatever the speed: subtracting 1 and
@@ -82,9 +82,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             }
             // Outside those phases the player only counts as free while actually moving: speed
             // squared above 25 means faster than 5 units per second.
-            flag = player.Phase == Phase.Idle && speedSquared > 25f;
+            free = player.Phase == Phase.Idle && speedSquared > 25f;
         }
-        return flag;
+        return free;
     }
 
     private void WriteStatusReport()
@@ -98,7 +98,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return;
         }
-        bool flag = false;
+        bool anyFree = false;
         if (InMovement)
         {
             foreach (var (slot, player) in _players)
@@ -107,10 +107,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // if any of its slots is free for the bench.
                 if (!(player.SteamId != SignedInSteamId))
                 {
-                    CCitadelPlayerPawn val = GetHeroPawnForSlot(slot);
-                    if (val != null)
+                    CCitadelPlayerPawn pawn = GetHeroPawnForSlot(slot);
+                    if (pawn != null)
                     {
-                        flag |= IsPlayerFreeForBench(player, InMovement, ((CBaseEntity)val).MoveType == MoveType.Noclip, ((CBaseEntity)val).AbsVelocity.LengthSquared());
+                        anyFree |= IsPlayerFreeForBench(player, InMovement, ((CBaseEntity)pawn).MoveType == MoveType.Noclip, ((CBaseEntity)pawn).AbsVelocity.LengthSquared());
                     }
                 }
             }
@@ -126,7 +126,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 pid = Environment.ProcessId,
                 lobby = SignedInSteamId,
                 mode = CurrentMode.Id,
-                movement = flag
+                movement = anyFree
             }));
             File.Move(path + ".tmp", path, overwrite: true);
         }
@@ -154,25 +154,25 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             SendChatToSlot(slot, _bench.ClockSynced ? "стенд идёт — ещё раз /workbench закроет его и напишет итог" : "стенд уже идёт — подожди итог");
             return;
         }
-        if (!_hudLinks.TryGetValue(slot, out var value))
+        if (!_hudLinks.TryGetValue(slot, out var link))
         {
-            value = (_hudLinks[slot] = new HudLink());
+            link = (_hudLinks[slot] = new HudLink());
         }
         BenchRun run = new BenchRun
         {
             Slot = slot,
             Id = ++_benchIds,
-            ClockWas = value.Clock
+            ClockWas = link.Clock
         };
         _bench = run;
         // The clock is forced on for the run and the earlier value is kept in ClockWas, so
         // FinishBench or FinishCsBench can restore it.
-        value.Clock = true;
+        link.Clock = true;
         CacheFieldValue(slot, "bench", run.Id.ToString(CultureInfo.InvariantCulture));
         // The ETA adds up every step's wait plus the 3-second lead-in before the first step.
-        int num = BenchSteps.Sum((BenchStep step) => step.WaitSec) + 3;
-        Log($"Стенд обрывов HUD #{run.Id} для слота {slot}: {BenchSteps.Length} шагов (субтитры и бот), ~{num} с. Ничего не трогать — отчёт сам придёт в эту консоль.");
-        SendChatToSlot(slot, $"Стенд: {BenchSteps.Length} шагов (субтитры 3/8/12 с и бот Rat King), ~{num} с. Не двигайся и не открывай меню — отчёт придёт сюда же.");
+        int etaSec = BenchSteps.Sum((BenchStep step) => step.WaitSec) + 3;
+        Log($"Стенд обрывов HUD #{run.Id} для слота {slot}: {BenchSteps.Length} шагов (субтитры и бот), ~{etaSec} с. Ничего не трогать — отчёт сам придёт в эту консоль.");
+        SendChatToSlot(slot, $"Стенд: {BenchSteps.Length} шагов (субтитры 3/8/12 с и бот Rat King), ~{etaSec} с. Не двигайся и не открывай меню — отчёт придёт сюда же.");
         base.Timer.Once(DurationExtensions.Seconds(3), delegate
         {
             RunBenchStep(run);
@@ -294,13 +294,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             UI.Panel("stopwatch").Set(RecipientFilter.Single(run.Slot), "text", null);
         }
         CacheFieldValue(run.Slot, "bench", null);
-        string value2 = (run.LongGapLost ? "есть разрывы БЕЗ перерисовки HUD — вкладка Press Kit сломается на стриме" : (run.LongGapKept ? "разрывы дампа выжили перерисовкой HUD, ссылки живы" : "разрывов дампа не было"));
-        SendChatToSlot(run.Slot, "стенд пройден: " + value2);
+        string verdict = (run.LongGapLost ? "есть разрывы БЕЗ перерисовки HUD — вкладка Press Kit сломается на стриме" : (run.LongGapKept ? "разрывы дампа выжили перерисовкой HUD, ссылки живы" : "разрывов дампа не было"));
+        SendChatToSlot(run.Slot, "стенд пройден: " + verdict);
         foreach (string line in run.Lines)
         {
             SendChatToSlot(run.Slot, line);
         }
-        Log($"#{run.Id} итог: {value2}");
+        Log($"#{run.Id} итог: {verdict}");
     }
 
     private void StartCounterspellBench(int slot)
@@ -321,9 +321,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
         else
         {
-            if (!_hudLinks.TryGetValue(slot, out var value))
+            if (!_hudLinks.TryGetValue(slot, out var link))
             {
-                value = (_hudLinks[slot] = new HudLink());
+                link = (_hudLinks[slot] = new HudLink());
             }
             BenchRun run = new BenchRun
             {
@@ -331,11 +331,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 Id = ++_benchIds,
                 ClockSynced = true,
                 Step = 0,
-                ClockWas = value.Clock,
+                ClockWas = link.Clock,
                 StartedAt = Environment.TickCount64
             };
             _bench = run;
-            value.Clock = true;
+            link.Clock = true;
             CacheFieldValue(slot, "bench", run.Id.ToString(CultureInfo.InvariantCulture));
             _csBenchChurn = true;
             Log($"#{run.Id} стенд Counterspell: слот {slot}");
@@ -407,16 +407,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Elapsed time comes from TickCount64 in milliseconds; for example 135000 ms / 60000 =
         // 2.25, shown as "2.3" with the "0.#" format.
         float minutes = (Environment.TickCount64 - run.StartedAt) / 60000f;
-        string text2 = minutes.ToString("0.#", CultureInfo.InvariantCulture);
-        string[] array = new string[3]
+        string minutesText = minutes.ToString("0.#", CultureInfo.InvariantCulture);
+        string[] summaryLines = new string[3]
         {
-            $"Стенд Counterspell: {reason}: {text2} мин, ботов {run.Bots}, субтитров {run.Captions}",
+            $"Стенд Counterspell: {reason}: {minutesText} мин, ботов {run.Bots}, субтитров {run.Captions}",
             $"дамов HUD {((run.Resyncs != 0) ? ("" + run.Resyncs) : "нет")}, корпус крупняка {run.DwLong}",
             $"разрывы {FormatSecondsLabel(run.DwGapMs)}/{FormatSecondsLabel(run.LinkGapMs)} мс" + ((run.LinkGapMs <= 400) ? "" : " — порог!")
         };
-        for (int i = 0; i < array.Length; i++)
+        for (int i = 0; i < summaryLines.Length; i++)
         {
-            string text3 = array[i];
+            string text3 = summaryLines[i];
             SendChatToSlot(run.Slot, text3);
             Log($"#{run.Id} {text3}");
         }
@@ -465,22 +465,22 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         // Yaw is in degrees and is turned into radians for a rotation about the vertical Z axis.
         Matrix4x4 m = Matrix4x4.CreateRotationZ(yaw * (float)Math.PI / 180f);
-        List<StrokeEffect> list = new List<StrokeEffect>();
+        List<StrokeEffect> strokes = new List<StrokeEffect>();
         try
         {
-            list.Add(StrokeEffect.CreateStroke(FlagClothRim.Select((Vector3 point) => origin + Vector3.Transform(point, m)).ToArray(), TrajectoryColor, width, true, false, false, false, null, null));
-            list.Add(StrokeEffect.CreateStroke(new Vector3[2]
+            strokes.Add(StrokeEffect.CreateStroke(FlagClothRim.Select((Vector3 point) => origin + Vector3.Transform(point, m)).ToArray(), TrajectoryColor, width, true, false, false, false, null, null));
+            strokes.Add(StrokeEffect.CreateStroke(new Vector3[2]
             {
                 origin + Vector3.Transform(Vector3.Zero, m),
                 origin + Vector3.Transform(new Vector3(0f, 0f, 525f), m)
             }, TrajectoryColor, width * 2.5f, false, false, false, false, null, null));
-            return list;
+            return strokes;
         }
         catch
         {
-            foreach (StrokeEffect item in list)
+            foreach (StrokeEffect stroke in strokes)
             {
-                item.Dispose();
+                stroke.Dispose();
             }
             throw;
         }
@@ -488,9 +488,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void ClearStrokeProbe()
     {
-        foreach (StrokeEffect item in _strokeProbe)
+        foreach (StrokeEffect stroke in _strokeProbe)
         {
-            item.Dispose();
+            stroke.Dispose();
         }
         _strokeProbe.Clear();
         ClearZoneMarks(_strokeProbeProps);
@@ -504,8 +504,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         }
         int slot = ((CBasePlayerController)caller).Slot;
-        CCitadelPlayerPawn val = GetHeroPawnForSlot(slot);
-        if (val == null)
+        CCitadelPlayerPawn pawn = GetHeroPawnForSlot(slot);
+        if (pawn == null)
         {
             return;
         }
@@ -528,32 +528,32 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             });
             return;
         }
-        if (_players.TryGetValue(slot, out var value) && value.InHub)
+        if (_players.TryGetValue(slot, out var player) && player.InHub)
         {
-            StartRoute(slot, value);
+            StartRoute(slot, player);
         }
         // Pitch and roll are reset to zero so that the facing direction below is computed from yaw
         // alone.
-        val.TeleportWithView(((CBaseEntity)val).Position, new Vector3(0f, GetPawnAngles(val).Y, 0f));
-        float y = GetPawnAngles(val).Y;
-        Vector3 vector = new Vector3(MathF.Cos(y * DegreesToRadians), MathF.Sin(y * DegreesToRadians), 0f);
+        pawn.TeleportWithView(((CBaseEntity)pawn).Position, new Vector3(0f, GetPawnAngles(pawn).Y, 0f));
+        float y = GetPawnAngles(pawn).Y;
+        Vector3 forward = new Vector3(MathF.Cos(y * DegreesToRadians), MathF.Sin(y * DegreesToRadians), 0f);
         // The lamp is placed 250 units ahead of the player and turned 180 degrees so it faces back
         // toward them.
-        Vector3 val2 = ((CBaseEntity)val).Position + vector * 250f;
-        float num = y + 180f;
+        Vector3 lampPos = ((CBaseEntity)pawn).Position + forward * 250f;
+        float lampYaw = y + 180f;
         // A null result is treated as hitting the prop limit; nothing was added, so there is
         // nothing to clean up.
-        CBaseEntity val3 = SpawnKeyValueEntity("models/_tochange/lamp_green.vmdl", val2, num);
-        if (val3 == null)
+        CBaseEntity lamp = SpawnKeyValueEntity("models/_tochange/lamp_green.vmdl", lampPos, lampYaw);
+        if (lamp == null)
         {
             SendChatToSlot(slot, "отказ: лимит 45 проп — /statueclear сначала");
             return;
         }
-        _strokeProbeProps.Add(val3);
-        val3.SetScale(0.2f);
+        _strokeProbeProps.Add(lamp);
+        lamp.SetScale(0.2f);
         try
         {
-            _strokeProbe.AddRange(BuildFlagOutline(val2, num, 1.5f));
+            _strokeProbe.AddRange(BuildFlagOutline(lampPos, lampYaw, 1.5f));
             SendChatToSlot(slot, "рамка запущена");
             Log("[TelvaVia] handles: " + string.Join(", ", _strokeProbe.Select((StrokeEffect stroke) => stroke.Id)) + ". Пере-загрузка эффекта: /strokeprobe reload");
         }
