@@ -108,51 +108,51 @@ public partial class TelvaViaPlugin
         }
         if (action == StringPool.np()) { // Zone size from the pawn's distance
             if (pawn == null) return StringPool.ny();
-            if (ResolveDraftSpot(map, cs, e.Arg) is not { } s2) return null;
-            float size = Geometry2.PlanarDistance(s2.V, pawn.Position);
+            if (ResolveDraftSpot(map, cs, e.Arg) is not { } spot) return null;
+            float size = Geometry2.PlanarDistance(spot.V, pawn.Position);
             // Zones under 16 units are rejected and the radius is left unchanged.
-            if (size < 16f) return $"{StringPool.tr()}{16f.ToString(StringPool.MN())}{StringPool.OB()}{(s2.Circle ? StringPool.OC() : StringPool.Ob())}{StringPool.Oc()}";
-            s2.ZoneR = size; this.OnSpotEdited(cs, s2); return null;
+            if (size < 16f) return $"{StringPool.tr()}{16f.ToString(StringPool.MN())}{StringPool.OB()}{(spot.Circle ? StringPool.OC() : StringPool.Ob())}{StringPool.Oc()}";
+            spot.ZoneR = size; this.OnSpotEdited(cs, spot); return null;
         }
         if (action == StringPool.nn()) { // Zone shape
-            if (ResolveDraftSpot(map, cs, e.Arg) is not { } s3) return null;
-            s3.ZoneShape = e.Arg2 == StringPool.jR() ? StringPool.jR() : null;
+            if (ResolveDraftSpot(map, cs, e.Arg) is not { } spot) return null;
+            spot.ZoneShape = e.Arg2 == StringPool.jR() ? StringPool.jR() : null;
             // Switching shape without a radius tries to take one from the pawn's distance, using
             // the same 16-unit minimum; if none results the shape is kept and a hint is returned.
-            if (s3.ZoneR == null && pawn != null) { float dx = Geometry2.PlanarDistance(s3.V, pawn.Position); if (dx >= 16f) s3.ZoneR = dx; }
-            this.OnSpotEdited(cs, s3); return s3.ZoneR == null ? StringPool.tS() : null;
+            if (spot.ZoneR == null && pawn != null) { float dx = Geometry2.PlanarDistance(spot.V, pawn.Position); if (dx >= 16f) spot.ZoneR = dx; }
+            this.OnSpotEdited(cs, spot); return spot.ZoneR == null ? StringPool.tS() : null;
         }
         if (action == StringPool.nk()) { // Height
-            if (ResolveDraftSpot(map, cs, e.Arg) is not { } s4) return null;
-            s4.ZoneH = Geometry2.ParseHeight(e.Arg2); this.OnSpotEdited(cs, s4); return null;
+            if (ResolveDraftSpot(map, cs, e.Arg) is not { } spot) return null;
+            spot.ZoneH = Geometry2.ParseHeight(e.Arg2); this.OnSpotEdited(cs, spot); return null;
         }
         if (action == StringPool.nS()) {
             // Clearing applies only when a radius exists, and drops height and shape together so
             // no partial zone remains.
-            if (ResolveDraftSpot(map, cs, e.Arg) is { ZoneR: not null } s5) { s5.ZoneH = null; s5.ZoneR = null; s5.ZoneShape = null; this.OnSpotEdited(cs, s5); }
+            if (ResolveDraftSpot(map, cs, e.Arg) is { ZoneR: not null } spot) { spot.ZoneH = null; spot.ZoneR = null; spot.ZoneShape = null; this.OnSpotEdited(cs, spot); }
             return null;
         }
         if (action == StringPool.tP()) {
             // While taking, preview is refused with the taking message; an unknown spot returns
             // nothing.
-            if (e.Taking || this.FindSpotById(e.Arg, null) is not { } spot5) return e.Taking ? StringPool.ts() : null;
-            return this.BeginZonePreview(e.Slot, e.State, spot5, null) ? null : StringPool.OH();
+            if (e.Taking || this.FindSpotById(e.Arg, null) is not { } spot) return e.Taking ? StringPool.ts() : null;
+            return this.BeginZonePreview(e.Slot, e.State, spot, null) ? null : StringPool.OH();
         }
         if (action == StringPool.tp()) {
             if (e.Taking) return StringPool.ts();
-            if (ResolveDraftSpot(map, cs, e.Arg) is not { } s6) return null;
-            return this.TeleportPawn(pawn, s6.V, s6.Yaw, true);
+            if (ResolveDraftSpot(map, cs, e.Arg) is not { } spot) return null;
+            return this.TeleportPawn(pawn, spot.V, spot.Yaw, true);
         }
         if (action == StringPool.tn()) {
-            if (e.Taking || this.FindSpotById(e.Arg, null) is not { } spot7) return null;
+            if (e.Taking || this.FindSpotById(e.Arg, null) is not { } spot) return null;
             // The matching scenarios are copied to a list first because RemoveScenario changes the
             // scenario list being filtered.
-            var dispose = map.Scenarios.Where(f => f.SpotId == spot7.Id).ToList();
+            var dispose = map.Scenarios.Where(f => f.SpotId == spot.Id).ToList();
             foreach (var f in dispose) this.RemoveScenario(e.State, map, f);
-            map.Spots.Remove(spot7);
-            if (cs.SpotId == spot7.Id) cs.SpotId = null;
+            map.Spots.Remove(spot);
+            if (cs.SpotId == spot.Id) cs.SpotId = null;
             this.MarkCsDirty(true);
-            return $"{StringPool.tT()}{spot7.Name}{StringPool.tt()}{dispose.Count}{StringPool.mn()}";
+            return $"{StringPool.tT()}{spot.Name}{StringPool.tt()}{dispose.Count}{StringPool.mn()}";
         }
         return null;
     }
@@ -174,9 +174,9 @@ public partial class TelvaViaPlugin
             r.Name = nm; this.MarkCsDirty(false); return null;
         }
         if (e.Action == StringPool.tV()) {
-            if (e.Taking || this.FindScenarioById(e.Arg) is not { } r2) return null;
-            int n = this.RemoveScenario(e.State, map, r2);
-            this.MarkCsDirty(true); return $"{StringPool.tw()}{r2.Name}{StringPool.tX()}{n}{StringPool.mn()}";
+            if (e.Taking || this.FindScenarioById(e.Arg) is not { } scenario) return null;
+            int n = this.RemoveScenario(e.State, map, scenario);
+            this.MarkCsDirty(true); return $"{StringPool.tw()}{scenario.Name}{StringPool.tX()}{n}{StringPool.mn()}";
         }
         return null;
     }
@@ -211,8 +211,8 @@ public partial class TelvaViaPlugin
         var st = e.State; var cs = e.Match; var pawn = e.Pawn;
         var action = e.Action;
         if (action == StringPool.tz()) {
-            if (this.FindScenarioById(e.Arg) is not { } scenario2 || this.FindSpotById(scenario2.SpotId, null) == null) return StringPool.Ub();
-            cs.ScenarioId = scenario2.Id; cs.SpotId = scenario2.SpotId;
+            if (this.FindScenarioById(e.Arg) is not { } scenario || this.FindSpotById(scenario.SpotId, null) == null) return StringPool.Ub();
+            cs.ScenarioId = scenario.Id; cs.SpotId = scenario.SpotId;
             return this.BeginReplay(e.Slot, st, null);
         }
         if (action == StringPool.UA()) {
