@@ -181,11 +181,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal Object[] BuildHeroRow(Int32 index)
         {
             String text = ((names != null && index < names.Length) ? names[index] : StringPool.jj());
-            Object[] obj = new Object[3];
-            obj[0] = index + 1;
-            obj[1] = (text != StringPool.jj()) ? TelvaViaPlugin.DisplayAbilityName(text) : $"{StringPool.BcE()}{index + 1}";
-            obj[2] = HeroTables.Icons.GetValueOrDefault(text, StringPool.jj());
-            return obj;
+            Object[] row = new Object[3];
+            row[0] = index + 1;
+            row[1] = (text != StringPool.jj()) ? TelvaViaPlugin.DisplayAbilityName(text) : $"{StringPool.BcE()}{index + 1}";
+            row[2] = HeroTables.Icons.GetValueOrDefault(text, StringPool.jj());
+            return row;
         }
     }
 
@@ -354,16 +354,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal Boolean IsOtherPlayerOrSelf(Int32 slot)
         {
-            CCitadelPlayerController val = Players.FromSlot(slot);
-            if ((Object)val != null)
+            CCitadelPlayerController controller = Players.FromSlot(slot);
+            if ((Object)controller != null)
             {
-                if (entity.EntityIndex != val.EntityIndex)
+                if (entity.EntityIndex != controller.EntityIndex)
                 {
                     Int32 entityIndex = entity.EntityIndex;
-                    Int32? num = val.GetHeroPawn()?.EntityIndex;
+                    Int32? pawnIndex = controller.GetHeroPawn()?.EntityIndex;
                     // The HasValue check stops a missing pawn, which defaults to 0, from matching
                     // an entity with index 0.
-                    return entityIndex == num.GetValueOrDefault() && num.HasValue;
+                    return entityIndex == pawnIndex.GetValueOrDefault() && pawnIndex.HasValue;
                 }
                 return true;
             }
@@ -377,10 +377,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean IsDamageSource(Int32 slot)
         {
-            Int32? num = TelvaViaPlugin.GetHeroPawnForSlot(slot)?.EntityIndex;
+            Int32? pawnIndex = TelvaViaPlugin.GetHeroPawnForSlot(slot)?.EntityIndex;
             Int32 entityIndex = DamageEvent.Entity.EntityIndex;
             // Same HasValue check: an empty slot must not match entity index 0.
-            return num.GetValueOrDefault() == entityIndex && num.HasValue;
+            return pawnIndex.GetValueOrDefault() == entityIndex && pawnIndex.HasValue;
         }
     }
 
@@ -414,10 +414,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 using HttpResponseMessage response = await Plugin._httpBulk.GetAsync(StringPool.LoadString5851(), HttpCompletionOption.ResponseHeadersRead);
                 response.EnsureSuccessStatusCode();
-                Byte[] array = await response.Content.ReadAsByteArrayAsync();
+                Byte[] bytes = await response.Content.ReadAsByteArrayAsync();
                 // The hash covers the raw response bytes, so a catalogue that reserialises
                 // differently counts as changed even if its content is equal.
-                result.hash = Convert.ToHexString(SHA256.HashData(array));
+                result.hash = Convert.ToHexString(SHA256.HashData(bytes));
                 // An unchanged hash leaves data null, so ApplyResult only reschedules the next
                 // refresh and keeps the current catalogue and version.
                 if (result.hash != Plugin._csHubHash)
@@ -425,7 +425,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     // A JSON body of literal null deserialises to null; it is turned into a
                     // JsonException so it lands in error instead of looking like an unchanged
                     // catalogue.
-                    result.data = JsonSerializer.Deserialize<Dictionary<String, MapData>>(array, JsonSerializerOptions.Web) ?? throw new JsonException(StringPool.LoadString5852());
+                    result.data = JsonSerializer.Deserialize<Dictionary<String, MapData>>(bytes, JsonSerializerOptions.Web) ?? throw new JsonException(StringPool.LoadString5852());
                     foreach (MapData item in result.data.Values)
                     {
                         TelvaViaPlugin.PrepareMap(item);
