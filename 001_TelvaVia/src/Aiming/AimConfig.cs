@@ -112,15 +112,15 @@ internal static class AimConfig
     public static MovementAbility[] AllowedMoves(bool jump, bool dash, bool glide,
         bool grapple = false)
     {
-        var list = new List<MovementAbility>();
-        list.AddRange(jump ? [MovementAbility.Jump, MovementAbility.DoubleJump] : []);
-        list.AddRange(dash ? [MovementAbility.Dash] : []);
-        list.AddRange((jump && dash)
+        var moves = new List<MovementAbility>();
+        moves.AddRange(jump ? [MovementAbility.Jump, MovementAbility.DoubleJump] : []);
+        moves.AddRange(dash ? [MovementAbility.Dash] : []);
+        moves.AddRange((jump && dash)
             ? [MovementAbility.AirDash, MovementAbility.DashJump] : []);
-        list.AddRange(glide ? [MovementAbility.Crouch] : []);
-        list.AddRange((glide && dash) ? [MovementAbility.Slide] : []);
-        list.AddRange(grapple ? [MovementAbility.Grapple] : []);
-        return list.ToArray();
+        moves.AddRange(glide ? [MovementAbility.Crouch] : []);
+        moves.AddRange((glide && dash) ? [MovementAbility.Slide] : []);
+        moves.AddRange(grapple ? [MovementAbility.Grapple] : []);
+        return moves.ToArray();
     }
 
     public const float Drain = 0.8f;

@@ -12,16 +12,16 @@ internal static class EntityVisibility
 
 	public static void MarkAsked(CheckTransmitEvent e, CBaseEntity entity)
 	{
-		if (!Asked.TryGetValue(e.PlayerSlot, out var list)) Asked[e.PlayerSlot] = list = new List<CBaseEntity>();
-		list.Add(entity);
+		if (!Asked.TryGetValue(e.PlayerSlot, out var entities)) Asked[e.PlayerSlot] = entities = new List<CBaseEntity>();
+		entities.Add(entity);
 	}
 
 	public static void ProcessTransmit(CheckTransmitEvent e)
 	{
-		if (!Asked.TryGetValue(e.PlayerSlot, out var list)) return;
-		foreach (var entity in list)
+		if (!Asked.TryGetValue(e.PlayerSlot, out var entities)) return;
+		foreach (var entity in entities)
 			if (entity.IsValid) e.Hide(entity);
-		list.Clear();
+		entities.Clear();
 	}
 
 	/// <summary>Drops what was marked for a slot whose player left.</summary>

@@ -232,21 +232,21 @@ namespace TelvaVia
             // A sealed rank gets no points message after the promotion check; a promotion toast is
             // still shown first.
             if (rank.Sealed) return;
-            string oZ = rank.NextTier is not null
+            string pointsText = rank.NextTier is not null
                 ? !rank.Admitted
                     ? LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mm()}{rank.NextTier}{StringPool.mN()}{rank.ToGate}{StringPool.mn()}", $"{StringPool.mM()}{rank.Award}{StringPool.mO()}{rank.ToGate}{StringPool.mo()}{rank.NextTier}{StringPool.mn()}")
                     : LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mP()}{rank.NextTier}{StringPool.mp()}", $"{StringPool.mM()}{rank.Award}{StringPool.mQ()}{rank.NextTier}{StringPool.mq()}")
                 : LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mR()}", $"{StringPool.mM()}{rank.Award}{StringPool.mr()}");
-            SendChatToSlot(ej, oZ);
-            if (rank.Exam is not { } exam1) return;
-            if (exam1.Passed)
+            SendChatToSlot(ej, pointsText);
+            if (rank.Exam is not { } examResult) return;
+            if (examResult.Passed)
             {
-                SendChatToSlot(ej, LocalizeText(StringPool.mS() + exam1.Tier + StringPool.ms(), StringPool.mT() + exam1.Tier + StringPool.mt()));
+                SendChatToSlot(ej, LocalizeText(StringPool.mS() + examResult.Tier + StringPool.ms(), StringPool.mT() + examResult.Tier + StringPool.mt()));
                 return;
             }
             // At most four failing checks are listed so the chat line stays short.
-            IEnumerable<string> failed = (exam1.Checks ?? new List<ExamCheck>()).Where(DelegateCache.Instance.IsNotOk).Take(4).Select(DelegateCache.Instance.FormatStatLine);
-            SendChatToSlot(ej, LocalizeText(StringPool.mU() + exam1.Tier + StringPool.mu(), StringPool.mV() + exam1.Tier + StringPool.mv()) + string.Join(StringPool.mW(), failed));
+            IEnumerable<string> failed = (examResult.Checks ?? new List<ExamCheck>()).Where(DelegateCache.Instance.IsNotOk).Take(4).Select(DelegateCache.Instance.FormatStatLine);
+            SendChatToSlot(ej, LocalizeText(StringPool.mU() + examResult.Tier + StringPool.mu(), StringPool.mV() + examResult.Tier + StringPool.mv()) + string.Join(StringPool.mW(), failed));
         }
         private static string LabelFor(string ej)
         {

@@ -434,13 +434,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             else if (action == Resources.StringPool.GetString1438())
             {
                 // A test shot needs both a center and a radius.
-                if (picked.Center is not { } value2 || picked.R is not { } hw)
+                if (picked.Center is not { } center || picked.R is not { } hw)
                 {
                     return Resources.StringPool.GetString1466();
                 }
                 EndAimRound(slot, player, Resources.StringPool.GetString1467());
                 var started = BeginShot(slot, player,
-                    Resources.StringPool.GetString1468() + Server.MapName + Resources.StringPool.GetString1469() + picked.Id, value2, hw, picked.Yaw, Array.Empty<Vector3>(),
+                    Resources.StringPool.GetString1468() + Server.MapName + Resources.StringPool.GetString1469() + picked.Id, center, hw, picked.Yaw, Array.Empty<Vector3>(),
                     () =>
                     {
                         // When the shot finishes, every player's aim model is refreshed.

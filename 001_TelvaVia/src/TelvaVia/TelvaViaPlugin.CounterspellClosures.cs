@@ -560,13 +560,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             if (index.HasValue)
             {
-                Int32 valueOrDefault = index.GetValueOrDefault();
-                ScenarioAction val = Plugin.FindActionById(plan.Planned[valueOrDefault].Attack.Id, run);
-                if (val != null)
+                Int32 planIndex = index.GetValueOrDefault();
+                ScenarioAction action = Plugin.FindActionById(plan.Planned[planIndex].Attack.Id, run);
+                if (action != null)
                 {
                     // The row key is the round and plan index joined by a separator; PlanClosure
                     // checks done against this same key.
-                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{valueOrDefault}", val.Hero, Plugin.ResolveAbilityName(val) ?? StringPool.jj(), Plugin.BuildCsLine(val), status, 0);
+                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{planIndex}", action.Hero, Plugin.ResolveAbilityName(action) ?? StringPool.jj(), Plugin.BuildCsLine(action), status, 0);
                 }
             }
             return null;

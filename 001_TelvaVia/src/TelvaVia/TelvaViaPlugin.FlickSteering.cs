@@ -387,11 +387,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase {
         if (_flickProbe is FlickProbe p) { p.TopSpeed = topSpeed; Log($"flick probe: top speed {topSpeed:F0}"); SendChatToSlot(slot, $"flick probe: top speed {topSpeed:F0}"); return; }
         var flicker = GetHeroPawnForSlot(slot);
         if (flicker is null) { SendChatToSlot(slot, "flick probe: pick one"); return; }
-        var (p0, forward) = GetAimRay(flicker);
+        var (eye, forward) = GetAimRay(flicker);
         forward.Z = 0f;
         forward = Vector3.Normalize(forward);
         var right = new Vector3(forward.Y, -forward.X, 0f);
-        var middle = p0 + forward * PadRise + Vector3.UnitZ * 80f;
+        var middle = eye + forward * PadRise + Vector3.UnitZ * 80f;
         var bodyA = SpawnBall(middle + Vector3.UnitZ * 110f, 40f, "flick_probe", null);
         var bodyB = SpawnBall(middle, 40f, "flick_probe", null);
         if (bodyA is null || bodyB is null) {

@@ -19,9 +19,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 if (!Live || Players.FromSlot(slot) == null)
                     return;
-                long s0 = PerfNow;
+                long started = PerfNow;
                 act(e);
-                RecordPerf(StringPool.Bba(), s0);
+                RecordPerf(StringPool.Bba(), started);
             });
         });
 

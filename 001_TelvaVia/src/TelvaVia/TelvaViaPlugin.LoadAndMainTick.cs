@@ -86,9 +86,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// An empty variable counts as unset, so the default also applies when the variable exists but
     /// holds an empty string.
     /// </summary>
-    private static string EnvOrDefault(string ej, string ek) {
-        string val = System.Environment.GetEnvironmentVariable(ej);
-        return string.IsNullOrEmpty(val) ? ek : val;
+    private static string EnvOrDefault(string name, string fallback) {
+        string value = System.Environment.GetEnvironmentVariable(name);
+        return string.IsNullOrEmpty(value) ? fallback : value;
     }
 
     public override void OnLoad(bool isReload) {

@@ -541,7 +541,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     private void LogConfigStatus()
     {
-        string[] item1 =
+        string[] conVarNames =
         [
             Resources.StringPool.GetString3012(), Resources.StringPool.GetString3205(),
             Resources.StringPool.GetString3206(), Resources.StringPool.GetString3207(),
@@ -549,7 +549,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             Resources.StringPool.GetString3210(), Resources.StringPool.GetString3211()
         ];
         Log(Resources.StringPool.GetString3204() + string.Join(Resources.StringPool.GetString1035(),
-            item1.Select(DelegateCache.Instance.FormatConVarValue)));
+            conVarNames.Select(DelegateCache.Instance.FormatConVarValue)));
     }
 
     /// <summary>

@@ -109,13 +109,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
 
         // Without an anchor at cmd 0, stage from the recorder's first frame.
-        var a0 = r.Rec.Anchors.GetValueOrDefault(0) ?? new CmdAnchor
+        var firstAnchor = r.Rec.Anchors.GetValueOrDefault(0) ?? new CmdAnchor
         {
             P = r.Rec.Frames[0].P, Vel = r.Rec.Frames[0].Vel ?? new float[3],
             Stamina = r.Rec.Frames[0].Stamina,
         };
-        var anchor = a0;
-        var yaw0 = r.Rec.Cmds[0].Base?.Viewangles?.Y ?? r.Rec.Frames[0].Yaw;
+        var anchor = firstAnchor;
+        var startYaw = r.Rec.Cmds[0].Base?.Viewangles?.Y ?? r.Rec.Frames[0].Yaw;
         // With no anchor at cmd 0 the release counts as grounded, so a recording without anchors
         // still waits to settle on the floor.
         var groundRelease = r.Rec.Anchors.GetValueOrDefault(0)?.OnGround ?? true;
@@ -129,7 +129,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // Grounded releases are dropped from 48 u above the anchor so HasSettled can see the
             // bot land instead of starting inside the floor.
             pawn.Teleport(anchor.V + (groundRelease ? Vector3.UnitZ * 48f : Vector3.Zero),
-                new Vector3(0, yaw0, 0), Vector3.Zero);
+                new Vector3(0, startYaw, 0), Vector3.Zero);
             var humanPawn = GetHeroPawnForSlot(slot);
             if (humanPawn != null) pawn.DisableCollisionsWith(humanPawn);
         }
@@ -171,7 +171,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Settled releases keep their position; airborne releases snap to the anchor.
         var settled = groundRelease &&
                       pawn.IsOnGround && Vector3.Distance(pawn.Position, anchor.V) <= 2f;
-        pawn.Teleport(settled ? null : anchor.V, new Vector3(0, yaw0, 0), anchor.VelV);
+        pawn.Teleport(settled ? null : anchor.V, new Vector3(0, startYaw, 0), anchor.VelV);
 
         if (r.Preview)
             if (DescribeUpgradeBits(pawn) is { Length: > 0 } previewPersist)

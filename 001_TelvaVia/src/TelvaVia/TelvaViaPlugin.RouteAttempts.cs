@@ -190,7 +190,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         // Spawn at the first route's start but stay idle
         if (GetHeroPawnForSlot(slot) is not { } pawn) return;
         // Only the first route of the chain is used as the spawn point.
-        if (st.Chain.Count > 0 && st.Chain[0].Path is { Count: >= 1 } p0) TeleportToPath(pawn, p0, st.Chain[0].StartViewV);
+        if (st.Chain.Count > 0 && st.Chain[0].Path is { Count: >= 1 } firstPath) TeleportToPath(pawn, firstPath, st.Chain[0].StartViewV);
         pawn.SetMoveType(MoveType.Walk);
     }
 
@@ -318,7 +318,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     {
                         // The remaining head start is sent once, converting ticks at 64 per
                         // second, e.g. 32 ticks left shows 500 ms.
-                        if (w.Tick > 0 && !st.WaitSynced) { st.WaitSynced = true; var w0 = (BotHeadStartTicks - w.Tick) * 1000f / 64f; SendChainHud(slot, st, w0, st.PhaseClock.ElapsedMilliseconds + w0, []); }
+                        if (w.Tick > 0 && !st.WaitSynced) { st.WaitSynced = true; var headStartMs = (BotHeadStartTicks - w.Tick) * 1000f / 64f; SendChainHud(slot, st, headStartMs, st.PhaseClock.ElapsedMilliseconds + headStartMs, []); }
                         break;
                     }
                 }

@@ -250,9 +250,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // Disabled-state names not found in the table are reported in the notes instead of
             // failing the whole application.
             if (m.Disabled is { Count: > 0 } dis && p.ModifierProp is { } mp)
-                foreach (var name2 in dis)
-                    if (!RouteModifiers.DisabledStates.TryGetValue(name2, out var state)) notes.Add(name2 + StringPool.aok());
-                    else { ModifierMap.SetModifier(mp, state, true); notes.Add(StringPool.aoL() + name2); }
+                foreach (var stateName in dis)
+                    if (!RouteModifiers.DisabledStates.TryGetValue(stateName, out var state)) notes.Add(stateName + StringPool.aok());
+                    else { ModifierMap.SetModifier(mp, state, true); notes.Add(StringPool.aoL() + stateName); }
             // Stamina is set last, after the items and modifiers that may change the maximum have
             // been added.
             p.SetStamina(GetStaminaTotal(m, slideDefault));
