@@ -13,16 +13,16 @@ namespace TelvaVia
 {
     public partial class TelvaViaPlugin : NorrarixPluginBase
     {
-        private (string Wire, string Text) BuildRunPayload(int ej, PlayerState ek, RoundResult el, DrillScore saved, RankProgress rank)
+        private (string Wire, string Text) BuildRunPayload(int slot, PlayerState state, RoundResult result, DrillScore saved, RankProgress rank)
         {
             // The run sits in a scope object so the lambdas below (drill counts, open drills, zone
             // match) can read it and the exam checks.
             var scope = new RunScope();
-            scope.run = el;
+            scope.run = result;
             bool en = scope.run.Drill == StringPool.jp();
             // Plan mode or a sealed rank switches the rows to keyed pairs and hides the next-tier
             // option.
-            bool eo = IsPlanMode(ek) || (rank?.Sealed ?? false);
+            bool eo = IsPlanMode(state) || (rank?.Sealed ?? false);
             // Per-stage detail rows are shown only for a single-stage run; multi-stage runs of
             // other drills get no rows.
             ShapeSource ep = scope.run.Stages is { Length: 1 } stages ? stages[0] : null;
@@ -99,93 +99,93 @@ namespace TelvaVia
             string[] ia = ex is { } fc ? new[] { fc.Item1, fc.Item2 } : null;
             var payload = new VigintupleRecord<string, string, string, string, string, string, int, int, int, int, List<object[]>, int?, string, int?, int, ProgressRecord<string, int, string, int?, int, bool, double, int, bool, bool>, TierPair<string, IEnumerable<object[]>>, TierTriple<string, bool, IEnumerable<object[]>>, string[], string[], int, string>(
                 gx, ev, ResolveDrillLabel(scope.run.Drill), scope.run.Drill, hb, ez, scope.run.Points, he, hf, scope.run.Uptime, hj,
-                saved?.Average, saved?.Tone ?? StringPool.jj(), saved?.Best, hn, ho, ht, hy, hz, ia, eo ? 1 : 0, GetUseBindLabel(ej, ek) ?? StringPool.jj());
+                saved?.Average, saved?.Tone ?? StringPool.jj(), saved?.Best, hn, ho, ht, hy, hz, ia, eo ? 1 : 0, GetUseBindLabel(slot, state) ?? StringPool.jj());
             // The second value is the primary button's command token, returned for the caller to
             // store.
             return (JsonSerializer.Serialize(payload, CompactJson), ew.Item2);
         }
-        private void PublishEnd(int ej, PlayerState ek, string el)
+        private void PublishEnd(int slot, PlayerState state, string endPayload)
         {
-            AimClock em = ek.Aim.Clock;
+            AimClock clock = state.Aim.Clock;
             // Skips the write when the panel is not loaded or this end value was already sent, so
             // a repeated publish of the same value costs nothing.
-            if (!ek.HudLoaded || el == em.EndSent) return;
-            em.EndSent = el; SetLinkedField(ej, StringPool.MZ(), el); UpdateCursor(ej, ek, false);
+            if (!state.HudLoaded || endPayload == clock.EndSent) return;
+            clock.EndSent = endPayload; SetLinkedField(slot, StringPool.MZ(), endPayload); UpdateCursor(slot, state, false);
         }
-        private bool CompleteResult(int ej, PlayerState ek)
+        private bool CompleteResult(int slot, PlayerState state)
         {
-            if (!InAimArena || !ek.Aim.Clock.ResultUp) return false;
-            Log($"{StringPool.MF()}{ej}{StringPool.Mz()}"); EnterHub(ej, ek);
+            if (!InAimArena || !state.Aim.Clock.ResultUp) return false;
+            Log($"{StringPool.MF()}{slot}{StringPool.Mz()}"); EnterHub(slot, state);
             // Entering the hub may already clear the result flag; the aim state is reset only if
             // it is still set afterwards.
-            if (ek.Aim.Clock.ResultUp) ResetAim(ej, ek);
+            if (state.Aim.Clock.ResultUp) ResetAim(slot, state);
             return true;
         }
-        private bool HandleGreenPick(int ej, PlayerState ek)
+        private bool HandleGreenPick(int slot, PlayerState state)
         {
-            if (!InAimArena || !ek.Aim.Clock.ResultUp) return false;
+            if (!InAimArena || !state.Aim.Clock.ResultUp) return false;
             // Only the first two space-separated words of the stored command are used; any further
             // words are ignored.
-            string[] aGreen = ek.Aim.Clock.Green.Split(' ');
-            if (aGreen[0] == StringPool.ld()) CompleteResult(ej, ek);
-            else HandleAimResultCommand(ej, ek, aGreen[0], aGreen.Length > 1 ? aGreen[1] : StringPool.jj());
+            string[] aGreen = state.Aim.Clock.Green.Split(' ');
+            if (aGreen[0] == StringPool.ld()) CompleteResult(slot, state);
+            else HandleAimResultCommand(slot, state, aGreen[0], aGreen.Length > 1 ? aGreen[1] : StringPool.jj());
             return true;
         }
-        private void HandleAimResultCommand(int ej, PlayerState ek, string el, string em)
+        private void HandleAimResultCommand(int slot, PlayerState state, string action, string arg)
         {
-            if (!InAimArena || !ek.Aim.Clock.ResultUp) return;
+            if (!InAimArena || !state.Aim.Clock.ResultUp) return;
             // Zone falls back from the last pick, to the finished run, to the picked entry, and
             // finally to the pool's empty value.
-            PlayerState2 en = ek.Aim; string zo = en.LastPick?.ZoneId ?? en.Clock.Done?.Zone ?? en.Picked?.Id ?? StringPool.jj();
-            Log($"{StringPool.MF()}{ej}{StringPool.Jx()}{el}{StringPool.Jx()}{em}".TrimEnd());
-            if (el == StringPool.le())
+            PlayerState2 en = state.Aim; string zo = en.LastPick?.ZoneId ?? en.Clock.Done?.Zone ?? en.Picked?.Id ?? StringPool.jj();
+            Log($"{StringPool.MF()}{slot}{StringPool.Jx()}{action}{StringPool.Jx()}{arg}".TrimEnd());
+            if (action == StringPool.le())
             {
                 // A retry with no earlier pick falls through and just closes the result.
                 if (en.LastPick is PickRecord saksn)
                 {
-                    StartAimRound(ej, ek, saksn.Drill, saksn.Level, saksn.ZoneId, saksn.Options);
+                    StartAimRound(slot, state, saksn.Drill, saksn.Level, saksn.ZoneId, saksn.Options);
                     return;
                 }
             }
-            else if (el == StringPool.lF())
+            else if (action == StringPool.lF())
             {
-                StartAimRound(ej, ek, StringPool.lJ(), 2, zo, MapDrillKey(StringPool.Me()));
+                StartAimRound(slot, state, StringPool.lJ(), 2, zo, MapDrillKey(StringPool.Me()));
                 return;
             }
-            else if (el == StringPool.lf() && (em == StringPool.Me() || em == StringPool.lK() || em == StringPool.lk()))
+            else if (action == StringPool.lf() && (arg == StringPool.Me() || arg == StringPool.lK() || arg == StringPool.lk()))
             {
-                StartAimRound(ej, ek, em, 2, zo, MapDrillKey(em));
+                StartAimRound(slot, state, arg, 2, zo, MapDrillKey(arg));
                 return;
             }
             // Any command not handled above ends up closing the result.
-            CompleteResult(ej, ek);
+            CompleteResult(slot, state);
         }
-        private void PostRunStats(int ej, PlayerState ek, RoundResult el, int em)
+        private void PostRunStats(int slot, PlayerState state, RoundResult result, int seq)
         {
-            var sender = new PostResultSender { Owner = this, slot = ej, st = ek, seq = em };
+            var sender = new PostResultSender { Owner = this, slot = slot, st = state, seq = seq };
             // Posting requires a local stand and a SteamId made only of ASCII digits; an empty id
             // is rejected before any work goes to the background task.
             if (!LocalStand || sender.st.SteamId.Length == 0 || !sender.st.SteamId.All(char.IsAsciiDigit)) return;
             sender.body = new SessionStats<string, int, string, int, string, string, int, int, int, int, int, int, int?, Dictionary<string, object>, IEnumerable<CombatStats<string, int, int, int, int, int, int?, int?, int, int, int, int>>>(
-                sender.st.SteamId, 5, el.Drill, el.Level, Server.MapName, el.Zone, el.Seconds, el.Points, el.Shots, el.Hits, el.Heads, el.HeadHits,
-                el.Uptime < 0 ? (int?)null : el.Uptime, el.Settings, el.Stages?.Select(DelegateCache.Instance.IsNotBaitRecord));
+                sender.st.SteamId, 5, result.Drill, result.Level, Server.MapName, result.Zone, result.Seconds, result.Points, result.Shots, result.Hits, result.Heads, result.HeadHits,
+                result.Uptime < 0 ? (int?)null : result.Uptime, result.Settings, result.Stages?.Select(DelegateCache.Instance.IsNotBaitRecord));
             // The post runs off the game thread and is not awaited; the sender object carries the
             // slot, state and sequence for the reply.
             _ = Task.Run(sender.PostResult);
         }
-        private void PublishRunProgress(int ej, PlayerState st, int ek, DrillScore saved, RankProgress rank)
+        private void PublishRunProgress(int slot, PlayerState st, int seq, DrillScore saved, RankProgress rank)
         {
             // Drops a stats reply for a slot whose player state was replaced while the post was in
             // flight; only the same object reference counts.
-            if (!_players.TryGetValue(ej, out var run) || !ReferenceEquals(run, st)) return;
+            if (!_players.TryGetValue(slot, out var run) || !ReferenceEquals(run, st)) return;
             st.Aim.SumDirty = true; var clock = st.Aim.Clock;
-            Log($"{StringPool.MF()}{ej}{StringPool.mA()}{saved?.Average?.ToString() ?? StringPool.ma()}{StringPool.jx()}{saved?.Tone ?? StringPool.mB()}{StringPool.mb()}{saved?.Best?.ToString() ?? StringPool.ma()}");
+            Log($"{StringPool.MF()}{slot}{StringPool.mA()}{saved?.Average?.ToString() ?? StringPool.ma()}{StringPool.jx()}{saved?.Tone ?? StringPool.mB()}{StringPool.mb()}{saved?.Best?.ToString() ?? StringPool.ma()}");
             // Only the result panel still showing the run numbered by this sequence is redrawn, so
             // a late reply cannot overwrite the result of a newer run.
-            if (clock.ResultUp && clock.ResultSeq == ek) RefreshRoundResult(ej, st, saved, rank);
+            if (clock.ResultUp && clock.ResultSeq == seq) RefreshRoundResult(slot, st, saved, rank);
         }
         private static object ToProgressPayload(RankProgress b) => new GateProgress<string, int, double, string, int, bool, bool>(b.Tier, b.Points, Math.Clamp(b.Progress, 0d, 1d), b.NextTier, b.ToGate, b.Admitted, b.Sealed);
-        private void SendRankProgress(int ej, PlayerState st, RankProgress rank)
+        private void SendRankProgress(int slot, PlayerState st, RankProgress rank)
         {
             // Bumping the request counter here invalidates any fetch still in flight, since this
             // progress is newer than what it would return.
@@ -195,18 +195,18 @@ namespace TelvaVia
             // and a millisecond timestamp.
             if (rank.Before is null || (rank.Award == 0 && !rank.Promoted))
             {
-                SetLinkedField(ej, StringPool.mC(), StringPool.mc() + st.AimProgressJson + StringPool.mD());
+                SetLinkedField(slot, StringPool.mC(), StringPool.mc() + st.AimProgressJson + StringPool.mD());
                 return;
             }
-            SetLinkedField(ej, StringPool.mC(), JsonSerializer.Serialize(new AwardRecord<string, long, object, object, PointsHolder<int>>(StringPool.md() + Guid.NewGuid().ToString(StringPool.mE()), DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), ToProgressPayload(rank.Before), ToProgressPayload(rank), new PointsHolder<int>(rank.Award)), MovementProgressSerializer));
+            SetLinkedField(slot, StringPool.mC(), JsonSerializer.Serialize(new AwardRecord<string, long, object, object, PointsHolder<int>>(StringPool.md() + Guid.NewGuid().ToString(StringPool.mE()), DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), ToProgressPayload(rank.Before), ToProgressPayload(rank), new PointsHolder<int>(rank.Award)), MovementProgressSerializer));
         }
-        private void RequestProgress(int ej, PlayerState ek)
+        private void RequestProgress(int slot, PlayerState state)
         {
-            var request = new ProgressRequestScope { Owner = this, slot = ej, st = ek };
-            string JW = request.st.AimProgressJson;
+            var request = new ProgressRequestScope { Owner = this, slot = slot, st = state };
+            string progressJson = request.st.AimProgressJson;
             // The cached progress JSON is pushed right away so the panel shows something before
             // the fetch returns; with no cache the field is set to the pool's empty value.
-            SetLinkedField(request.slot, StringPool.mC(), JW != null ? StringPool.mc() + JW + StringPool.mD() : StringPool.jj());
+            SetLinkedField(request.slot, StringPool.mC(), progressJson != null ? StringPool.mc() + progressJson + StringPool.mD() : StringPool.jj());
             if (!LocalStand || request.st.SteamId.Length == 0 || !request.st.SteamId.All(char.IsAsciiDigit)) return;
             // Each fetch takes a new request number from the same counter SendRankProgress bumps,
             // so an older reply can be told apart from the latest one.
@@ -214,19 +214,19 @@ namespace TelvaVia
             request.url = StringPool.me() + request.st.SteamId;
             _ = Task.Run(request.FetchRank);
         }
-        private void ShowRankMessages(int ej, PlayerState ek, RankProgress rank)
+        private void ShowRankMessages(int slot, PlayerState state, RankProgress rank)
         {
-            if (rank is null || !_players.TryGetValue(ej, out var run) || !ReferenceEquals(run, ek)) return;
-            string head = $"{StringPool.mF()}{ej}{StringPool.mf()}{rank.Tier}{StringPool.mG()}{rank.Points}{StringPool.mg()}{rank.Award}{StringPool.mH()}{rank.NextTier ?? StringPool.ma()}{StringPool.mh()}{rank.Gate?.ToString() ?? StringPool.ma()}{StringPool.jx()}";
+            if (rank is null || !_players.TryGetValue(slot, out var run) || !ReferenceEquals(run, state)) return;
+            string head = $"{StringPool.mF()}{slot}{StringPool.mf()}{rank.Tier}{StringPool.mG()}{rank.Points}{StringPool.mg()}{rank.Award}{StringPool.mH()}{rank.NextTier ?? StringPool.ma()}{StringPool.mh()}{rank.Gate?.ToString() ?? StringPool.ma()}{StringPool.jx()}";
             string examText = rank.Exam is { } exam ? $"{StringPool.mi()}{exam.Tier}{StringPool.Jx()}{(exam.Passed ? StringPool.mj() : StringPool.mJ())}{(rank.Promoted ? StringPool.mK() : StringPool.jj())}" : StringPool.mI();
             Log(head + examText + (rank.Sealed ? StringPool.mk() : StringPool.jj()));
-            SendRankProgress(ej, ek, rank);
+            SendRankProgress(slot, state, rank);
             // Once the panel is loaded it shows the rank itself, so chat and toast messages are
             // only for players without it.
-            if (ek.HudLoaded) return;
+            if (state.HudLoaded) return;
             if (rank.Promoted)
             {
-                ShowToast(ej, LocalizeText(StringPool.Mq() + rank.Tier, StringPool.MR() + rank.Tier), LocalizeText(StringPool.mL(), StringPool.ml()), 4f, BannerKind.Plain);
+                ShowToast(slot, LocalizeText(StringPool.Mq() + rank.Tier, StringPool.MR() + rank.Tier), LocalizeText(StringPool.mL(), StringPool.ml()), 4f, BannerKind.Plain);
                 return;
             }
             // A sealed rank gets no points message after the promotion check; a promotion toast is
@@ -237,35 +237,35 @@ namespace TelvaVia
                     ? LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mm()}{rank.NextTier}{StringPool.mN()}{rank.ToGate}{StringPool.mn()}", $"{StringPool.mM()}{rank.Award}{StringPool.mO()}{rank.ToGate}{StringPool.mo()}{rank.NextTier}{StringPool.mn()}")
                     : LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mP()}{rank.NextTier}{StringPool.mp()}", $"{StringPool.mM()}{rank.Award}{StringPool.mQ()}{rank.NextTier}{StringPool.mq()}")
                 : LocalizeText($"{StringPool.mM()}{rank.Award}{StringPool.mR()}", $"{StringPool.mM()}{rank.Award}{StringPool.mr()}");
-            SendChatToSlot(ej, pointsText);
+            SendChatToSlot(slot, pointsText);
             if (rank.Exam is not { } examResult) return;
             if (examResult.Passed)
             {
-                SendChatToSlot(ej, LocalizeText(StringPool.mS() + examResult.Tier + StringPool.ms(), StringPool.mT() + examResult.Tier + StringPool.mt()));
+                SendChatToSlot(slot, LocalizeText(StringPool.mS() + examResult.Tier + StringPool.ms(), StringPool.mT() + examResult.Tier + StringPool.mt()));
                 return;
             }
             // At most four failing checks are listed so the chat line stays short.
             IEnumerable<string> failed = (examResult.Checks ?? new List<ExamCheck>()).Where(DelegateCache.Instance.IsNotOk).Take(4).Select(DelegateCache.Instance.FormatStatLine);
-            SendChatToSlot(ej, LocalizeText(StringPool.mU() + examResult.Tier + StringPool.mu(), StringPool.mV() + examResult.Tier + StringPool.mv()) + string.Join(StringPool.mW(), failed));
+            SendChatToSlot(slot, LocalizeText(StringPool.mU() + examResult.Tier + StringPool.mu(), StringPool.mV() + examResult.Tier + StringPool.mv()) + string.Join(StringPool.mW(), failed));
         }
-        private static string LabelFor(string ej)
+        private static string LabelFor(string stat)
         {
-            if (ej == StringPool.mw()) return LocalizeText(StringPool.mZ(), StringPool.mz());
-            if (ej == StringPool.mX()) return LocalizeText(StringPool.NA(), StringPool.mX());
-            if (ej == StringPool.mx()) return LocalizeText(StringPool.Na(), StringPool.mx());
-            if (ej == StringPool.jR()) return LocalizeText(StringPool.NB(), StringPool.Nb());
-            if (ej == StringPool.mY()) return LocalizeText(StringPool.NC(), StringPool.mY());
-            if (ej == StringPool.my()) return LocalizeText(StringPool.Nc(), StringPool.my());
+            if (stat == StringPool.mw()) return LocalizeText(StringPool.mZ(), StringPool.mz());
+            if (stat == StringPool.mX()) return LocalizeText(StringPool.NA(), StringPool.mX());
+            if (stat == StringPool.mx()) return LocalizeText(StringPool.Na(), StringPool.mx());
+            if (stat == StringPool.jR()) return LocalizeText(StringPool.NB(), StringPool.Nb());
+            if (stat == StringPool.mY()) return LocalizeText(StringPool.NC(), StringPool.mY());
+            if (stat == StringPool.my()) return LocalizeText(StringPool.Nc(), StringPool.my());
             return LocalizeText(StringPool.ND(), StringPool.Nd());
         }
-        private void SyncSummary(int ej, PlayerState ek)
+        private void SyncSummary(int slot, PlayerState state)
         {
-            PlayerState2 en = ek.Aim;
+            PlayerState2 en = state.Aim;
             // A new fetch starts only when the summary is dirty and none is already running.
-            if (en.SumDirty && !en.SumFetching) BeginSteamFetch(ej, ek);
+            if (en.SumDirty && !en.SumFetching) BeginSteamFetch(slot, state);
             // An empty body, or one identical to what was last sent, is not written again.
             if (en.SumBody.Length == 0 || en.SumBody == en.SumSent) return;
-            en.SumSent = en.SumBody; SetLinkedField(ej, StringPool.NE(), en.SumBody);
+            en.SumSent = en.SumBody; SetLinkedField(slot, StringPool.NE(), en.SumBody);
         }
     }
 }

@@ -56,9 +56,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ProcessNearbyBox(int ej, BoxSpot spot, float distToPickup)
+    private void ProcessNearbyBox(int slot, BoxSpot spot, float distToPickup)
     {
-        var matcher = new ReplayBotMatcher { slot = ej };
+        var matcher = new ReplayBotMatcher { slot = slot };
         var name = Path.GetFileNameWithoutExtension(spot.Model);
         // The nearest pawn may belong to no tracked player. If another player state matches the
         // slot, that run is only logged, not credited.
@@ -140,7 +140,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return HookContinue;
     }
 
-    private void RecordFarmTake(int ej, PlayerState s, Recording rec, Vector3 pos, string name)
+    private void RecordFarmTake(int slot, PlayerState s, Recording rec, Vector3 pos, string name)
     {
         var nearby = new FarmBoxNearby { Center = pos };
         // A box already recorded near this position is skipped, so the same pickup cannot be
@@ -156,7 +156,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         });
     }
 
-    private void CollectNearestSoulBox(int ej, RunTracker r, Vector3 at, float maxHorizontal)
+    private void CollectNearestSoulBox(int slot, RunTracker r, Vector3 at, float maxHorizontal)
     {
         var inRadius = new BoxInRadius { Center = at, radius = maxHorizontal };
         // Only boxes inside the given radius are considered, and the closest one is marked
@@ -172,9 +172,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Task.Run(new MapTaskContext { Owner = this, map = Server.MapName }.FetchRoutesAsync);
     }
 
-    private void UploadFarmRoute(int ej, PlayerState ek, FarmRoute el)
+    private void UploadFarmRoute(int slot, PlayerState state, FarmRoute route)
     {
-        var poster = new RoutePoster { Owner = this, route = el, slot = ej, State = ek };
+        var poster = new RoutePoster { Owner = this, route = route, slot = slot, State = state };
         poster.body = JsonSerializer.SerializeToNode(poster.route, FarmJson)!.AsObject();
         // The player's SteamID64 is added to the serialized route body and sent along with the
         // POST.
@@ -182,16 +182,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Task.Run(poster.PostRouteAsync);
     }
 
-    private void SendCommandNotice(int ej, string title, string label, string key)
+    private void SendCommandNotice(int slot, string title, string label, string key)
     {
         object[][] rows = [StatusLabels.WithPrefix(label)];
-        if (!SendRouteHud(ej, title, rows, 3f, 1f, 0f, null, key, Strings.DefaultText()))
-            SendChatToSlot(ej, title + Strings.Separator() + label);
+        if (!SendRouteHud(slot, title, rows, 3f, 1f, 0f, null, key, Strings.DefaultText()))
+            SendChatToSlot(slot, title + Strings.Separator() + label);
     }
 
-    private void ConfirmDeleteFarmRoute(int ej, PlayerState ek)
+    private void ConfirmDeleteFarmRoute(int slot, PlayerState state)
     {
-        var context = new ConfirmDeleteContext { State = ek };
+        var context = new ConfirmDeleteContext { State = state };
         var route = _farmRoutes.FirstOrDefault(context.IsLastRoute);
         if (route is null) return;
         // Deletion takes two calls. The first one arms the confirmation for this route id, and a
@@ -202,18 +202,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             return;
         }
         context.State.Farm.ConfirmDelete = null;
-        DeleteRouteRemotely(ej, context.State, route);
+        DeleteRouteRemotely(slot, context.State, route);
     }
 
-    private void DeleteRouteRemotely(int ej, PlayerState ek, FarmRoute el)
+    private void DeleteRouteRemotely(int requesterSlot, PlayerState state, FarmRoute route)
     {
-        var request = new DeleteRouteRequest { Plugin = this, slot = ej, route = el };
+        var request = new DeleteRouteRequest { Plugin = this, slot = requesterSlot, route = route };
         // Every player currently running this route has that run cancelled before the delete
         // request is sent.
         foreach (var (slot, s) in _players)
             if (s.Farm.Active?.Id == request.route.Id)
                 CancelRoute(slot, s);
-        request.body = new ActorSteamIdRecord<string, string>(request.route.Id, ek.SteamId);
+        request.body = new ActorSteamIdRecord<string, string>(request.route.Id, state.SteamId);
         Task.Run(request.DeleteRouteAsync);
     }
 
@@ -233,7 +233,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private bool TryStartFarmGhost(int ej, PlayerState ek, RunTracker run, Heroes hero)
+    private bool TryStartFarmGhost(int slot, PlayerState state, RunTracker run, Heroes hero)
     {
         // Routes shorter than 8 commands never get a ghost.
         if (!FarmGhostPhysicsAvailable || run.Route.Cmds.Count < 8)
@@ -242,15 +242,15 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             var rec = BuildRecording(run.Route, hero);
             RunBotServerCommands();
-            var botSlot = FindBotForHero(ek, rec.Hero);
+            var botSlot = FindBotForHero(state, rec.Hero);
             if (botSlot < 0)
                 return false;
             // Any previous replay for this player is stopped before the ghost replay takes its
             // place.
-            StopReplay(ek, false);
-            ek.Replay = run.GhostReplay = new Replay { BotSlot = botSlot, Rec = rec, ForDemo = true, ForFarmGhost = true };
-            ek.Replay.Wait.Restart();
-            Log($"{Strings.SlotPrefix()}{ej}{Strings.GhostBotPrefix()}{botSlot}{Strings.GhostStartedSuffix()}");
+            StopReplay(state, false);
+            state.Replay = run.GhostReplay = new Replay { BotSlot = botSlot, Rec = rec, ForDemo = true, ForFarmGhost = true };
+            state.Replay.Wait.Restart();
+            Log($"{Strings.SlotPrefix()}{slot}{Strings.GhostBotPrefix()}{botSlot}{Strings.GhostStartedSuffix()}");
             return true;
         }
         catch (Exception ex)
