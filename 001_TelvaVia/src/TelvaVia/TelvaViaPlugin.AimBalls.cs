@@ -210,18 +210,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return _players.Values.Any((PlayerState v) => v.Aim.Extras.Up?.Prop?.EntityIndex == entity.EntityIndex);
     }
 
-    private bool OnAimBallCurrency(ModifyCurrencyEvent ck)
+    private bool OnAimBallCurrency(ModifyCurrencyEvent currency)
     {
         // Only the default currency coming from Destroy or Orb sources is handled. A true return
         // means the event belongs to a player in an active level.
-        if (!AimTargetsOn || ck.CurrencyType != default || ck.Source != ECurrencySource.Destroy && ck.Source != ECurrencySource.Orb) {
+        if (!AimTargetsOn || currency.CurrencyType != default || currency.Source != ECurrencySource.Destroy && currency.Source != ECurrencySource.Orb) {
             return false;
         }
-        if (GetPlayerSlot(ck.Pawn) is not { } slot || !_players.TryGetValue(slot, out var player) || player.Aim.Extras.Level < 0) {
+        if (GetPlayerSlot(currency.Pawn) is not { } slot || !_players.TryGetValue(slot, out var player) || player.Aim.Extras.Level < 0) {
             return false;
         }
         ExtrasState extras = player.Aim.Extras;
-        if (ck.Source == ECurrencySource.Orb && extras.UpIsSoul) {
+        if (currency.Source == ECurrencySource.Orb && extras.UpIsSoul) {
             Ball up = extras.Up;
             if (up is { Prop: not null, Shot: false }) {
                 RegisterHit(slot, player, up, StringPool.GetString1050());

@@ -13,20 +13,20 @@ namespace TelvaVia;
 public partial class TelvaViaPlugin
 {
     /// <summary>UI action from a player: checks access, logs it, then hands it to the session.</summary>
-    private void OnUiAction(CCitadelPlayerController C, UIEvent ej) {
-        if (C == null || !this.CanControlGallery(C) || !this._players.TryGetValue(C.Slot, out var ev)) return;
-        ActionRequest e = new(C.Slot, ev, ArgOrEmpty(ej, 0), ArgOrEmpty(ej, 1), ArgOrEmpty(ej, 2), ArgOrEmpty(ej, 3), ArgOrEmpty(ej, 4));
+    private void OnUiAction(CCitadelPlayerController caller, UIEvent uiEvent) {
+        if (caller == null || !this.CanControlGallery(caller) || !this._players.TryGetValue(caller.Slot, out var player)) return;
+        ActionRequest e = new(caller.Slot, player, ArgOrEmpty(uiEvent, 0), ArgOrEmpty(uiEvent, 1), ArgOrEmpty(uiEvent, 2), ArgOrEmpty(uiEvent, 3), ArgOrEmpty(uiEvent, 4));
         if (e.Action != StringPool.tg()) this.Log($"{StringPool.tH()}{e.Slot}{StringPool.Jx()}{e.Action}{StringPool.Jx()}{e.Arg}{StringPool.Jx()}{e.Arg2}{StringPool.Jx()}{e.Arg3}{StringPool.Jx()}{e.Arg4}".TrimEnd());
         // Outside the mode only the view action is accepted, and it resets the view instead of
         // applying the requested one.
-        if (!this.InCounterspell && e.Action == StringPool.tg()) { ev.Cs.View = StringPool.jj(); return; }
+        if (!this.InCounterspell && e.Action == StringPool.tg()) { player.Cs.View = StringPool.jj(); return; }
         if (!this.InCounterspell) { SendChatToSlot(e.Slot, StringPool.th()); return; }
         // In read-only mode only actions listed as view actions pass; the check runs before
         // leaving the hub, so a rejected action never moves the player.
         if (CsReadOnly && !CsViewActions.Contains(e.Action)) { SendChatToSlot(e.Slot, StringPool.tI()); return; }
         // The hub is left before dispatch so world actions act on a live session rather than on
         // the hub.
-        if (ev.InHub && CsWorldActions.Contains(e.Action)) this.LeaveHub(e.Slot, ev, true); // leaving the hub implies a session
+        if (player.InHub && CsWorldActions.Contains(e.Action)) this.LeaveHub(e.Slot, player, true); // leaving the hub implies a session
         if (this.DispatchUiAction(e) is { } msg) SendChatToSlot(e.Slot, msg);
     }
 

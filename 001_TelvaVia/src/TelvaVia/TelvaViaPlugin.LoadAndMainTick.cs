@@ -610,14 +610,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     #region helpers
 
-    private static CCitadelPlayerPawn GetHeroPawnForSlot(int ej) => ej < 0 ? null : Players.FromSlot(ej)?.GetHeroPawn()?.As<CCitadelPlayerPawn>();
+    private static CCitadelPlayerPawn GetHeroPawnForSlot(int slot) => slot < 0 ? null : Players.FromSlot(slot)?.GetHeroPawn()?.As<CCitadelPlayerPawn>();
 
     /// <summary>Угол из первого годного кандидата EyeAngles→CameraAngles→ViewAngles.</summary>
-    internal static Vector3 GetPawnAngles(CCitadelPlayerPawn ej) {
+    internal static Vector3 GetPawnAngles(CCitadelPlayerPawn pawn) {
         // Takes the first sane angle among EyeAngles, CameraAngles and ViewAngles. If all three
         // fail, zero is returned.
-        foreach (Vector3 ek in new[] { ej.EyeAngles, ej.CameraAngles, ej.ViewAngles })
-            if (IsSaneAngle(ek)) return ek;
+        foreach (Vector3 angles in new[] { pawn.EyeAngles, pawn.CameraAngles, pawn.ViewAngles })
+            if (IsSaneAngle(angles)) return angles;
         return Vector3.Zero;
     }
 
@@ -625,18 +625,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// Pitch is limited to ±90, yaw to ±720 and roll to ±180. An angle with both pitch and yaw
     /// below 0.001 counts as unset and is rejected.
     /// </summary>
-    internal static bool IsSaneAngle(Vector3 ej) => float.IsFinite(ej.X) && float.IsFinite(ej.Y) && float.IsFinite(ej.Z)
-        && MathF.Abs(ej.X) <= 90f && MathF.Abs(ej.Y) <= 720f && MathF.Abs(ej.Z) <= 180f
-        && (MathF.Abs(ej.X) > 1e-3f || MathF.Abs(ej.Y) > 1e-3f);
+    internal static bool IsSaneAngle(Vector3 angles) => float.IsFinite(angles.X) && float.IsFinite(angles.Y) && float.IsFinite(angles.Z)
+        && MathF.Abs(angles.X) <= 90f && MathF.Abs(angles.Y) <= 720f && MathF.Abs(angles.Z) <= 180f
+        && (MathF.Abs(angles.X) > 1e-3f || MathF.Abs(angles.Y) > 1e-3f);
 
     /// <summary>
     /// Fire-and-forget POST with a 20 s timeout. onOk runs on a pool thread, not the game thread.
     /// Exceptions stay inside the task and are not logged here.
     /// </summary>
-    private void PostInBackground(string ej, object ek, System.Action onOk = null) => Task.Run(async () => {
-        string json = JsonSerializer.Serialize(ek, new JsonSerializerOptions { WriteIndented = false });
+    private void PostInBackground(string url, object body, System.Action onOk = null) => Task.Run(async () => {
+        string json = JsonSerializer.Serialize(body, new JsonSerializerOptions { WriteIndented = false });
         using CancellationTokenSource cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
-        using HttpResponseMessage resp = await _http.PostAsync(ej,
+        using HttpResponseMessage resp = await _http.PostAsync(url,
             new StringContent(json, Encoding.UTF8, StringPool.GetString722()), cts.Token).ConfigureAwait(false);
         if (resp.IsSuccessStatusCode) onOk?.Invoke();
         else {
@@ -649,7 +649,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 System.Net.HttpStatusCode.BadRequest => 400,
                 _ => 0
             };
-            Log($"{StringPool.GetString3624()}{ej}{StringPool.GetString3626()}{(code > 0 ? code.ToString() : $"{StringPool.GetString999()}{resp.StatusCode}{StringPool.GetString1034()}{StringPool.GetString1001()}")}");
+            Log($"{StringPool.GetString3624()}{url}{StringPool.GetString3626()}{(code > 0 ? code.ToString() : $"{StringPool.GetString999()}{resp.StatusCode}{StringPool.GetString1034()}{StringPool.GetString1001()}")}");
         }
     });
 
