@@ -181,11 +181,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         internal Object[] BuildHeroRow(Int32 index)
         {
             String text = ((names != null && index < names.Length) ? names[index] : StringPool.jj());
-            Object[] obj = new Object[3];
-            obj[0] = index + 1;
-            obj[1] = (text != StringPool.jj()) ? TelvaViaPlugin.DisplayAbilityName(text) : $"{StringPool.BcE()}{index + 1}";
-            obj[2] = HeroTables.Icons.GetValueOrDefault(text, StringPool.jj());
-            return obj;
+            Object[] row = new Object[3];
+            row[0] = index + 1;
+            row[1] = (text != StringPool.jj()) ? TelvaViaPlugin.DisplayAbilityName(text) : $"{StringPool.BcE()}{index + 1}";
+            row[2] = HeroTables.Icons.GetValueOrDefault(text, StringPool.jj());
+            return row;
         }
     }
 
@@ -233,7 +233,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             // An empty GroupHero means no hero restriction. Actions with no frames never count,
             // whatever their hero.
-            return action.ScenarioId == scenario.Id && (GroupSettings.GroupHero == StringPool.jj() || TelvaViaPlugin.ParseHeroName2(action.Hero) == GroupSettings.GroupHero) && action.Frames.Count > 0;
+            return action.ScenarioId == scenario.Id && (GroupSettings.GroupHero == StringPool.jj() || TelvaViaPlugin.ParseHeroDisplayName(action.Hero) == GroupSettings.GroupHero) && action.Frames.Count > 0;
         }
     }
 
@@ -354,16 +354,16 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         /// </summary>
         internal Boolean IsOtherPlayerOrSelf(Int32 slot)
         {
-            CCitadelPlayerController val = Players.FromSlot(slot);
-            if ((Object)val != null)
+            CCitadelPlayerController controller = Players.FromSlot(slot);
+            if ((Object)controller != null)
             {
-                if (entity.EntityIndex != val.EntityIndex)
+                if (entity.EntityIndex != controller.EntityIndex)
                 {
                     Int32 entityIndex = entity.EntityIndex;
-                    Int32? num = val.GetHeroPawn()?.EntityIndex;
+                    Int32? pawnIndex = controller.GetHeroPawn()?.EntityIndex;
                     // The HasValue check stops a missing pawn, which defaults to 0, from matching
                     // an entity with index 0.
-                    return entityIndex == num.GetValueOrDefault() && num.HasValue;
+                    return entityIndex == pawnIndex.GetValueOrDefault() && pawnIndex.HasValue;
                 }
                 return true;
             }
@@ -377,10 +377,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
         internal Boolean IsDamageSource(Int32 slot)
         {
-            Int32? num = TelvaViaPlugin.GetHeroPawnForSlot(slot)?.EntityIndex;
+            Int32? pawnIndex = TelvaViaPlugin.GetHeroPawnForSlot(slot)?.EntityIndex;
             Int32 entityIndex = DamageEvent.Entity.EntityIndex;
             // Same HasValue check: an empty slot must not match entity index 0.
-            return num.GetValueOrDefault() == entityIndex && num.HasValue;
+            return pawnIndex.GetValueOrDefault() == entityIndex && pawnIndex.HasValue;
         }
     }
 
@@ -414,10 +414,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             {
                 using HttpResponseMessage response = await Plugin._httpBulk.GetAsync(StringPool.LoadString5851(), HttpCompletionOption.ResponseHeadersRead);
                 response.EnsureSuccessStatusCode();
-                Byte[] array = await response.Content.ReadAsByteArrayAsync();
+                Byte[] bytes = await response.Content.ReadAsByteArrayAsync();
                 // The hash covers the raw response bytes, so a catalogue that reserialises
                 // differently counts as changed even if its content is equal.
-                result.hash = Convert.ToHexString(SHA256.HashData(array));
+                result.hash = Convert.ToHexString(SHA256.HashData(bytes));
                 // An unchanged hash leaves data null, so ApplyResult only reschedules the next
                 // refresh and keeps the current catalogue and version.
                 if (result.hash != Plugin._csHubHash)
@@ -425,7 +425,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     // A JSON body of literal null deserialises to null; it is turned into a
                     // JsonException so it lands in error instead of looking like an unchanged
                     // catalogue.
-                    result.data = JsonSerializer.Deserialize<Dictionary<String, MapData>>(array, JsonSerializerOptions.Web) ?? throw new JsonException(StringPool.LoadString5852());
+                    result.data = JsonSerializer.Deserialize<Dictionary<String, MapData>>(bytes, JsonSerializerOptions.Web) ?? throw new JsonException(StringPool.LoadString5852());
                     foreach (MapData item in result.data.Values)
                     {
                         TelvaViaPlugin.PrepareMap(item);
@@ -560,13 +560,13 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             if (index.HasValue)
             {
-                Int32 valueOrDefault = index.GetValueOrDefault();
-                ScenarioAction val = Plugin.FindActionById(plan.Planned[valueOrDefault].Attack.Id, run);
-                if (val != null)
+                Int32 planIndex = index.GetValueOrDefault();
+                ScenarioAction action = Plugin.FindActionById(plan.Planned[planIndex].Attack.Id, run);
+                if (action != null)
                 {
                     // The row key is the round and plan index joined by a separator; PlanClosure
                     // checks done against this same key.
-                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{valueOrDefault}", val.Hero, Plugin.ResolveAbilityName(val) ?? StringPool.jj(), Plugin.BuildCsLine(val), status, 0);
+                    return TelvaViaPlugin.BuildFeedRow($"{run.Round}{StringPool.Og()}{planIndex}", action.Hero, Plugin.ResolveAbilityName(action) ?? StringPool.jj(), Plugin.BuildCsLine(action), status, 0);
                 }
             }
             return null;
@@ -828,7 +828,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             // then its parsed name.
             if (Settings.Wanted.Count != 0 && !Settings.Wanted.Contains(action.Hero))
             {
-                return Settings.Wanted.Contains(TelvaViaPlugin.ParseHeroName2(action.Hero));
+                return Settings.Wanted.Contains(TelvaViaPlugin.ParseHeroDisplayName(action.Hero));
             }
             return true;
         }

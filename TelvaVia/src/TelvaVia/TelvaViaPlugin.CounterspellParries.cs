@@ -16,7 +16,7 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    private void OnModifierEvent2(ModifierEvent e)
+    private void OnParryModifierEvent(ModifierEvent e)
     {
         var kind = ToModifierEventType(e.Event);
         if (kind != GameEventType.AttackReflected && kind != GameEventType.AbilityPreExecuted && kind != GameEventType.CheckForParry)
@@ -447,7 +447,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         {
             return cached;
         }
-        var pawn = _botPool.Select(DelegateCache.Instance.GetHeroPawn2).FirstOrDefault(new HeroClosure { hero = hero }.IsHeroPawn);
+        var pawn = _botPool.Select(DelegateCache.Instance.GetHeroPawnOfSlot).FirstOrDefault(new HeroClosure { hero = hero }.IsHeroPawn);
         if (pawn == null)
         {
             return null;
@@ -471,7 +471,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         return new object[]
         {
             key,
-            hero == StringPool.GetString1007() ? StringPool.GetString1007() : ParseHeroName2(hero),
+            hero == StringPool.GetString1007() ? StringPool.GetString1007() : ParseHeroDisplayName(hero),
             Heroes2.Minimap.GetValueOrDefault(ParseHeroName(hero), StringPool.GetString1007()),
             label != StringPool.GetString1007() ? label : ability == StringPool.GetString1007() ? StringPool.GetString1007() : DisplayAbilityName(ability),
             GetItemIcon(ability),

@@ -86,9 +86,9 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// An empty variable counts as unset, so the default also applies when the variable exists but
     /// holds an empty string.
     /// </summary>
-    private static string EnvOrDefault(string ej, string ek) {
-        string val = System.Environment.GetEnvironmentVariable(ej);
-        return string.IsNullOrEmpty(val) ? ek : val;
+    private static string EnvOrDefault(string name, string fallback) {
+        string value = System.Environment.GetEnvironmentVariable(name);
+        return string.IsNullOrEmpty(value) ? fallback : value;
     }
 
     public override void OnLoad(bool isReload) {
@@ -432,7 +432,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     public override void OnModifierEvent(ModifierEvent e) {
         long mark = PerfNow;
         try {
-            OnModifierEvent2(e);
+            OnParryModifierEvent(e);
         }
         catch (Exception ex) { LogThrottled($"{StringPool.GetString3640()}{ex.Message}"); }
         try {
@@ -452,7 +452,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void HandleAbilityAttempt(AbilityAttemptEvent ev) {
         // Earlier handlers can fully consume the event; when any of them returns true, no player
         // state below is touched.
-        if (this.HoldAbilityInput(ev) || this.OnAbilityAttempt2(ev) || this.InterceptAbilityAttempt(ev) || this.InterceptAbilityAttempt2(ev)) return;
+        if (this.HoldAbilityInput(ev) || this.ForceReplayBotButtons(ev) || this.InterceptAbilityAttempt(ev) || this.InterceptGalleryVisitorAbility(ev)) return;
         if (!_players.TryGetValue(ev.PlayerSlot, out PlayerState ps)) return;
         // In the hub every held button is blocked.
         if (ps.InHub) { ev.Block(ev.HeldButtons); return; }
@@ -476,12 +476,12 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         ps.BookUntilRelease &= ev.HeldButtons;
         ev.Block(ps.BookUntilRelease);
 
-        if (this.HandleInputPass1(ev, ps)) return;
-        if (this.HandleInputPass2(ev, ps)) return;
+        if (this.BlockInputWhileFramingShot(ev, ps)) return;
+        if (this.BlockInputWhileWatchingPov(ev, ps)) return;
         if (this.HandleRecordInput(ev, ps) || this.HandleCounterspellInput(ev.PlayerSlot, ps, ev)) return;
-        if (this.HandleInputPass3(ev, ps)) return;
+        if (this.BlockInputWhileFarmRunWaits(ev, ps)) return;
         if (this.HandleMenuInput(ev, ps)) return;
-        if (this.HandleInputPass4(ev, ps)) return;
+        if (this.BlockInputDuringRouteCountdown(ev, ps)) return;
 
         // During the demo, Ability1 is kept from the hero. Only the press edge sets SkipDemo, so
         // holding the button does not set it again on every tick.
@@ -610,14 +610,14 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
 
     #region helpers
 
-    private static CCitadelPlayerPawn GetHeroPawnForSlot(int ej) => ej < 0 ? null : Players.FromSlot(ej)?.GetHeroPawn()?.As<CCitadelPlayerPawn>();
+    private static CCitadelPlayerPawn GetHeroPawnForSlot(int slot) => slot < 0 ? null : Players.FromSlot(slot)?.GetHeroPawn()?.As<CCitadelPlayerPawn>();
 
     /// <summary>Угол из первого годного кандидата EyeAngles→CameraAngles→ViewAngles.</summary>
-    internal static Vector3 GetPawnAngles(CCitadelPlayerPawn ej) {
+    internal static Vector3 GetPawnAngles(CCitadelPlayerPawn pawn) {
         // Takes the first sane angle among EyeAngles, CameraAngles and ViewAngles. If all three
         // fail, zero is returned.
-        foreach (Vector3 ek in new[] { ej.EyeAngles, ej.CameraAngles, ej.ViewAngles })
-            if (IsSaneAngle(ek)) return ek;
+        foreach (Vector3 angles in new[] { pawn.EyeAngles, pawn.CameraAngles, pawn.ViewAngles })
+            if (IsSaneAngle(angles)) return angles;
         return Vector3.Zero;
     }
 
@@ -625,18 +625,18 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     /// Pitch is limited to ±90, yaw to ±720 and roll to ±180. An angle with both pitch and yaw
     /// below 0.001 counts as unset and is rejected.
     /// </summary>
-    internal static bool IsSaneAngle(Vector3 ej) => float.IsFinite(ej.X) && float.IsFinite(ej.Y) && float.IsFinite(ej.Z)
-        && MathF.Abs(ej.X) <= 90f && MathF.Abs(ej.Y) <= 720f && MathF.Abs(ej.Z) <= 180f
-        && (MathF.Abs(ej.X) > 1e-3f || MathF.Abs(ej.Y) > 1e-3f);
+    internal static bool IsSaneAngle(Vector3 angles) => float.IsFinite(angles.X) && float.IsFinite(angles.Y) && float.IsFinite(angles.Z)
+        && MathF.Abs(angles.X) <= 90f && MathF.Abs(angles.Y) <= 720f && MathF.Abs(angles.Z) <= 180f
+        && (MathF.Abs(angles.X) > 1e-3f || MathF.Abs(angles.Y) > 1e-3f);
 
     /// <summary>
     /// Fire-and-forget POST with a 20 s timeout. onOk runs on a pool thread, not the game thread.
     /// Exceptions stay inside the task and are not logged here.
     /// </summary>
-    private void PostInBackground(string ej, object ek, System.Action onOk = null) => Task.Run(async () => {
-        string json = JsonSerializer.Serialize(ek, new JsonSerializerOptions { WriteIndented = false });
+    private void PostInBackground(string url, object body, System.Action onOk = null) => Task.Run(async () => {
+        string json = JsonSerializer.Serialize(body, new JsonSerializerOptions { WriteIndented = false });
         using CancellationTokenSource cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
-        using HttpResponseMessage resp = await _http.PostAsync(ej,
+        using HttpResponseMessage resp = await _http.PostAsync(url,
             new StringContent(json, Encoding.UTF8, StringPool.GetString722()), cts.Token).ConfigureAwait(false);
         if (resp.IsSuccessStatusCode) onOk?.Invoke();
         else {
@@ -649,7 +649,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 System.Net.HttpStatusCode.BadRequest => 400,
                 _ => 0
             };
-            Log($"{StringPool.GetString3624()}{ej}{StringPool.GetString3626()}{(code > 0 ? code.ToString() : $"{StringPool.GetString999()}{resp.StatusCode}{StringPool.GetString1034()}{StringPool.GetString1001()}")}");
+            Log($"{StringPool.GetString3624()}{url}{StringPool.GetString3626()}{(code > 0 ? code.ToString() : $"{StringPool.GetString999()}{resp.StatusCode}{StringPool.GetString1034()}{StringPool.GetString1001()}")}");
         }
     });
 

@@ -15,7 +15,7 @@ namespace TelvaVia;
 
 public partial class TelvaViaPlugin : NorrarixPluginBase
 {
-    private void RefreshPlayers2()
+    private void ReloadPlayerHuds()
     {
         // The pending flag is cleared before the reload work, so a reload requested while this
         // runs is not lost.
@@ -31,7 +31,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         Log(StringPool.asi() + content);
     }
 
-    private void RefreshCallerState(UIEvent uiEvent)
+    private void OnHudTabToggleEvent(UIEvent uiEvent)
     {
         if (_players.TryGetValue(uiEvent.Caller.Slot, out var state))
         {
@@ -39,7 +39,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ResetCallerState(UIEvent uiEvent)
+    private void OnMenuStateRefreshEvent(UIEvent uiEvent)
     {
         if (_players.TryGetValue(uiEvent.Caller.Slot, out var state))
         {
@@ -47,70 +47,70 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ForwardCallerArg(UIEvent uiEvent)
+    private void OnMenuCommandEvent(UIEvent uiEvent)
         => HandleMenuCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void SetCallerFlag(UIEvent uiEvent)
+    private void OnMenuItemEvent(UIEvent uiEvent)
         => HandleMenuItem(uiEvent.Caller.Slot, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()) == StringPool.nv());
 
-    private void ForwardCallerPair(UIEvent uiEvent)
+    private void OnGalleryCommandEvent(UIEvent uiEvent)
         => HandleGalleryCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardCallerBinding(UIEvent uiEvent)
+    private void OnModeSwitchEvent(UIEvent uiEvent)
         => NotifyNextTick(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardCaller(UIEvent uiEvent)
+    private void OnNoclipToggleEvent(UIEvent uiEvent)
         => ToggleNoclip(uiEvent.Caller);
 
-    private void EnableCallerHud(UIEvent uiEvent)
+    private void OnBotParkSaveEvent(UIEvent uiEvent)
         => SaveBotPark(uiEvent.Caller, true);
 
-    private void RefreshCallerEvent(UIEvent uiEvent)
+    private void OnUiActionEvent(UIEvent uiEvent)
         => OnUiAction(uiEvent.Caller, uiEvent);
 
-    private void ApplyCallerValues(UIEvent uiEvent)
+    private void OnEditorChatCommandEvent(UIEvent uiEvent)
         => OnChatCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2));
 
-    private void ForwardPairToD(UIEvent uiEvent)
+    private void OnChatCommandEvent(UIEvent uiEvent)
         => HandleChatCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToDTwo(UIEvent uiEvent)
+    private void OnOptionCommandEvent(UIEvent uiEvent)
         => HandleOptionCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void SetCallerPair(UIEvent uiEvent)
+    private void OnAimActionEvent(UIEvent uiEvent)
         => OnAimAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToC(UIEvent uiEvent)
+    private void OnFarmCommandEvent(UIEvent uiEvent)
         => HandleFarmCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardPairToB(UIEvent uiEvent)
+    private void OnContentActionEvent(UIEvent uiEvent)
         => RunContentAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardArgToD(UIEvent uiEvent)
+    private void OnShotKeyEvent(UIEvent uiEvent)
         => HandleShotKey(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardArgToB(UIEvent uiEvent)
+    private void OnFlowToggleEvent(UIEvent uiEvent)
         => HandleFlowToggle(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void ForwardPairToE(UIEvent uiEvent)
+    private void OnCommandEvent(UIEvent uiEvent)
         => HandleCommandEvent(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ApplyCallerPair(UIEvent uiEvent)
+    private void OnRouteCommandEvent(UIEvent uiEvent)
         => CmdRoute(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ForwardArgToC(UIEvent uiEvent)
+    private void OnRouteActionEvent(UIEvent uiEvent)
         => OnRouteAction(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()));
 
-    private void EnableCallerPair(UIEvent uiEvent)
+    private void OnMenuCommandStepEvent(UIEvent uiEvent)
         => HandleMenuCommand(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
-    private void ApplyCallerFiveValues(UIEvent uiEvent)
+    private void OnHubCommandEvent(UIEvent uiEvent)
         => HandleHubCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2), ArgOrDefault(uiEvent, 3), ArgOrDefault(uiEvent, 4));
 
-    private void SetCallerFiveValues(UIEvent uiEvent)
+    private void OnAimCommandEvent(UIEvent uiEvent)
         => HandleAimCommand(uiEvent.Caller, ArgOrDefault(uiEvent, 0), ArgOrDefault(uiEvent, 1), ArgOrDefault(uiEvent, 2), ArgOrDefault(uiEvent, 3), ArgOrDefault(uiEvent, 4));
 
-    private void ToggleCallerOnLobby(UIEvent uiEvent)
+    private void OnHudLinkConfirmEvent(UIEvent uiEvent)
     {
         if (uiEvent.ArgAt(0, StringPool.jj()) == StringPool.lW())
         {
@@ -118,7 +118,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         }
     }
 
-    private void ForwardPairToF(UIEvent uiEvent)
+    private void OnBenchTimingEvent(UIEvent uiEvent)
         => OnBenchTiming(uiEvent.Caller, uiEvent.ArgAt(0, StringPool.jj()), uiEvent.ArgAt(1, StringPool.jj()));
 
     private void HandleLauncherToggle(UIEvent uiEvent)

@@ -198,7 +198,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
             UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ContentField(), Strings.EmptyText());
             UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReadyField(), Strings.OffValue());
         }
-        Timer.Once(1.Seconds(), RefreshPlayers2);
+        Timer.Once(1.Seconds(), ReloadPlayerHuds);
     }
 
     public override IReadOnlyList<string> ContentAddons
@@ -214,31 +214,31 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     private void BindPanelEvents()
     {
         var panel = UI.Panel(Strings.LobbyPanel());
-        BindPanelEvent(panel, Strings.RefreshCallerStateKey(), RefreshCallerState);
-        BindPanelEvent(panel, Strings.ResetCallerStateKey(), ResetCallerState);
-        BindPanelEvent(panel, Strings.ForwardCallerArgKey(), ForwardCallerArg);
-        BindPanelEvent(panel, Strings.SetCallerFlagKey(), SetCallerFlag);
-        BindPanelEvent(panel, Strings.ForwardCallerPairKey(), ForwardCallerPair);
-        BindPanelEvent(panel, Strings.ForwardCallerBindingKey(), ForwardCallerBinding);
-        BindPanelEvent(panel, Strings.ForwardCallerKey(), ForwardCaller);
-        BindPanelEvent(panel, Strings.EnableCallerHudKey(), EnableCallerHud);
-        BindPanelEvent(panel, Strings.RefreshCallerEventKey(), RefreshCallerEvent);
-        BindPanelEvent(panel, Strings.ApplyCallerValuesKey(), ApplyCallerValues);
-        BindPanelEvent(panel, Strings.ForwardPairToDKey(), ForwardPairToD);
-        BindPanelEvent(panel, Strings.ForwardPairToDTwoKey(), ForwardPairToDTwo);
-        BindPanelEvent(panel, Strings.SetCallerPairKey(), SetCallerPair);
-        BindPanelEvent(panel, Strings.ForwardPairToCKey(), ForwardPairToC);
-        BindPanelEvent(panel, Strings.ForwardPairToBKey(), ForwardPairToB);
-        BindPanelEvent(panel, Strings.ForwardArgToDKey(), ForwardArgToD);
-        BindPanelEvent(panel, Strings.ForwardArgToBKey(), ForwardArgToB);
-        BindPanelEvent(panel, Strings.ForwardPairToEKey(), ForwardPairToE);
-        BindPanelEvent(panel, Strings.ApplyCallerPairKey(), ApplyCallerPair);
-        BindPanelEvent(panel, Strings.ForwardArgToCKey(), ForwardArgToC);
-        BindPanelEvent(panel, Strings.EnableCallerPairKey(), EnableCallerPair);
-        BindPanelEvent(panel, Strings.ApplyCallerFiveValuesKey(), ApplyCallerFiveValues);
-        BindPanelEvent(panel, Strings.SetCallerFiveValuesKey(), SetCallerFiveValues);
-        BindPanelEvent(panel, Strings.ToggleCallerOnLobbyKey(), ToggleCallerOnLobby);
-        BindPanelEvent(panel, Strings.ForwardPairToFKey(), ForwardPairToF);
+        BindPanelEvent(panel, Strings.HudTabToggleEventKey(), OnHudTabToggleEvent);
+        BindPanelEvent(panel, Strings.MenuStateRefreshEventKey(), OnMenuStateRefreshEvent);
+        BindPanelEvent(panel, Strings.MenuCommandEventKey(), OnMenuCommandEvent);
+        BindPanelEvent(panel, Strings.MenuItemEventKey(), OnMenuItemEvent);
+        BindPanelEvent(panel, Strings.GalleryCommandEventKey(), OnGalleryCommandEvent);
+        BindPanelEvent(panel, Strings.ModeSwitchEventKey(), OnModeSwitchEvent);
+        BindPanelEvent(panel, Strings.NoclipToggleEventKey(), OnNoclipToggleEvent);
+        BindPanelEvent(panel, Strings.BotParkSaveEventKey(), OnBotParkSaveEvent);
+        BindPanelEvent(panel, Strings.UiActionEventKey(), OnUiActionEvent);
+        BindPanelEvent(panel, Strings.EditorChatCommandEventKey(), OnEditorChatCommandEvent);
+        BindPanelEvent(panel, Strings.ChatCommandEventKey(), OnChatCommandEvent);
+        BindPanelEvent(panel, Strings.OptionCommandEventKey(), OnOptionCommandEvent);
+        BindPanelEvent(panel, Strings.AimActionEventKey(), OnAimActionEvent);
+        BindPanelEvent(panel, Strings.FarmCommandEventKey(), OnFarmCommandEvent);
+        BindPanelEvent(panel, Strings.ContentActionEventKey(), OnContentActionEvent);
+        BindPanelEvent(panel, Strings.ShotKeyEventKey(), OnShotKeyEvent);
+        BindPanelEvent(panel, Strings.FlowToggleEventKey(), OnFlowToggleEvent);
+        BindPanelEvent(panel, Strings.CommandEventKey(), OnCommandEvent);
+        BindPanelEvent(panel, Strings.RouteCommandEventKey(), OnRouteCommandEvent);
+        BindPanelEvent(panel, Strings.RouteActionEventKey(), OnRouteActionEvent);
+        BindPanelEvent(panel, Strings.MenuCommandStepEventKey(), OnMenuCommandStepEvent);
+        BindPanelEvent(panel, Strings.HubCommandEventKey(), OnHubCommandEvent);
+        BindPanelEvent(panel, Strings.AimCommandEventKey(), OnAimCommandEvent);
+        BindPanelEvent(panel, Strings.HudLinkConfirmEventKey(), OnHudLinkConfirmEvent);
+        BindPanelEvent(panel, Strings.BenchTimingEventKey(), OnBenchTimingEvent);
         BindPanelEvent(panel, Strings.LauncherToggleKey(), HandleLauncherToggle);
         BindPanelEvent(panel, Strings.ShowCallerHudKey(), ShowCallerHud);
         _onClientResync = RemovePlayer;
@@ -304,7 +304,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         SaveMovementProgress(slot, s);
         RequestProgress(slot, s);
         FetchPlayerStats(slot, s);
-        if (s.Pass != null) SetLinkedField(slot, Strings.EnableCallerPairKey(), s.Pass);
+        if (s.Pass != null) SetLinkedField(slot, Strings.MenuCommandStepEventKey(), s.Pass);
         // Reload is switched off before Ready is switched on.
         UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReloadField(), Strings.OffValue());
         UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.ReadyField(), Strings.OnValue());
@@ -357,7 +357,7 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
         UI.Panel(Strings.LobbyPanel()).Set(rcv, Strings.RunsKey(), Strings.EmptyText());
         // The cache is updated only outside movement mode.
         if (!InMovement) CacheFieldValue(slot, Strings.RunsKey(), Strings.EmptyText());
-        SetLinkedField(slot, Strings.ForwardPairToBKey(), Strings.EmptyText());
+        SetLinkedField(slot, Strings.ContentActionEventKey(), Strings.EmptyText());
         ShowRouteHudState(slot, s);
         // A menu opened through tab is not reopened here.
         if (s.MenuOnHud && !s.HudViaTab) SendHudOpen(slot, s, true);
