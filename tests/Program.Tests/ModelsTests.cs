@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests;
 
-/// <summary>The plug-in's save of its maps (JsonPayloadCache.Save writes the recorded lists from its cache).</summary>
+/// <summary>The plug-in's save of its maps (JsonPayloadCache.Save writes the recorded lists as raw JSON).</summary>
 public class ModelsTests
 {
 	[Fact]

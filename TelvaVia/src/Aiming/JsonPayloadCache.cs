@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
@@ -22,7 +20,7 @@ internal static class JsonPayloadCache{
         }
         foreach(var property in typeInfo.Properties){
             if(TakeFields.Contains(property.Name)){
-                // Cmds, Anchors and Frames are written as pre-serialized raw JSON from the cache;
+                // Cmds, Anchors and Frames are written as raw JSON serialized with Plain;
                 // reading them back through Save always throws, so Save is for writing only.
                 property.CustomConverter = (JsonConverter)Activator.CreateInstance(typeof(RawJsonConverter<>).MakeGenericType(property.PropertyType));
             }
@@ -31,32 +29,14 @@ internal static class JsonPayloadCache{
 
     private static readonly string[] TakeFields = ["cmds", "anchors", "frames"];
 
-    private sealed record CachedPayload(int Count, byte[] Json);
-
-    /// <summary>
-    /// Keys are held weakly, so a cached payload goes away with its list and never keeps a scenario
-    /// alive.
-    /// </summary>
-    private static readonly ConditionalWeakTable<object, CachedPayload> Cache = new();
-
     private sealed class RawJsonConverter<TValue> : JsonConverter<TValue> where TValue : class{
         public override TValue Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) => throw new NotSupportedException(Resources.StringPool.LoadString5702());
 
-        public override void Write(Utf8JsonWriter writer, TValue value, JsonSerializerOptions options) => writer.WriteRawValue(SerializeCached(value), true);
+        public override void Write(Utf8JsonWriter writer, TValue value, JsonSerializerOptions options) => writer.WriteRawValue(SerializePlain(value), true);
     }
 
-    internal static byte[] SerializeCached(object value){
-        // Non-collections get -1 as their count.
-        var count = value is ICollection collection ? collection.Count : -1;
-        // A hit is reused only while both the element count and the current serialized bytes
-        // match, so edits that keep the count are still written.
-        var json = JsonSerializer.SerializeToUtf8Bytes(value, value.GetType(), Plain);
-        if(Cache.TryGetValue(value, out var cached) && cached.Count == count && cached.Json.AsSpan().SequenceEqual(json)){
-            return cached.Json;
-        }
-        Cache.AddOrUpdate(value, new CachedPayload(count, json));
-        return json;
-    }
+    // Serialized afresh on every call, so a list edited in place is written as it now is.
+    internal static byte[] SerializePlain(object value) => JsonSerializer.SerializeToUtf8Bytes(value, value.GetType(), Plain);
 
     internal static void RunBenchmark(Dictionary<string, MapData> maps, Action<string> log, Action<int> sized) => Task.Run(new BenchmarkRunner{sized = sized, log = log, lists = maps.Values.SelectMany(map => map.Actions).SelectMany(new Func<ScenarioAction, IEnumerable<object>>(static action => [action.Cmds, action.Anchors, action.Frames])).ToList()}.Execute);
 
@@ -76,7 +56,7 @@ internal static class JsonPayloadCache{
                 // before the real lists are timed.
                 _ = JsonSerializer.SerializeToUtf8Bytes(new Dictionary<string, MapData>{["test"] = new(){Actions = [sample]}}, Save);
                 foreach(var list in lists){
-                    total += SerializeCached(list).Length;
+                    total += SerializePlain(list).Length;
                 }
                 // Clamped so a total past int range still reports a positive size.
                 sized((int)Math.Min(total, 1073741823L));
