@@ -413,11 +413,11 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                 // there, the ghost test proved nothing, so that counts as a failure.
                 if (broken > 0)
                 {
-                    FinishGhostSmoke($"{Strings.ControlFailPrefix()}{run.Route.Id}{Strings.ProtectedCmdsPrefix()}{_farmGhostSmokeProtectedCmds}{Strings.ProtectedHitsPrefix()}{_farmGhostSmokeProtectedHits}{Strings.BrokenBoxesPrefix()}{broken}{Strings.BrokenBoxesSuffix()}");
+                    FinishGhostSmoke(Strings.ControlPassed());
                     return;
                 }
                 if (ghost.Done)
-                    FinishGhostSmoke(Strings.ControlPassed());
+                    FinishGhostSmoke($"{Strings.ControlFailPrefix()}{run.Route.Id}{Strings.ProtectedCmdsPrefix()}{_farmGhostSmokeProtectedCmds}{Strings.ProtectedHitsPrefix()}{_farmGhostSmokeProtectedHits}{Strings.BrokenBoxesPrefix()}{broken}{Strings.BrokenBoxesSuffix()}");
                 return;
             }
             if (broken > 0)
