@@ -341,10 +341,13 @@ namespace TelvaVia {
                 try
                 {
                     await SendApiRequestAsync(HttpMethod.Delete, Resources.StringPool.GetString2771(), body);
-                    // Local point and route lists are trimmed only after the delete request
-                    // succeeds; routes starting at the point go with it.
-                    _farmPoints.RemoveAll((FarmPoint p) => p.Id.Equals(point.Id, StringComparison.Ordinal));
-                    _farmRoutes.RemoveAll((FarmRoute r) => r.Point.Equals(point.Id, StringComparison.Ordinal));
+                    // Local point and route lists are trimmed, on the main thread, only after the
+                    // delete request succeeds; routes starting at the point go with it.
+                    _mainThread.Enqueue(() =>
+                    {
+                        _farmPoints.RemoveAll((FarmPoint p) => p.Id.Equals(point.Id, StringComparison.Ordinal));
+                        _farmRoutes.RemoveAll((FarmRoute r) => r.Point.Equals(point.Id, StringComparison.Ordinal));
+                    });
                 }
                 catch (Exception ex)
                 {
