@@ -76,6 +76,21 @@ public class RunJobTests : IClassFixture<TelvaViaLoaded>
 	}
 
 	[Fact]
+	public void AnAttemptHoldsItsStartYawWhileTheCommandsCarryNoTurn()
+	{
+		Host.Run("start run_look");
+		var slot = Connect("loo");
+		var pawn = World.Pawn(World.Controller(int.Parse(slot))!)!;
+		RecordAndSave(slot, "lk");
+		// The attempt puts the pawn at the start looking along x (yaw 0); the host's commands carry no view delta, so
+		// that is no turn: a yaw set elsewhere within the hold (1.5 s) is put back on the next tick.
+		Run($"say {slot} /r lk", "tick 3");
+		World.Angles(pawn) = new(0, 90, 0);
+		Run("tick");
+		Assert.Equal(0f, World.Angles(pawn).Y);
+	}
+
+	[Fact]
 	public void AChainsNextAndPreviousStepToTheirRouteAndNotPastTheEnd()
 	{
 		Host.Run("start run_step");

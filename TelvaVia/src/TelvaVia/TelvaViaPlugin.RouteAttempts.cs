@@ -222,8 +222,8 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
     {
         if (st.StartLook is not { } look) return;
         // Any horizontal or vertical turn in the commands counts as the player taking over the
-        // view.
-        if (ev.Usercmds.Any(uc => uc.ViewangleDelta?.FLeft != 0 || uc.ViewangleDelta?.Base?.X != 0))
+        // view; a command without a view delta is no turn.
+        if (ev.Usercmds.Any(uc => (uc.ViewangleDelta?.FLeft ?? 0) != 0 || (uc.ViewangleDelta?.Base?.X ?? 0) != 0))
             st.StartLookTaken = true;
     }
 
