@@ -1,3 +1,4 @@
+using System.Globalization;
 using DranoLin.Api;
 using HostStub;
 using Xunit;
@@ -29,6 +30,32 @@ public class ClipJobTests : IClassFixture<TelvaViaLoaded>
 		}
 		finally
 		{
+			Run($"console {slot} dw_clipwalls clear");
+			File.Delete(permissions);
+		}
+	}
+
+	[Fact]
+	public void ClipWallsMapSavesPointsThatShowPutsBackInACommaCulture()
+	{
+		Host.Run("start clip_walls");
+		var slot = Connect("cwm", "76561190000000889");
+		var permissions = Path.Combine(Norrarix.PluginsDir, "permissions.txt");
+		File.WriteAllText(permissions, "76561190000000889 *");
+		var culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			// A clip box with its faces half a unit off the grid, so the saved numbers have decimals;
+			// the map scan (one tile per 4 ticks) ends in balls, and showing the saved scan puts as many back.
+			var scan = Run("box 7000.5 -7000.5 100.5 400 400 200 32", $"move {slot} 7000 -6500 0", $"console {slot} dw_clipwalls map", "tick 1800");
+			var balls = scan.SkipWhile(l => !l.StartsWith($"chat> [{slot}] _1548_clipwalls: готово, точек: ")).Count(l => l.StartsWith("ent+ #"));
+			Assert.True(balls > 0);
+			Assert.Equal(balls, Run($"console {slot} dw_clipwalls show", "tick").Count(l => l.StartsWith("ent+ #")));
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
 			Run($"console {slot} dw_clipwalls clear");
 			File.Delete(permissions);
 		}

@@ -159,10 +159,10 @@ public partial class TelvaViaPlugin : NorrarixPluginBase
                     SendChatToSlot(_clipSlot, $"clipwalls: {done}/{_clipTilesAll} тайлов, точек: {_clipPoints.Count}");
                 return;
             }
-            // One line per point as "X Y Z flat|wall". It is written in the current culture, while
-            // loading parses with InvariantCulture.
+            // One line per point as "X Y Z flat|wall". It is written in InvariantCulture, the culture
+            // loading parses with.
             Directory.CreateDirectory(ReplayProbeDirectory);
-            File.WriteAllLines(ClipWallsFile, _clipPoints.Select(p => $"{p.Value.X} {p.Value.Y} {p.Value.Z} {(p.Key.Item4 ? "flat" : "wall")}"));
+            File.WriteAllLines(ClipWallsFile, _clipPoints.Select(p => FormattableString.Invariant($"{p.Value.X} {p.Value.Y} {p.Value.Z} {(p.Key.Item4 ? "flat" : "wall")}")));
             Log($"clipwalls done: {(Environment.TickCount64 - _clipScanStarted) / 1000.0:0.0}s, points {_clipPoints.Count} (everyone mask {_clipEveryone}, traces {_clipTraces}), saved {ClipWallsFile}");
             SendChatToSlot(_clipSlot, $"clipwalls: готово, точек: {_clipPoints.Count} (показываю {500} ближайших, обновление ~500 мс, радиус {ClipWallsShowRange:0}) — scale появится позже");
         }
